@@ -1,0 +1,53 @@
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    using System;
+    using System.Data;
+    using Dapper;
+    
+    
+    public class publicGetONetJobSample_TopValues_Command : IDatabaseCommand
+    {
+        
+        public string SOCCode { get; }
+        
+        public int? ReturnCount { get; }
+        
+        public publicGetONetJobSample_TopValues_Command(string sOCCode = null, int? returnCount = default)
+        {
+            this.SOCCode = sOCCode;
+            this.ReturnCount = returnCount;
+        }
+        
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("SOCCode", (object)this.SOCCode, DbType.String, size: 20);
+            parameters.Add("ReturnCount", (object)this.ReturnCount, DbType.Int32, size: 4);
+            return parameters;
+        }
+        
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+        
+        public string GetSqlStatement()
+        {
+            return "[dbo].[publicGetONetJobSample_TopValues]";
+        }
+        
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+        
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+        
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @SOCCode = {this.SOCCode.FormatForSql()}, @ReturnCount = {this.ReturnCount.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    using System;
+    using System.Data;
+    using Dapper;
+    
+    
+    public class publicGetONetJobSuggestionsWithExclusion_TopValues_Command : IDatabaseCommand
+    {
+        
+        public string FamilySOCCode { get; }
+        
+        public string ExcludeSOCCode { get; }
+        
+        public int? ReturnCount { get; }
+        
+        public publicGetONetJobSuggestionsWithExclusion_TopValues_Command(string familySOCCode = null, string excludeSOCCode = null, int? returnCount = default)
+        {
+            this.FamilySOCCode = familySOCCode;
+            this.ExcludeSOCCode = excludeSOCCode;
+            this.ReturnCount = returnCount;
+        }
+        
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("FamilySOCCode", (object)this.FamilySOCCode, DbType.String, size: 20);
+            parameters.Add("ExcludeSOCCode", (object)this.ExcludeSOCCode, DbType.String, size: 20);
+            parameters.Add("ReturnCount", (object)this.ReturnCount, DbType.Int32, size: 4);
+            return parameters;
+        }
+        
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+        
+        public string GetSqlStatement()
+        {
+            return "[dbo].[publicGetONetJobSuggestionsWithExclusion_TopValues]";
+        }
+        
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+        
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+        
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @FamilySOCCode = {this.FamilySOCCode.FormatForSql()}, @ExcludeSOCCode = {this.ExcludeSOCCode.FormatForSql()}, @ReturnCount = {this.ReturnCount.FormatForSql()};";
+        }
+    }
+}

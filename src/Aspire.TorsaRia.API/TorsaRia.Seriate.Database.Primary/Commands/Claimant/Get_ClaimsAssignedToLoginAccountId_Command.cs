@@ -1,0 +1,54 @@
+using Dapper;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Claimant;
+
+public class Get_ClaimsAssignedToLoginAccountId_Command : IDatabaseCommand
+{
+    ///<summary>
+    /// Gets the claims by the LoginAccountId where case owner user is logged in
+    /// </summary>
+    public int? LoginAccountId { get; }
+
+    //Constructor
+    public Get_ClaimsAssignedToLoginAccountId_Command(int? loginAccountId = null)
+    {
+        LoginAccountId = loginAccountId;
+    }
+
+    public DynamicParameters GetParameters()
+    {
+        DynamicParameters parameters = new DynamicParameters();
+
+        parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, size: 4);
+
+        return parameters;
+    }
+
+    public CommandType GetCommandType()
+    {
+        return CommandType.StoredProcedure;
+    }
+
+    public string GetSqlStatement()
+    {
+        return "[Claimant].[Get_ClaimsAssignedToLoginAccountId]";
+    }
+
+    public bool HasOutParameters()
+    {
+        return true;
+    }
+
+    public void SetOutParameters(DynamicParameters parameters)
+    {
+
+    }
+
+    public override string ToString()
+    {
+        var statement = $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()};";
+
+        return statement;
+    }
+}

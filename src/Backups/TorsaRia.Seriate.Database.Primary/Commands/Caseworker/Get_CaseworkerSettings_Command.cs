@@ -1,0 +1,60 @@
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Caseworker
+{
+    public class Get_CaseworkerSettings_Command : IDatabaseCommand
+    {
+        #region Properties
+
+        public int? CaseworkerId { get; }
+
+        #endregion
+
+        #region Constructors
+
+        public Get_CaseworkerSettings_Command(int? caseworkerId = null)
+        {
+            CaseworkerId = caseworkerId;
+        }
+
+        #endregion
+
+        #region Public Functions
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+
+            parameters.Add("CaseworkerId", CaseworkerId, DbType.Int32, size: 4);
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[Caseworker].[Get_CaseworkerSettings]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @CaseworkerId = {CaseworkerId.FormatForSql()};";
+        }
+
+        #endregion
+    }
+}

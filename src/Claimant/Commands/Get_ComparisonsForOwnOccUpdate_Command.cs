@@ -1,0 +1,49 @@
+using TorsaRia.Seriate.Database;
+using Dapper;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Claimant
+{
+    public class Get_ComparisonsForOwnOccUpdate_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+
+        public Get_ComparisonsForOwnOccUpdate_Command(
+            int? insuranceAgencyId = null)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+        }
+        
+        public DynamicParameters GetParameters()
+        {    
+            var p = new DynamicParameters();
+            p.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, size: 4);
+            return p;
+        }
+
+        public CommandType GetCommandType() 
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement() 
+        {
+            return "[Claimant].[Get_ComparisonsForOwnOccUpdate]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return 
+                $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using Dapper;
+using TorsaRia.Seriate.Database.Primary.Generic;
+using TorsaRia.Seriate.Database;
+using System.Data;
+
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Acct
+{
+    public class Get_NotificationPreferences_Command : IDatabaseCommand
+    {
+        public int? LoginAccountId { get; }
+        public int? ApplicationId { get; }
+
+        public Get_NotificationPreferences_Command(
+              int? loginAccountId = null
+            , int? applicationId = null)
+        {
+            LoginAccountId = loginAccountId;
+            ApplicationId = applicationId;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+
+            parameters.Add("LoginAccountId", this.LoginAccountId, DbType.Int32, size: 4);
+            parameters.Add("ApplicationId", this.ApplicationId, DbType.Int32, size: 4);
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+        public string GetSqlStatement() => "[Acct].[Get_NotificationPreferences]";
+
+        public bool HasOutParameters() => true;
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @LoginAccountId = {this.LoginAccountId.FormatForSql()}, @ApplicationId = {this.ApplicationId.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using Dapper;
+using TorsaRia.Seriate.Database;
+using System;
+using System.Data;
+using System.Data.Common;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+	public class reportsGetAlbevioTasksPrintedDaily_Command
+		: IDatabaseCommand
+	{
+		public int? InsuranceAgencyId { get; }
+
+		public reportsGetAlbevioTasksPrintedDaily_Command(int? insuranceAgencyId = null)
+		{
+			InsuranceAgencyId = insuranceAgencyId;
+		}
+
+		public DynamicParameters GetParameters()
+		{
+			var parameters = new DynamicParameters();
+			parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, size: 4);
+			return parameters;
+		}
+
+		public CommandType GetCommandType()
+		{
+			return CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement()
+		{
+			return "[dbo].[reportsGetAlbevioTasksPrintedDaily]";
+		}
+
+		public bool HasOutParameters()
+		{
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+		}
+
+		public override string ToString()
+		{
+			return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()};";
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using Dapper;
+using TorsaRia.Seriate.Database;
+using System;
+using System.Data;
+using System.Data.Common;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+	public class reportsGetStandardPreviousDayTasks_Command
+		: IDatabaseCommand
+	{
+		public int? InsuranceAgencyID { get; }
+		public int? LifeWaiverTaskId { get; }
+
+		public reportsGetStandardPreviousDayTasks_Command(int? insuranceAgencyID = null, int? lifeWaiverTaskId = null)
+		{
+			InsuranceAgencyID = insuranceAgencyID;
+			LifeWaiverTaskId = lifeWaiverTaskId;
+		}
+
+		public DynamicParameters GetParameters()
+		{
+			var parameters = new DynamicParameters();
+			parameters.Add("InsuranceAgencyID", InsuranceAgencyID, DbType.Int32, size: 4);
+			parameters.Add("LifeWaiverTaskId", LifeWaiverTaskId, DbType.Int32, size: 4);
+			return parameters;
+		}
+
+		public CommandType GetCommandType()
+		{
+			return CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement()
+		{
+			return "[dbo].[reportsGetStandardPreviousDayTasks]";
+		}
+
+		public bool HasOutParameters()
+		{
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+		}
+
+		public override string ToString()
+		{
+			return $"EXEC {GetSqlStatement()} @InsuranceAgencyID = {InsuranceAgencyID.FormatForSql()}, @LifeWaiverTaskId = {LifeWaiverTaskId.FormatForSql()};";
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using Dapper;
+using TorsaRia.Seriate.Database.Primary.Commands.Shared;
+using TorsaRia.Seriate.Database;
+using System.Data;
+using System;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Case
+{
+	public class Get_Cases_Command
+	: IDatabaseCommand
+	{
+		public System.Int32? InsuranceAgencyId { get; }
+		public System.DateTime? DateOfEvent { get; }
+	
+		public Get_Cases_Command(
+			System.Int32? insuranceAgencyId = default(System.Int32?),
+			System.DateTime? dateOfEvent = default(System.DateTime?)
+		)
+		{
+			this.InsuranceAgencyId = insuranceAgencyId;
+			this.DateOfEvent = dateOfEvent;
+		}
+	
+		public DynamicParameters GetParameters()
+		{
+			var dynamicParameters = new DynamicParameters();
+	
+			dynamicParameters.Add("InsuranceAgencyId", this.InsuranceAgencyId, DbType.Int32, size: 4);
+			dynamicParameters.Add("DateOfEvent", this.DateOfEvent, DbType.DateTime, size: 8);
+	
+			return dynamicParameters;
+		}
+	
+		public CommandType GetCommandType()
+		=> CommandType.StoredProcedure;
+	
+		public string GetSqlStatement()
+		=> "[Case].[Get_Cases]";
+	
+		public bool HasOutParameters()
+		=> true;
+	
+		public void SetOutParameters(DynamicParameters parameters) {  }
+	
+		public override string ToString()
+		{
+			return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {this.InsuranceAgencyId.FormatForSql()}, @DateOfEvent = {this.DateOfEvent.FormatForSql()};";
+		}
+	}
+}

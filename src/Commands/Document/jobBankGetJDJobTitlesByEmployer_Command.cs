@@ -1,0 +1,51 @@
+using System;
+using System.Data;
+using System.Data.Common;
+
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+
+
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Document
+{
+        public class jobBankGetJDJobTitlesByEmployer_Command : IDatabaseCommand
+        {
+            public int? InsuranceAgencyId { get; }
+public int? InsuranceAgencyEmployerId { get; }
+            
+            public jobBankGetJDJobTitlesByEmployer_Command(int? insuranceAgencyId = default,
+int? insuranceAgencyEmployerId = default)
+            {
+                InsuranceAgencyId = insuranceAgencyId;
+InsuranceAgencyEmployerId = insuranceAgencyEmployerId;
+            }
+
+            public DynamicParameters GetParameters()
+            {
+                var parameters = new DynamicParameters();
+                parameters.Add("InsuranceAgencyId", InsuranceAgencyId, dbType: DbType.Int32, size: 4);
+parameters.Add("InsuranceAgencyEmployerId", InsuranceAgencyEmployerId, dbType: DbType.Int32, size: 4);
+                return parameters;
+            }
+
+            public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+            public string GetSqlStatement() => "[Document].[jobBankGetJDJobTitlesByEmployer]";
+
+            public bool HasOutParameters() => true;
+
+            public void SetOutParameters(DynamicParameters parameters)
+            {
+                
+            }
+
+            public override string ToString()
+            {
+                return "EXEC " + GetSqlStatement() +
+" @InsuranceAgencyId = " + InsuranceAgencyId.FormatForSql() +
+", @InsuranceAgencyEmployerId = " + InsuranceAgencyEmployerId.FormatForSql() + ";";
+            }
+        }
+}

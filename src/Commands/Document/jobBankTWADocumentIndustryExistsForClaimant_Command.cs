@@ -1,0 +1,53 @@
+using System;
+using System.Data;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Document
+{
+	public class jobBankTWADocumentIndustryExistsForClaimant_Command : IDatabaseCommand
+	{
+		public int? TWADocumentID { get; }
+		public int? ClaimantLoginAccountId { get; }
+		public String Industry { get; }
+		public jobBankTWADocumentIndustryExistsForClaimant_Command(int? tWADocumentID = null, int? claimantLoginAccountId = null, String industry = null)
+		{
+			this.TWADocumentID = tWADocumentID;
+			this.ClaimantLoginAccountId = claimantLoginAccountId;
+			this.Industry = industry;
+		}
+		public DynamicParameters GetParameters()
+		{
+			var parameters = new DynamicParameters();
+			parameters.Add("TWADocumentID", TWADocumentID, DbType.Int32, size: 4);
+			parameters.Add("ClaimantLoginAccountId", ClaimantLoginAccountId, DbType.Int32, size: 4);
+			parameters.Add("Industry", Industry, DbType.String, size: 100);
+			return parameters;
+		}
+
+		public CommandType GetCommandType()
+		{
+			return CommandType.StoredProcedure;
+		}
+
+		public String GetSqlStatement()
+		{
+			return "[Document].[jobBankTWADocumentIndustryExistsForClaimant]";
+		}
+		public bool HasOutParameters()
+		{
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+		}
+
+		public override string ToString()
+		{
+			return $"EXEC {GetSqlStatement()} @TWADocumentID = {this.TWADocumentID.FormatForSql()}, @ClaimantLoginAccountId = {this.ClaimantLoginAccountId.FormatForSql()}, @Industry = {this.Industry.FormatForSql()};";
+		}
+	}
+
+
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Feed
+{
+    #region Get_ClaimStatusRecordsByStatusId_Command
+    /// <summary>
+    /// A command class for working with the [Feed].[Get_ClaimStatusRecordsByStatusId] stored procedure.
+    /// </summary>
+    public class Get_ClaimStatusRecordsByStatusId_Command : IDatabaseCommand
+    {
+        #region Properties
+
+        //-- Filter Parameters                                                                   
+        public int? ImportStatusId { get; }
+        public int? InsuranceAgencyId { get; }
+
+        #endregion
+        #region Constructor
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Get_ClaimStatusRecordsByStatusId_Command"/> class
+        /// optionally using the provided parameters.
+        /// </summary>
+        /// <param name="importStatusId">An optional <see cref="System.Int32" /> value corresponding to the @ImportStatusId parameter of [Feed].[Get_ClaimStatusRecordsByStatusId].</param>
+        /// <param name="insuranceAgencyId">An optional <see cref="System.Int32" /> value corresponding to the @InsuranceAgencyId parameter of [Feed].[Get_ClaimStatusRecordsByStatusId].</param>
+        public Get_ClaimStatusRecordsByStatusId_Command(int? importStatusId = null, int? insuranceAgencyId = null)
+        {
+            ImportStatusId = importStatusId; InsuranceAgencyId = insuranceAgencyId;
+        }
+        #endregion
+        #region GetParameters
+
+        /// <summary>
+        /// Returns a <see cref="Dapper.DynamicParameters" /> dictionary of parameters and arguments for the [Feed].[Get_ClaimStatusRecordsByStatusId] stored procedure.
+        /// </summary>
+        /// <returns>A <see cref="Dapper.DynamicParameters" /> dictionary of parameters and arguments for the [Feed].[Get_ClaimStatusRecordsByStatusId] stored procedure.</returns>
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("ImportStatusId", ImportStatusId, DbType.Int32, null, 4, null, null);
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4, null, null);
+
+            return parameters;
+        }
+
+        #endregion
+        #region GetCommandType
+        /// <summary>
+        /// Returns the <see cref="CommandType" /> for the database command.
+        /// </summary>
+        public  CommandType GetCommandType()
+        {
+            return System.Data.CommandType.StoredProcedure;
+        }
+
+        #endregion
+        #region GetSqlStatement
+
+        /// <summary>
+        /// Returns the name of the SP as is used in the EXEC statement.
+        /// </summary>
+        public string GetSqlStatement()
+        {
+            return "[Feed].[Get_ClaimStatusRecordsByStatusId]";
+        }
+        #endregion GetSqlStatement
+        #region Has Out Parameters
+
+        /// <summary>
+        /// Returns if there are out parameters.
+        /// </summary>
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Populate any declared output parameters.
+        /// </summary>
+        /// <param name="parameters">The <see cref="Dapper.DynamicParameters" /> collection of parameters.</param>
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+            // No output parameters.
+        }
+        #endregion Has Out Parameters
+        #region ToString
+
+        /// <summary>
+        /// Overridden. For debugging and diagnostics only. SQL-injection Warning!
+        /// </summary>
+        /// <returns>A <see cref="System.String" /> that represents an executable SQL statement for this instance.</returns>
+        public override string ToString()
+        {
+            return $@"EXEC {GetSqlStatement()} @ImportStatusId = {ImportStatusId.FormatForSql()}, @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()};";
+        }
+        #endregion
+    }
+    #endregion
+}

@@ -1,0 +1,49 @@
+using Dapper;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Validator
+{
+    public class Get_RecordCategorySummaries_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+        public int? CaseworkerId { get; }
+
+        public Get_RecordCategorySummaries_Command(int? insuranceAgencyId = null, int? caseworkerId = null)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            CaseworkerId = caseworkerId;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            DynamicParameters parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4, null, null);
+            parameters.Add("CaseworkerId", CaseworkerId, DbType.Int32, null, 4, null, null);
+
+            return parameters;
+        }
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[Validator].[Get_RecordCategorySummaries]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @CaseworkerId = {CaseworkerId.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Data;
+using Dapper;
+using TorsaRia.Seriate.Database;
+using TorsaRia.Seriate.Database.Primary.Domain.Entities;
+
+#nullable enable
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class employerApplicationRead_Command : IDatabaseCommand
+    {
+        public  int? JobApplicationId { get; }
+
+        public employerApplicationRead_Command(int? jobApplicationId = default)
+        {
+            JobApplicationId = jobApplicationId;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("JobApplicationId", JobApplicationId, DbType.Int32, default(ParameterDirection?), size: 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+        public string GetSqlStatement() => "[dbo].[employerApplicationRead]";
+
+        public bool HasOutParameters() => true;
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+            => $"EXEC {GetSqlStatement()} @JobApplicationId = {JobApplicationId.FormatForSql()};";
+    }
+}

@@ -1,0 +1,60 @@
+using Dapper;
+using System;
+using TorsaRia.Seriate.Database;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class lwmanagerReportsGetDecisionProcessingTime_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+        public DateTime? FromDate { get; }
+        public DateTime? ToDate { get; }
+        public int? InitialContinuation { get; }
+        public int? CaseworkerGroupId { get; }
+
+        public lwmanagerReportsGetDecisionProcessingTime_Command(int? insuranceAgencyId = null, DateTime? fromDate = null, DateTime? toDate = null, int? initialContinuation = null, int? caseworkerGroupId = null)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            FromDate = fromDate;
+            ToDate = toDate;
+            InitialContinuation = initialContinuation;
+            CaseworkerGroupId = caseworkerGroupId;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            DynamicParameters parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4);
+            parameters.Add("FromDate", FromDate, DbType.DateTime, null, 8);
+            parameters.Add("ToDate", ToDate, DbType.DateTime, null, 8);
+            parameters.Add("InitialContinuation", InitialContinuation, DbType.Int32, null, 4);
+            parameters.Add("CaseworkerGroupId", CaseworkerGroupId, DbType.Int32, null, 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[lwmanagerReportsGetDecisionProcessingTime]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {this.InsuranceAgencyId.FormatForSql()}, @FromDate = {this.FromDate.FormatForSql()}, @ToDate = {this.ToDate.FormatForSql()}, @InitialContinuation = {this.InitialContinuation.FormatForSql()}, @CaseworkerGroupId = {this.CaseworkerGroupId.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Data;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+	/// <summary>
+	/// Auto Generated Class
+	/// Definition of stored procedure:
+	/// 
+	///
+	///CREATE PROCEDURE [dbo].[workLoadReportsGetDeniedTermed90Days](
+	///	@InsuranceAgencyId	int = NULL,
+	///	@CaseworkerGroupId	int = NULL,
+	///	@LoginAccountId     int = NULL,
+	///  @ResultType int=null 
+	///)
+	///AS
+	///
+	///-- 7/16/2019:	modified to get from from func_workLoadReportTerminated, so that it can be shared between worklaod report and cwgroup workload widget.
+	///
+	///SELECT * FROM dbo.func_workLoadReportTerminated(@InsuranceAgencyId,@CaseworkerGroupId,@LoginAccountId,@ResultType);
+	///
+	///
+	///--6/27/2019
+	///--INSUR-9421 WorkLoad Reports - Denied Claims - Terminated, converting previous CTE splitting function to STRING_SPLIT integer
+	///
+	///--11/13/2019, INSUR-10646 Unreleased changes -
+	///--Limit the 90 day Denied/Termed report other than those terminations with termination reasons of: Attorney Referral (107), Settled (108), and Order of Trustee (109). 
+	/// </summary>
+	public class workLoadReportsGetDeniedTermed90Days_Command : IDatabaseCommand
+	{
+		public int? InsuranceAgencyId { get; }
+		public int? CaseworkerGroupId { get; }
+		public int? LoginAccountId { get; }
+		public int? ResultType { get; }
+
+		public workLoadReportsGetDeniedTermed90Days_Command( int? insuranceAgencyId = null
+		, int? caseworkerGroupId = null
+		, int? loginAccountId = null
+		, int? resultType = null
+		)
+		{
+
+			InsuranceAgencyId = insuranceAgencyId;
+			CaseworkerGroupId = caseworkerGroupId;
+			LoginAccountId = loginAccountId;
+			ResultType = resultType;
+		}
+
+		public DynamicParameters GetParameters() {
+			var parameters = new DynamicParameters();
+			parameters.Add("InsuranceAgencyId", InsuranceAgencyId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4, precision: null, scale: null);
+			parameters.Add("CaseworkerGroupId", CaseworkerGroupId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4, precision: null, scale: null);
+			parameters.Add("LoginAccountId", LoginAccountId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4, precision: null, scale: null);
+			parameters.Add("ResultType", ResultType, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4, precision: null, scale: null);
+			return parameters;
+		}
+
+		public CommandType GetCommandType() {
+			return CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement() {
+			return 	"[dbo].[workLoadReportsGetDeniedTermed90Days]";
+		}
+
+		public bool HasOutParameters()
+		{
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+
+		}
+
+		public override string ToString() {
+			return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {DapperCommandExtensions.FormatForSql(InsuranceAgencyId)}, @CaseworkerGroupId = {DapperCommandExtensions.FormatForSql(CaseworkerGroupId)}, @LoginAccountId = {DapperCommandExtensions.FormatForSql(LoginAccountId)}, @ResultType = {DapperCommandExtensions.FormatForSql(ResultType)};";
+		}
+
+	} // Class
+}

@@ -1,0 +1,48 @@
+using Dapper;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.SmartTech
+{
+	public class UpdateIcdCodeIcd9GroupTypes_Command : IDatabaseCommand
+	{
+		
+
+		public UpdateIcdCodeIcd9GroupTypes_Command()
+		{
+			
+		}
+		
+		public static readonly UpdateIcdCodeIcd9GroupTypes_Command Instance = new UpdateIcdCodeIcd9GroupTypes_Command();
+		
+		public DynamicParameters GetParameters()
+		{
+			DynamicParameters p = new DynamicParameters();
+
+			return p;
+		}
+
+		public CommandType GetCommandType()
+		{
+			return CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement()
+		{
+			return "[SmartTech].[UpdateIcdCodeIcd9GroupTypes]";
+		}
+
+		public bool HasOutParameters()
+		{
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+		}
+
+		public override string ToString()
+		{
+			return "EXEC " + this.GetSqlStatement() + " ;";
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using TorsaRia.Seriate.Database;
+using TorsaRia.Seriate.Database.Exceptions;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class lifewaiverGetAttachmentsToElectronicallySendForWelteTix_Command : IDatabaseCommand
+    {
+        public System.Int32? InsuranceAgencyId { get; }
+        public System.DateTime? Month { get; }
+        
+        public lifewaiverGetAttachmentsToElectronicallySendForWelteTix_Command(System.Int32? insuranceAgencyId = null,System.DateTime? month = null)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            Month = month;
+        }
+        
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            
+            parameters.Add(
+                "InsuranceAgencyId"
+                , InsuranceAgencyId
+                , DbType.Int32
+                , size: 4
+                );
+            parameters.Add(
+                "Month"
+                , Month
+                , DbType.DateTime
+                , size: 8
+                );
+
+            return parameters;
+        }
+        
+        public CommandType GetCommandType() { return CommandType.StoredProcedure; }
+        
+        public String GetSqlStatement() { return "[dbo].[lifewaiverGetAttachmentsToElectronicallySendForWelteTix]"; }
+        
+        public Boolean HasOutParameters() { return true; }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $@"EXEC {GetSqlStatement()} @InsuranceAgencyId = {Seriate.Database.Primary.Infrastructure.DapperCommandExtensions.FormatForSql(InsuranceAgencyId)}, @Month = {Seriate.Database.Primary.Infrastructure.DapperCommandExtensions.FormatForSql(Month)};";
+        }
+    }
+}

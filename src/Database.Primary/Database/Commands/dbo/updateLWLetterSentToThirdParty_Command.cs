@@ -1,0 +1,42 @@
+using System;
+using System.Data;
+using Dapper;
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class updateLWLetterSentToThirdParty_Command : IDatabaseCommand
+    {
+        public int? LifeWaiverLetterId { get; }
+        public updateLWLetterSentToThirdParty_Command
+        (
+            int? lifeWaiverLetterId = null
+        )
+        {
+            LifeWaiverLetterId = lifeWaiverLetterId;
+        }
+        public DynamicParameters GetParameters()
+        {
+            DynamicParameters parameters = new DynamicParameters();
+            parameters.Add("LifeWaiverLetterId", LifeWaiverLetterId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
+            return parameters;
+        }
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+        public string GetSqlStatement()
+        {
+            return "[dbo].[updateLWLetterSentToThirdParty]";
+        }
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @LifeWaiverLetterId = {LifeWaiverLetterId.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Data;
+using TorsaRia.Seriate.Database;
+using Dapper;
+
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class publicGetRightMatchJobsCount_Command : IDatabaseCommand
+    {
+
+        public int? LoginAccountId { get; }
+        public int? score { get; }
+
+        public publicGetRightMatchJobsCount_Command(
+            int? loginAccountId = null,
+            int? score = null)
+        {
+            LoginAccountId = loginAccountId;
+            this.score = score;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+
+            parameters.Add("LoginAccountId", value: LoginAccountId, dbType: System.Data.DbType.Int32, direction: System.Data.ParameterDirection.Input, size: 4);
+            parameters.Add("score", value: score, dbType: System.Data.DbType.Int32, direction: System.Data.ParameterDirection.Input, size: 4);
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[publicGetRightMatchJobsCount]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()}, @score = {score.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Data;
+using TorsaRia.Seriate.Database;
+using Dapper;
+
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class publicGetRightMatchPlusAllTimeJobsWithoutBehavior_Command : IDatabaseCommand
+    {
+
+        public int? LoginAccountId { get; }
+        public int? Start { get; }
+        public int? Num { get; }
+        public string Sort { get; }
+
+        public publicGetRightMatchPlusAllTimeJobsWithoutBehavior_Command(
+            int? loginAccountId = null,
+            int? start = null,
+            int? num = null,
+            string sort = null)
+        {
+            LoginAccountId = loginAccountId;
+            Start = start;
+            Num = num;
+            Sort = sort;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+
+            parameters.Add("LoginAccountId", value: LoginAccountId, dbType: System.Data.DbType.Int32, direction: System.Data.ParameterDirection.Input, size: 4);
+            parameters.Add("Start", value: Start, dbType: System.Data.DbType.Int32, direction: System.Data.ParameterDirection.Input, size: 4);
+            parameters.Add("Num", value: Num, dbType: System.Data.DbType.Int32, direction: System.Data.ParameterDirection.Input, size: 4);
+            parameters.Add("Sort", value: Sort, dbType: System.Data.DbType.String, direction: System.Data.ParameterDirection.Input, size: 10);
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[publicGetRightMatchPlusAllTimeJobsWithoutBehavior]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()}, @Start = {Start.FormatForSql()}, @Num = {Num.FormatForSql()}, @Sort = {Sort.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,48 @@
+// **
+// Generated Code: Config, Method, Sproc
+// Generator Version: 5.2  
+// Generated On: 9/6/2024 9:00:26 AM  
+// **
+//
+#nullable enable
+
+
+using System;
+using System.Data;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo {
+	public class GetTotalJobCount_Command : IDatabaseCommand {
+		public static readonly GetTotalJobCount_Command Instance = new GetTotalJobCount_Command();
+
+		public GetTotalJobCount_Command() {
+		}
+
+		public DynamicParameters GetParameters() {
+			DynamicParameters dynamicParameters = new DynamicParameters();
+			return dynamicParameters;
+		}
+
+		public CommandType GetCommandType() {
+			return CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement() {
+			return "[dbo].[GetTotalJobCount]";
+		}
+
+		public bool HasOutParameters() {
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters) {
+			// Dapper will handle this
+		}
+
+		public override string ToString() {
+			return $"EXEC {GetSqlStatement()} ;";
+		}
+	}
+} // End of Namespace

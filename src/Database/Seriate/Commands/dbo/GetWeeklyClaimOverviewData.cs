@@ -1,0 +1,54 @@
+// **
+// Generated Code: Config, Method, Sproc
+// Generator Version: 5.2  
+// Generated On: 9/6/2024 9:00:26 AM  
+// **
+//
+#nullable enable
+
+
+using System;
+using System.Data;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo {
+	public class GetWeeklyClaimOverviewData_Command : IDatabaseCommand {
+		public int? InsuranceAgencyId { get; }
+		public int? CarrierProductId { get; }
+
+		public GetWeeklyClaimOverviewData_Command(int? insuranceAgencyId = null, int? carrierProductId = null) {
+			this.InsuranceAgencyId = insuranceAgencyId;
+			this.CarrierProductId = carrierProductId;
+		}
+
+		public DynamicParameters GetParameters() {
+			DynamicParameters dynamicParameters = new DynamicParameters();
+
+			dynamicParameters.Add("InsuranceAgencyId", this.InsuranceAgencyId, dbType: DbType.Int32, size: 4);
+			dynamicParameters.Add("CarrierProductId", this.CarrierProductId, dbType: DbType.Int32, size: 4);
+			return dynamicParameters;
+		}
+
+		public CommandType GetCommandType() {
+			return CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement() {
+			return "[dbo].[GetWeeklyClaimOverviewData]";
+		}
+
+		public bool HasOutParameters() {
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters) {
+			// Dapper will handle this
+		}
+
+		public override string ToString() {
+			return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {this.InsuranceAgencyId.FormatForSql()}, @CarrierProductId = {this.CarrierProductId.FormatForSql()};";
+		}
+	}
+} // End of Namespace

@@ -1,0 +1,51 @@
+// **
+// Generated Code: Config, Method, Sproc
+// Generator Version: 5.2  
+// Generated On: 9/6/2024 9:00:26 AM  
+// **
+//
+#nullable enable
+
+
+using System;
+using System.Data;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo {
+	public class Get_acctLogin_Command : IDatabaseCommand {
+		public int? LoginAccountId { get; }
+
+		public Get_acctLogin_Command(int? loginAccountId = null) {
+			this.LoginAccountId = loginAccountId;
+		}
+
+		public DynamicParameters GetParameters() {
+			DynamicParameters dynamicParameters = new DynamicParameters();
+
+			dynamicParameters.Add("LoginAccountId", this.LoginAccountId, dbType: DbType.Int32, size: 4);
+			return dynamicParameters;
+		}
+
+		public CommandType GetCommandType() {
+			return CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement() {
+			return "[dbo].[Get_acctLogin]";
+		}
+
+		public bool HasOutParameters() {
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters) {
+			// Dapper will handle this
+		}
+
+		public override string ToString() {
+			return $"EXEC {GetSqlStatement()} @LoginAccountId = {this.LoginAccountId.FormatForSql()};";
+		}
+	}
+} // End of Namespace

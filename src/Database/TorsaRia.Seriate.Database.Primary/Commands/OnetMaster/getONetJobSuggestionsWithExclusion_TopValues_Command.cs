@@ -1,0 +1,53 @@
+using System.Data;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.OnetMaster
+{
+    public class getONetJobSuggestionsWithExclusion_TopValues_Command : IDatabaseCommand
+    {
+      public string FamilySOCCode { get; }
+      public string ExcludeSOCCode { get; }
+      public int? ReturnCount { get; }
+
+		public getONetJobSuggestionsWithExclusion_TopValues_Command(string familySOCCode = null, string excludeSOCCode = null, int? returnCount = null)
+		{
+        FamilySOCCode = familySOCCode;
+        ExcludeSOCCode = excludeSOCCode;
+        ReturnCount = returnCount;
+		}
+
+		public DynamicParameters GetParameters()
+		{
+			DynamicParameters parameters = new DynamicParameters();
+			parameters.Add("FamilySOCCode", FamilySOCCode, DbType.String, size: 20);
+			parameters.Add("ExcludeSOCCode", ExcludeSOCCode, DbType.String, size: 20);
+			parameters.Add("ReturnCount", ReturnCount, DbType.Int32, size: 4);
+			return parameters;
+		}
+
+		public CommandType GetCommandType()
+		{
+			return CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement()
+		{
+			return "[OnetMaster].[getONetJobSuggestionsWithExclusion_TopValues]";
+		}
+
+    public bool HasOutParameters()
+    {
+        return true;
+    }
+
+    public void SetOutParameters(DynamicParameters parameters)
+    {
+    }
+
+		public override string ToString()
+		{
+			return $"EXEC {GetSqlStatement()} @FamilySOCCode = {FamilySOCCode.FormatForSql()}, @ExcludeSOCCode = {ExcludeSOCCode.FormatForSql()}, @ReturnCount = {ReturnCount.FormatForSql()};";
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class GetClaimVantageSettings_Command: IDatabaseCommand
+    {
+    	public int? InsuranceAgencyId { get; }
+
+        public GetClaimVantageSettings_Command(
+			int? insuranceAgencyId = default
+            )
+        {
+			this.InsuranceAgencyId = insuranceAgencyId;
+        }
+
+    	public Dapper.DynamicParameters GetParameters()
+    	{
+            var dynamicParameters = new DynamicParameters();
+
+		    dynamicParameters.Add("InsuranceAgencyId", this.InsuranceAgencyId, System.Data.DbType.Int32, null, 4);
+
+    	    return dynamicParameters;
+        }
+
+    	public CommandType GetCommandType()
+    	{
+    	    return CommandType.StoredProcedure;
+    	}
+
+    	public string GetSqlStatement()
+    	{
+    	    return "[dbo].[GetClaimVantageSettings]";
+        }
+        
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+
+        }
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {this.InsuranceAgencyId.FormatForSql()};";
+        }
+
+    }
+}

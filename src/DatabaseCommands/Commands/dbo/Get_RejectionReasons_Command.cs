@@ -1,0 +1,45 @@
+using System;
+using System.Data;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo;
+
+/// <summary>
+/// Command for dbo.Get_RejectionReasons
+/// </summary>
+public class Get_RejectionReasons_Command : IDatabaseCommand
+{
+	public int? InsuranceAgencyId { get; }
+
+	public Get_RejectionReasons_Command(int? insuranceAgencyId = null)
+	{
+		InsuranceAgencyId = insuranceAgencyId;
+	}
+
+	public DynamicParameters GetParameters()
+	{
+		var parameters = new DynamicParameters();
+		parameters.Add("InsuranceAgencyId", InsuranceAgencyId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
+		return parameters;
+	}
+
+	public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+	public string GetSqlStatement() => "[dbo].[Get_RejectionReasons]";
+
+	public bool HasOutParameters() => true;
+
+	public void SetOutParameters(DynamicParameters parameters)
+	{
+
+	}
+
+	public override string ToString()
+	{
+		return $"EXEC {GetSqlStatement()} "
+			+ $"@InsuranceAgencyId = {this.InsuranceAgencyId.FormatForSql()};"
+			;
+	}
+
+}

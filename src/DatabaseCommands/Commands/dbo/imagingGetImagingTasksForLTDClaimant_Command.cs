@@ -1,0 +1,45 @@
+using System;
+using System.Data;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo;
+
+/// <summary>
+/// Command for dbo.imagingGetImagingTasksForLTDClaimant
+/// </summary>
+public class imagingGetImagingTasksForLTDClaimant_Command : IDatabaseCommand
+{
+	public int? ClaimantId { get; }
+
+	public imagingGetImagingTasksForLTDClaimant_Command(int? claimantId = null)
+	{
+		ClaimantId = claimantId;
+	}
+
+	public DynamicParameters GetParameters()
+	{
+		var parameters = new DynamicParameters();
+		parameters.Add("ClaimantId", ClaimantId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
+		return parameters;
+	}
+
+	public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+	public string GetSqlStatement() => "[dbo].[imagingGetImagingTasksForLTDClaimant]";
+
+	public bool HasOutParameters() => true;
+
+	public void SetOutParameters(DynamicParameters parameters)
+	{
+
+	}
+
+	public override string ToString()
+	{
+		return $"EXEC {GetSqlStatement()} "
+			+ $"@ClaimantId = {this.ClaimantId.FormatForSql()};"
+			;
+	}
+
+}

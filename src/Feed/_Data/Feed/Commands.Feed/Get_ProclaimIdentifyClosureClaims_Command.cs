@@ -1,0 +1,52 @@
+using System.Data;
+using TorsaRia.Seriate.Database;
+using DapperParameters = Dapper.DynamicParameters;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Feed;
+
+public class Get_ProclaimIdentifyClosureClaims_Command : IDatabaseCommand
+{
+	public int? InsuranceAgencyId { get; }
+	
+	public int? CarrierProductId { get; }
+	
+
+    public Get_ProclaimIdentifyClosureClaims_Command(int? insuranceAgencyId = null, int? carrierProductId = null)
+    {
+		InsuranceAgencyId = insuranceAgencyId;
+		CarrierProductId = carrierProductId;
+    }
+
+    public DapperParameters GetParameters()
+    {
+        DapperParameters parameters = new();
+		parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4, null, null);
+		parameters.Add("CarrierProductId", CarrierProductId, DbType.Int32, null, 4, null, null);
+		
+        return parameters;
+    }
+
+    public CommandType GetCommandType()
+    {
+        return CommandType.StoredProcedure;
+    }
+
+    public string GetSqlStatement()
+    {
+        return "[Feed].[Get_ProclaimIdentifyClosureClaims]";
+    }
+
+    public bool HasOutParameters()
+    {
+        return true;
+    }
+
+    public void SetOutParameters(DapperParameters parameters)
+    {
+    }
+
+    public override string ToString()
+    {
+        return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @CarrierProductId = {CarrierProductId.FormatForSql()};";
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Data;
+using Dapper;
+
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class publicGetJobBankInsuranceSettings_Command : IDatabaseCommand
+    {
+        public publicGetJobBankInsuranceSettings_Command(int? insuranceAgencyId = null)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+        }
+
+        public int? InsuranceAgencyId { get; }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, ParameterDirection.Input, 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+        public string GetSqlStatement() => "[dbo].[publicGetJobBankInsuranceSettings]";
+
+        public bool HasOutParameters() => true;
+
+        public void SetOutParameters(DynamicParameters parameters) {}
+
+        public override string ToString() => $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {DapperCommandExtensions.FormatForSql(InsuranceAgencyId)};";
+    }
+}

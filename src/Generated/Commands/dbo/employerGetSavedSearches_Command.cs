@@ -1,0 +1,36 @@
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo;
+///<Summary>
+/// GENERATED: The [employerGetSavedSearches] stored procedure
+///</Summary>
+public class employerGetSavedSearches_Command : IDatabaseCommand
+{
+    public int? EmployerAccountId { get; }
+    public int? PersonId { get; }
+    public string Sort { get; }
+    public employerGetSavedSearches_Command(int? employerAccountId = default,int? personId = default,string sort = default)
+    {
+            this.EmployerAccountId = employerAccountId;
+            this.PersonId = personId;
+            this.Sort = sort;}
+
+    public Dapper.DynamicParameters GetParameters() {
+      var parameters = new Dapper.DynamicParameters();
+      parameters.Add("EmployerAccountId", EmployerAccountId, System.Data.DbType.Int32, default, 4, default, default);
+      parameters.Add("PersonId", PersonId, System.Data.DbType.Int32, default, 4, default, default);
+      parameters.Add("Sort", Sort, System.Data.DbType.String, default, 10, default, default);
+      return parameters;
+    }
+
+    public System.Data.CommandType GetCommandType() => System.Data.CommandType.StoredProcedure;
+    public string GetSqlStatement() => "[dbo].[employerGetSavedSearches]";
+
+    public bool HasOutParameters() => true;
+
+    public void SetOutParameters(Dapper.DynamicParameters parameters) {
+        
+    }
+
+    public override string ToString() {
+        return $"EXEC {GetSqlStatement()} @EmployerAccountId = {EmployerAccountId.FormatForSql<int>()}, @PersonId = {PersonId.FormatForSql<int>()}, @Sort = {Sort.FormatForSql<string>()};";
+    }
+}

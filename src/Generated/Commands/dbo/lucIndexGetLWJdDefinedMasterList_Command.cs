@@ -1,0 +1,45 @@
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+	using TorsaRia.Seriate.Database;
+	using Dapper;
+	using System.Data;
+	using System.Data.Common;
+
+	public class lucIndexGetLWJdDefinedMasterList_Command : IDatabaseCommand
+	{
+		public static readonly lucIndexGetLWJdDefinedMasterList_Command Instance = new lucIndexGetLWJdDefinedMasterList_Command();
+		public lucIndexGetLWJdDefinedMasterList_Command() {}
+
+		
+		public DynamicParameters GetParameters()
+		{
+			DynamicParameters parameters = new DynamicParameters();
+
+			return parameters;
+		}
+
+		public CommandType GetCommandType()
+		{
+			return CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement()
+		{
+			return @"[dbo].[lucIndexGetLWJdDefinedMasterList]";
+		}
+
+		public bool HasOutParameters()
+		{
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+		}
+
+		public override string ToString()
+		{
+			return "EXEC " + this.GetSqlStatement() + " ;";
+		}
+	}
+}

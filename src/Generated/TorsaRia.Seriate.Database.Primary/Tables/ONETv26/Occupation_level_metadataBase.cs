@@ -1,0 +1,13 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.ONETv26
+{
+  
+    public class Occupation_level_metadataBase
+    {
+        public string onetsoc_code { get; set; } = null!;
+        public string item { get; set; } = null!;
+        public string response { get; set; } = null!;
+        public decimal? n { get; set; }
+        public decimal? percent { get; set; }
+        public DateTime date_updated { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.ONETv26
+{
+  
+    public class Skills_to_work_activitiesBase
+    {
+        public string skills_element_id { get; set; } = null!;
+        public string work_activities_element_id { get; set; } = null!;
+    }
+}

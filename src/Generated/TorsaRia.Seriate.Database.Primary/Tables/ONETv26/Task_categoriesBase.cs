@@ -1,0 +1,10 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.ONETv26
+{
+  
+    public class Task_categoriesBase
+    {
+        public string scale_id { get; set; } = null!;
+        public decimal category { get; set; }
+        public string category_description { get; set; } = null!;
+    }
+}

@@ -1,0 +1,10 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.ONETv26
+{
+  
+    public class Tools_usedBase
+    {
+        public string onetsoc_code { get; set; } = null!;
+        public string example { get; set; } = null!;
+        public decimal commodity_code { get; set; }
+    }
+}

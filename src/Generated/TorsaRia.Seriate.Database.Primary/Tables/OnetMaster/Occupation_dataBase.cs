@@ -1,0 +1,10 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.OnetMaster
+{
+  
+    public class Occupation_dataBase
+    {
+        public string onetsoc_code { get; set; } = null!;
+        public string title { get; set; } = null!;
+        public string? description { get; set; }
+    }
+}

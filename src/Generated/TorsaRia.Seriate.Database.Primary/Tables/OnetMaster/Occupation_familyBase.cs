@@ -1,0 +1,9 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.OnetMaster
+{
+  
+    public class Occupation_familyBase
+    {
+        public string? onetsoc_family_root { get; set; }
+        public string? family_name { get; set; }
+    }
+}

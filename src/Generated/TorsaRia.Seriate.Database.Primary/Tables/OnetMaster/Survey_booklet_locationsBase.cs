@@ -1,0 +1,10 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.OnetMaster
+{
+  
+    public class Survey_booklet_locationsBase
+    {
+        public string element_id { get; set; } = null!;
+        public string survey_item_number { get; set; } = null!;
+        public string scale_id { get; set; } = null!;
+    }
+}

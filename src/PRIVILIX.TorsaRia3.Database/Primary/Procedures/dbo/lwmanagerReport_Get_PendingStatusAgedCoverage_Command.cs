@@ -1,0 +1,47 @@
+using Dapper;
+using TorsaRia.Seriate.Database;
+using System;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class lwmanagerReport_Get_PendingStatusAgedCoverage_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+        public int? LoginAccountId { get; }
+        public int? ApplicationId { get; }
+        public lwmanagerReport_Get_PendingStatusAgedCoverage_Command(
+            int? insuranceAgencyId = null,
+            int? loginAccountId = null,
+            int? applicationId = null)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            LoginAccountId = loginAccountId;
+            ApplicationId = applicationId;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, dbType: System.Data.DbType.Int32, size: 4);
+            parameters.Add("LoginAccountId", LoginAccountId, dbType: System.Data.DbType.Int32, size: 4);
+            parameters.Add("ApplicationId", ApplicationId, dbType: System.Data.DbType.Int32, size: 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+        public string GetSqlStatement() => @"[dbo].[lwmanagerReport_Get_PendingStatusAgedCoverage]";
+
+        public bool HasOutParameters() => true;
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $@"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @LoginAccountId = {LoginAccountId.FormatForSql()}, @ApplicationId = {ApplicationId.FormatForSql()};";
+        }
+    }
+}

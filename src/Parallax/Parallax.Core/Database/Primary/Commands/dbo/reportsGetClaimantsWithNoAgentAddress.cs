@@ -1,0 +1,48 @@
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+	public class reportsGetClaimantsWithNoAgentAddress_Command : IDatabaseCommand
+	{
+		public int? InsuranceAgencyID { get; }
+
+		public reportsGetClaimantsWithNoAgentAddress_Command(int? insuranceAgencyID = null)
+		{
+			InsuranceAgencyID = insuranceAgencyID;
+		}
+
+		public Dapper.DynamicParameters GetParameters()
+		{
+			var parameters = new Dapper.DynamicParameters();
+			parameters.Add("InsuranceAgencyID", InsuranceAgencyID, System.Data.DbType.Int32, size: 4);
+
+			return parameters;
+		}
+
+		public System.Data.CommandType GetCommandType()
+		{
+			return System.Data.CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement()
+		{
+			return "[dbo].[reportsGetClaimantsWithNoAgentAddress]"			;
+		}
+
+		public bool HasOutParameters()
+		{
+			return true;
+		}
+
+		public void SetOutParameters(Dapper.DynamicParameters parameters)
+		{
+		}
+
+		public override string ToString()
+		{
+			return
+				"EXEC " + this.GetSqlStatement() + " " +
+				"@InsuranceAgencyID = " + InsuranceAgencyID.FormatForSql() +
+				";"
+			;
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using Dapper;
+using TorsaRia.Seriate.Database;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Document
+{
+    public class Get_Attachment_Command : IDatabaseCommand
+    {
+        public int? AttachmentId { get; }
+        public Get_Attachment_Command(
+            int? attachmentId = null
+            )
+
+        {
+            AttachmentId = attachmentId;
+
+        }
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("AttachmentId", AttachmentId, DbType.Int32, size: 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[Document].[Get_Attachment]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @AttachmentId = {AttachmentId.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using Dapper;
+using TorsaRia.Seriate.Database;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Document
+{
+    public class Get_CustomCarrierDocumentByInsuranceAgencyId_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+
+        public Get_CustomCarrierDocumentByInsuranceAgencyId_Command(
+            int? insuranceAgencyId = null)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, size: 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[Document].[Get_CustomCarrierDocumentByInsuranceAgencyId]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,426 @@
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo;
+
+public class adminCreateCompanyProfile_Command : IDatabaseCommand
+{
+	public string CompanyId
+	{
+		get;
+	}
+
+	public string CompanyName
+	{
+		get;
+	}
+
+	public string OriginalCompanyName
+	{
+		get;
+	}
+
+	public string ClientID
+	{
+		get;
+	}
+
+	public string KeyID
+	{
+		get;
+	}
+
+	public string OneSourceCompanyName
+	{
+		get;
+	}
+
+	public string Address1
+	{
+		get;
+	}
+
+	public string Address2
+	{
+		get;
+	}
+
+	public string Address3
+	{
+		get;
+	}
+
+	public string City
+	{
+		get;
+	}
+
+	public string State
+	{
+		get;
+	}
+
+	public string PostalCode
+	{
+		get;
+	}
+
+	public string County
+	{
+		get;
+	}
+
+	public string CountryDesc
+	{
+		get;
+	}
+
+	public string Iso2
+	{
+		get;
+	}
+
+	public string Telephone
+	{
+		get;
+	}
+
+	public string Fax
+	{
+		get;
+	}
+
+	public string Ownership
+	{
+		get;
+	}
+
+	public string EntityType
+	{
+		get;
+	}
+
+	public string BusinessDesc
+	{
+		get;
+	}
+
+	public string Abinumber
+	{
+		get;
+	}
+
+	public string Employees
+	{
+		get;
+	}
+
+	public string ParentKeyID
+	{
+		get;
+	}
+
+	public string ParentName
+	{
+		get;
+	}
+
+	public string UltParent
+	{
+		get;
+	}
+
+	public string UltParentName
+	{
+		get;
+	}
+
+	public string PrimaryNaic
+	{
+		get;
+	}
+
+	public string PNaicDesc
+	{
+		get;
+	}
+
+	public string PrimaryUKSic
+	{
+		get;
+	}
+
+	public string PUkSDesc
+	{
+		get;
+	}
+
+	public string PrimarySic
+	{
+		get;
+	}
+
+	public string PsDesc
+	{
+		get;
+	}
+
+	public string CurrencyISO
+	{
+		get;
+	}
+
+	public string Currency
+	{
+		get;
+	}
+
+	public string SalesEur
+	{
+		get;
+	}
+
+	public string SalesEURActual
+	{
+		get;
+	}
+
+	public string SalesGbp
+	{
+		get;
+	}
+
+	public string SalesGBPActual
+	{
+		get;
+	}
+
+	public string Sales
+	{
+		get;
+	}
+
+	public string SalesActual
+	{
+		get;
+	}
+
+	public string SalesUsd
+	{
+		get;
+	}
+
+	public string SalesUSDActual
+	{
+		get;
+	}
+
+	public string AssetsActual
+	{
+		get;
+	}
+
+	public string Assets
+	{
+		get;
+	}
+
+	public string AssetsEur
+	{
+		get;
+	}
+
+	public string AssetsEurActual
+	{
+		get;
+	}
+
+	public string AssetsGbp
+	{
+		get;
+	}
+
+	public string AssetsGbpActual
+	{
+		get;
+	}
+
+	public string AssetsUsd
+	{
+		get;
+	}
+
+	public string AssetsUsdActual
+	{
+		get;
+	}
+
+	public string Stockexch
+	{
+		get;
+	}
+
+	public string Ticker
+	{
+		get;
+	}
+
+	public string Match_category
+	{
+		get;
+	}
+
+	public string Url
+	{
+		get;
+	}
+
+	public string Match_code
+	{
+		get;
+	}
+
+	public adminCreateCompanyProfile_Command(string companyId = null, string companyName = null, string originalCompanyName = null, string clientID = null, string keyID = null, string oneSourceCompanyName = null, string address1 = null, string address2 = null, string address3 = null, string city = null, string state = null, string postalCode = null, string county = null, string countryDesc = null, string iso2 = null, string telephone = null, string fax = null, string ownership = null, string entityType = null, string businessDesc = null, string abinumber = null, string employees = null, string parentKeyID = null, string parentName = null, string ultParent = null, string ultParentName = null, string primaryNaic = null, string pNaicDesc = null, string primaryUKSic = null, string pUkSDesc = null, string primarySic = null, string psDesc = null, string currencyISO = null, string currency = null, string salesEur = null, string salesEURActual = null, string salesGbp = null, string salesGBPActual = null, string sales = null, string salesActual = null, string salesUsd = null, string salesUSDActual = null, string assetsActual = null, string assets = null, string assetsEur = null, string assetsEurActual = null, string assetsGbp = null, string assetsGbpActual = null, string assetsUsd = null, string assetsUsdActual = null, string stockexch = null, string ticker = null, string match_category = null, string url = null, string match_code = null)
+	{
+		CompanyId = companyId;
+		CompanyName = companyName;
+		OriginalCompanyName = originalCompanyName;
+		ClientID = clientID;
+		KeyID = keyID;
+		OneSourceCompanyName = oneSourceCompanyName;
+		Address1 = address1;
+		Address2 = address2;
+		Address3 = address3;
+		City = city;
+		State = state;
+		PostalCode = postalCode;
+		County = county;
+		CountryDesc = countryDesc;
+		Iso2 = iso2;
+		Telephone = telephone;
+		Fax = fax;
+		Ownership = ownership;
+		EntityType = entityType;
+		BusinessDesc = businessDesc;
+		Abinumber = abinumber;
+		Employees = employees;
+		ParentKeyID = parentKeyID;
+		ParentName = parentName;
+		UltParent = ultParent;
+		UltParentName = ultParentName;
+		PrimaryNaic = primaryNaic;
+		PNaicDesc = pNaicDesc;
+		PrimaryUKSic = primaryUKSic;
+		PUkSDesc = pUkSDesc;
+		PrimarySic = primarySic;
+		PsDesc = psDesc;
+		CurrencyISO = currencyISO;
+		Currency = currency;
+		SalesEur = salesEur;
+		SalesEURActual = salesEURActual;
+		SalesGbp = salesGbp;
+		SalesGBPActual = salesGBPActual;
+		Sales = sales;
+		SalesActual = salesActual;
+		SalesUsd = salesUsd;
+		SalesUSDActual = salesUSDActual;
+		AssetsActual = assetsActual;
+		Assets = assets;
+		AssetsEur = assetsEur;
+		AssetsEurActual = assetsEurActual;
+		AssetsGbp = assetsGbp;
+		AssetsGbpActual = assetsGbpActual;
+		AssetsUsd = assetsUsd;
+		AssetsUsdActual = assetsUsdActual;
+		Stockexch = stockexch;
+		Ticker = ticker;
+		Match_category = match_category;
+		Url = url;
+		Match_code = match_code;
+	}
+
+	public DynamicParameters GetParameters()
+	{
+		DynamicParameters val = new DynamicParameters();
+		val.Add("CompanyId", (object)CompanyId, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("CompanyName", (object)CompanyName, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("OriginalCompanyName", (object)OriginalCompanyName, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("ClientID", (object)ClientID, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("KeyID", (object)KeyID, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("OneSourceCompanyName", (object)OneSourceCompanyName, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Address1", (object)Address1, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Address2", (object)Address2, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Address3", (object)Address3, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("City", (object)City, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("State", (object)State, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("PostalCode", (object)PostalCode, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("County", (object)County, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("CountryDesc", (object)CountryDesc, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Iso2", (object)Iso2, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Telephone", (object)Telephone, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Fax", (object)Fax, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Ownership", (object)Ownership, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("EntityType", (object)EntityType, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("BusinessDesc", (object)BusinessDesc, (DbType?)DbType.String, (ParameterDirection?)null, (int?)4000, (byte?)null, (byte?)null);
+		val.Add("Abinumber", (object)Abinumber, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Employees", (object)Employees, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("ParentKeyID", (object)ParentKeyID, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("ParentName", (object)ParentName, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("UltParent", (object)UltParent, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("UltParentName", (object)UltParentName, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("PrimaryNaic", (object)PrimaryNaic, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("PNaicDesc", (object)PNaicDesc, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("PrimaryUKSic", (object)PrimaryUKSic, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("PUkSDesc", (object)PUkSDesc, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("PrimarySic", (object)PrimarySic, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("PsDesc", (object)PsDesc, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("CurrencyISO", (object)CurrencyISO, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Currency", (object)Currency, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("SalesEur", (object)SalesEur, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("SalesEURActual", (object)SalesEURActual, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("SalesGbp", (object)SalesGbp, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("SalesGBPActual", (object)SalesGBPActual, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Sales", (object)Sales, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("SalesActual", (object)SalesActual, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("SalesUsd", (object)SalesUsd, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("SalesUSDActual", (object)SalesUSDActual, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("AssetsActual", (object)AssetsActual, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Assets", (object)Assets, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("AssetsEur", (object)AssetsEur, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("AssetsEurActual", (object)AssetsEurActual, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("AssetsGbp", (object)AssetsGbp, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("AssetsGbpActual", (object)AssetsGbpActual, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("AssetsUsd", (object)AssetsUsd, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("AssetsUsdActual", (object)AssetsUsdActual, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Stockexch", (object)Stockexch, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Ticker", (object)Ticker, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Match_category", (object)Match_category, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Url", (object)Url, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		val.Add("Match_code", (object)Match_code, (DbType?)DbType.String, (ParameterDirection?)null, (int?)255, (byte?)null, (byte?)null);
+		return val;
+	}
+
+	public CommandType GetCommandType()
+	{
+		return CommandType.StoredProcedure;
+	}
+
+	public string GetSqlStatement()
+	{
+		return "[dbo].[adminCreateCompanyProfile]";
+	}
+
+	public bool HasOutParameters()
+	{
+		return true;
+	}
+
+	public void SetOutParameters(DynamicParameters parameters)
+	{
+	}
+
+	public override string ToString()
+	{
+		return $"EXEC {GetSqlStatement()} @CompanyId = {CompanyId.FormatForSql()}, @CompanyName = {CompanyName.FormatForSql()}, @OriginalCompanyName = {OriginalCompanyName.FormatForSql()}, @ClientID = {ClientID.FormatForSql()}, @KeyID = {KeyID.FormatForSql()}, @OneSourceCompanyName = {OneSourceCompanyName.FormatForSql()}, @Address1 = {Address1.FormatForSql()}, @Address2 = {Address2.FormatForSql()}, @Address3 = {Address3.FormatForSql()}, @City = {City.FormatForSql()}, @State = {State.FormatForSql()}, @PostalCode = {PostalCode.FormatForSql()}, @County = {County.FormatForSql()}, @CountryDesc = {CountryDesc.FormatForSql()}, @Iso2 = {Iso2.FormatForSql()}, @Telephone = {Telephone.FormatForSql()}, @Fax = {Fax.FormatForSql()}, @Ownership = {Ownership.FormatForSql()}, @EntityType = {EntityType.FormatForSql()}, @BusinessDesc = {BusinessDesc.FormatForSql()}, @Abinumber = {Abinumber.FormatForSql()}, @Employees = {Employees.FormatForSql()}, @ParentKeyID = {ParentKeyID.FormatForSql()}, @ParentName = {ParentName.FormatForSql()}, @UltParent = {UltParent.FormatForSql()}, @UltParentName = {UltParentName.FormatForSql()}, @PrimaryNaic = {PrimaryNaic.FormatForSql()}, @PNaicDesc = {PNaicDesc.FormatForSql()}, @PrimaryUKSic = {PrimaryUKSic.FormatForSql()}, @PUkSDesc = {PUkSDesc.FormatForSql()}, @PrimarySic = {PrimarySic.FormatForSql()}, @PsDesc = {PsDesc.FormatForSql()}, @CurrencyISO = {CurrencyISO.FormatForSql()}, @Currency = {Currency.FormatForSql()}, @SalesEur = {SalesEur.FormatForSql()}, @SalesEURActual = {SalesEURActual.FormatForSql()}, @SalesGbp = {SalesGbp.FormatForSql()}, @SalesGBPActual = {SalesGBPActual.FormatForSql()}, @Sales = {Sales.FormatForSql()}, @SalesActual = {SalesActual.FormatForSql()}, @SalesUsd = {SalesUsd.FormatForSql()}, @SalesUSDActual = {SalesUSDActual.FormatForSql()}, @AssetsActual = {AssetsActual.FormatForSql()}, @Assets = {Assets.FormatForSql()}, @AssetsEur = {AssetsEur.FormatForSql()}, @AssetsEurActual = {AssetsEurActual.FormatForSql()}, @AssetsGbp = {AssetsGbp.FormatForSql()}, @AssetsGbpActual = {AssetsGbpActual.FormatForSql()}, @AssetsUsd = {AssetsUsd.FormatForSql()}, @AssetsUsdActual = {AssetsUsdActual.FormatForSql()}, @Stockexch = {Stockexch.FormatForSql()}, @Ticker = {Ticker.FormatForSql()}, @Match_category = {Match_category.FormatForSql()}, @Url = {Url.FormatForSql()}, @Match_code = {Match_code.FormatForSql()};";
+	}
+}

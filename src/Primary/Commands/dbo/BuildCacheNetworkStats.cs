@@ -1,0 +1,44 @@
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    /// <summary>
+    /// An instance of this class can be passed to Dapper's QueryFirstOrDefault, Query,
+    /// Execute extension methods, enabling those functions to be run against the database.
+    /// </summary>
+    public class BuildCacheNetworkStats_Command : IDatabaseCommand
+    {
+        public static readonly BuildCacheNetworkStats_Command Instance = new BuildCacheNetworkStats_Command();
+        
+        public BuildCacheNetworkStats_Command()
+        {
+        }
+
+        public Dapper.DynamicParameters GetParameters()
+        {
+            return new Dapper.DynamicParameters();
+        }
+
+        public System.Data.CommandType GetCommandType()
+        {
+            return System.Data.CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[BuildCacheNetworkStats]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(Dapper.DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return "EXEC " + GetSqlStatement() + " ;";
+        }
+    } // End of BuildCacheNetworkStats_Command
+} // End of namespace

@@ -1,0 +1,40 @@
+using System.Data;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class ltdGetExpiredClaimantProductTasks_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+
+        public ltdGetExpiredClaimantProductTasks_Command(int? insuranceAgencyId = null)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, dbType: DbType.Int32, size: 4);
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+        public string GetSqlStatement() => "[dbo].[ltdGetExpiredClaimantProductTasks]";
+
+        public bool HasOutParameters() => true;
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()};";
+        }
+    }
+}

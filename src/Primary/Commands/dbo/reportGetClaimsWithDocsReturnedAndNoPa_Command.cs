@@ -1,0 +1,44 @@
+using Dapper;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class reportGetClaimsWithDocsReturnedAndNoPa_Command : IDatabaseCommand
+    {
+        public static readonly reportGetClaimsWithDocsReturnedAndNoPa_Command Instance = new();
+
+        public reportGetClaimsWithDocsReturnedAndNoPa_Command() {}
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[reportGetClaimsWithDocsReturnedAndNoPa]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} ;";
+        }
+    }
+}

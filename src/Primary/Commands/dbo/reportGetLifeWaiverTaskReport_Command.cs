@@ -1,0 +1,53 @@
+using Dapper;
+using System;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class reportGetLifeWaiverTaskReport_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+        public int? LifeWaiverTaskId { get; }
+
+        public reportGetLifeWaiverTaskReport_Command (int? insuranceAgencyId = default, int? lifeWaiverTaskId = default)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            LifeWaiverTaskId = lifeWaiverTaskId;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+
+            parameters.Add("InsuranceAgencyId", this.InsuranceAgencyId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("LifeWaiverTaskId", this.LifeWaiverTaskId, System.Data.DbType.Int32, size: 4);
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[reportGetLifeWaiverTaskReport]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @LifeWaiverTaskId = {LifeWaiverTaskId.FormatForSql()};";
+        }
+    }
+}

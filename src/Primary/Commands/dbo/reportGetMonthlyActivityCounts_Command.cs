@@ -1,0 +1,53 @@
+using Dapper;
+using System;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class reportGetMonthlyActivityCounts_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+        public int? NumberOfMonths { get; }
+
+        public reportGetMonthlyActivityCounts_Command (int? insuranceAgencyId = default, int? numberOfMonths = default)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            NumberOfMonths = numberOfMonths;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+
+            parameters.Add("InsuranceAgencyId", this.InsuranceAgencyId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("NumberOfMonths", this.NumberOfMonths, System.Data.DbType.Int32, size: 4);
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[reportGetMonthlyActivityCounts]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @NumberOfMonths = {NumberOfMonths.FormatForSql()};";
+        }
+    }
+}

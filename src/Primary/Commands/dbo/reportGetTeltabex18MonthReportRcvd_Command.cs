@@ -1,0 +1,50 @@
+using Dapper;
+using System;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class reportGetTeltabex18MonthReportRcvd_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+
+        public reportGetTeltabex18MonthReportRcvd_Command (int? insuranceAgencyId = default)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+
+            parameters.Add("InsuranceAgencyId", this.InsuranceAgencyId, System.Data.DbType.Int32, size: 4);
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[reportGetTeltabex18MonthReportRcvd]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()};";
+        }
+    }
+}

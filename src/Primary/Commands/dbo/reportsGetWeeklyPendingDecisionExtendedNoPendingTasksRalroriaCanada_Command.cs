@@ -1,0 +1,53 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class reportsGetWeeklyPendingDecisionExtendedNoPendingTasksRalroriaCanada_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+        public int? CarrierProductId { get; }
+
+        public reportsGetWeeklyPendingDecisionExtendedNoPendingTasksRalroriaCanada_Command(int? insuranceAgencyId = null, int? carrierProductId = null)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            CarrierProductId = carrierProductId;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, size: 4);
+            parameters.Add("CarrierProductId", CarrierProductId, DbType.Int32, size: 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[reportsGetWeeklyPendingDecisionExtendedNoPendingTasksRalroriaCanada]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+            // Nothing to do here
+        }
+
+        public override string ToString()
+        {
+            return $@"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @CarrierProductId = {CarrierProductId.FormatForSql()};";
+        }
+    }
+}

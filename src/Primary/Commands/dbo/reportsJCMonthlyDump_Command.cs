@@ -1,0 +1,47 @@
+using System.Data;
+using System.Data.Common;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class reportsJCMonthlyDump_Command : IDatabaseCommand
+    {
+        public static readonly reportsJCMonthlyDump_Command Instance = new reportsJCMonthlyDump_Command();
+
+        public reportsJCMonthlyDump_Command()
+        {
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[reportsJCMonthlyDump]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+            // Nothing to do here
+        }
+
+        public override string ToString()
+        {
+            return "EXEC " + GetSqlStatement() + " ;";
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Data;
+using System.Data.Common;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class reportsKofaxDailyQA_Command : IDatabaseCommand
+    {
+        public static readonly reportsKofaxDailyQA_Command Instance = new reportsKofaxDailyQA_Command();
+
+        public reportsKofaxDailyQA_Command()
+        {
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[reportsKofaxDailyQA]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+            // Nothing to do here
+        }
+
+        public override string ToString()
+        {
+            return "EXEC " + GetSqlStatement() + " ;";
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Dapper;
+using Newtonsoft.Json;
+using System.Dynamic;
+using TorsaRia.Seriate.Common;
+using Generic.Common.SqlInjection;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{
+    public class ICD10MajorClassificationBase
+    {
+        public int MajorClassificationId { get; set; }
+        public string MajorClassificationName { get; set; }
+        public string LowValue { get; set; }
+        public string HighValue { get; set; }
+    }
+}

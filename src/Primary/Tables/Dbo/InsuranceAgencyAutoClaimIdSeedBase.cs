@@ -1,0 +1,17 @@
+using Dapper;
+using Newtonsoft.Json;
+using System.Dynamic;
+using TorsaRia.Seriate.Common;
+using Generic.Common.SqlInjection;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{
+    public class InsuranceAgencyAutoClaimIdSeedBase
+    {
+        public int InsuranceAgencyAutoClaimIdSeedId { get; set; }
+        public int InsuranceAgencyId { get; set; }
+        public long Seed { get; set; }
+        public int Interval { get; set; }
+    }
+}

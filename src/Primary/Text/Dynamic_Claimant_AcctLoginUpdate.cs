@@ -1,0 +1,61 @@
+using Dapper;
+using TorsaRia.Seriate.Database.Dapper;
+using System.Data;
+using System.Text;
+
+namespace TorsaRia.Seriate.Database.Primary.Text
+{
+    public class Dynamic_Claimant_AcctLoginUpdate : IDatabaseCommand
+    {
+        private readonly IEnumerable<IUpdateColumnValue> _updateColumnValues;
+        private readonly int _claimantId;
+
+        public Dynamic_Claimant_AcctLoginUpdate(IEnumerable<IUpdateColumnValue> updateColumnValues, int claimantId)
+        {
+            _updateColumnValues = updateColumnValues;
+            _claimantId = claimantId;
+
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+
+            parameters.Add("@ClaimantId", _claimantId);
+
+            foreach (var updateColumnValue in _updateColumnValues)
+                parameters.Add(updateColumnValue.GetColumnName(), updateColumnValue.GetValue());
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.Text;
+        }
+
+        public string GetSqlStatement()
+        {
+            var result = new StringBuilder();
+
+            result.AppendLine("UPDATE l");
+            result.Append("SET l.");
+            result.AppendLine(string.Join("\n\t, l.", _updateColumnValues));
+
+            result.AppendLine("FROM Acct._PrimaryKeys AS pk");
+            result.AppendLine("\tJOIN dbo.acctLogin l ON l.LoginAccountId = pk.LoginAccountId");
+            result.Append("WHERE pk.ClaimantId = @ClaimantId");
+
+            return result.ToString();
+        }
+
+        public bool HasOutParameters()
+        {
+            return false;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using Dapper;
+using System.Data;
+using System.Data.Common;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    /// <summary>
+    /// Executes [dbo].[reportsGetWeeklyPendingDecisionExtendedClosureDetails]
+    /// </summary>
+    public class reportsGetWeeklyPendingDecisionExtendedClosureDetails_Command
+        : IDatabaseCommand
+    {
+
+		public int? InsuranceAgencyId { get; }
+		public int? CarrierProductId { get; }
+		
+		public reportsGetWeeklyPendingDecisionExtendedClosureDetails_Command(int? insuranceAgencyId = null, int? carrierProductId = null)
+		{
+			InsuranceAgencyId = insuranceAgencyId;
+			CarrierProductId = carrierProductId;
+		}
+		
+		
+
+        /// <summary>
+        /// Gets all input parameters from the current object instance and adds them to a DynamicParameters object
+        /// </summary>
+        /// <returns>A populated collection of all relevant input parameters based on the current object's state</returns>
+        
+        public DynamicParameters GetParameters()
+        {
+			var parameters = new DynamicParameters();
+			
+			parameters.Add("InsuranceAgencyId", InsuranceAgencyId, dbType: System.Data.DbType.Int32, size: 4);
+			parameters.Add("CarrierProductId", CarrierProductId, dbType: System.Data.DbType.Int32, size: 4);
+			return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[reportsGetWeeklyPendingDecisionExtendedClosureDetails]";
+        }
+
+		public bool HasOutParameters()
+		{
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+		
+		}
+		public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @CarrierProductId = {CarrierProductId.FormatForSql()};";
+        }
+
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Feed;
+
+public class Insert_ClaimantPayment_Command : IDatabaseCommand
+{
+    public string FtClaimId { get; }
+    public string CarrierClaimId { get; }
+    public string PolicyNumber { get; }
+    public int? ClaimantCarrierProductId { get; }
+    public decimal? PaymentAmount { get; }
+    public string PaymentType { get; }
+    public DateTime? DateOfPayment { get; }
+    public int? InsuranceAgencyId { get; }
+    public DateTime? ImportDateTime { get; }
+    public int? ImportStatus { get; }
+
+    public Insert_ClaimantPayment_Command(string ftClaimId = null, string carrierClaimId = null, string policyNumber = null, int? claimantCarrierProductId = null, decimal? paymentAmount = null, string paymentType = null, DateTime? dateOfPayment = null, int? insuranceAgencyId = null, DateTime? importDateTime = null, int? importStatus = null)
+    {
+		FtClaimId = ftClaimId;
+		CarrierClaimId = carrierClaimId;
+		PolicyNumber = policyNumber;
+		ClaimantCarrierProductId = claimantCarrierProductId;
+		PaymentAmount = paymentAmount;
+		PaymentType = paymentType;
+		DateOfPayment = dateOfPayment;
+		InsuranceAgencyId = insuranceAgencyId;
+		ImportDateTime = importDateTime;
+		ImportStatus = importStatus;
+    }
+    public Dapper.DynamicParameters GetParameters()
+    {
+        var dynamicParameters = new Dapper.DynamicParameters();
+		dynamicParameters.Add("FtClaimId",this.FtClaimId,DbType.String,default,200);
+		dynamicParameters.Add("CarrierClaimId",this.CarrierClaimId,DbType.String,default,200);
+		dynamicParameters.Add("PolicyNumber",this.PolicyNumber,DbType.String,default,200);
+		dynamicParameters.Add("ClaimantCarrierProductId",this.ClaimantCarrierProductId,DbType.Int32,default,4);
+		dynamicParameters.Add("PaymentAmount",this.PaymentAmount,DbType.Currency,default,8);
+		dynamicParameters.Add("PaymentType",this.PaymentType,DbType.String,default,200);
+		dynamicParameters.Add("DateOfPayment",this.DateOfPayment,DbType.DateTime,default,8);
+		dynamicParameters.Add("InsuranceAgencyId",this.InsuranceAgencyId,DbType.Int32,default,4);
+		dynamicParameters.Add("ImportDateTime",this.ImportDateTime,DbType.DateTime,default,8);
+		dynamicParameters.Add("ImportStatus",this.ImportStatus,DbType.Int32,default,4);
+        return dynamicParameters;
+    }
+
+    public System.Data.CommandType GetCommandType()
+    {
+        return System.Data.CommandType.StoredProcedure;
+    }
+
+    public string GetSqlStatement()
+    {
+        return "[Feed].[Insert_ClaimantPayment]";
+    }
+
+    public bool HasOutParameters()
+    {
+        return true;
+    }
+
+    public void SetOutParameters(Dapper.DynamicParameters parameters)
+    {
+    }
+
+    public override string ToString()
+    {
+        return $"EXEC {GetSqlStatement()} @FtClaimId = {FtClaimId.FormatForSql()}, @CarrierClaimId = {CarrierClaimId.FormatForSql()}, @PolicyNumber = {PolicyNumber.FormatForSql()}, @ClaimantCarrierProductId = {ClaimantCarrierProductId.FormatForSql()}, @PaymentAmount = {PaymentAmount.FormatForSql()}, @PaymentType = {PaymentType.FormatForSql()}, @DateOfPayment = {DateOfPayment.FormatForSql()}, @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @ImportDateTime = {ImportDateTime.FormatForSql()}, @ImportStatus = {ImportStatus.FormatForSql()};"; 
+    }
+}

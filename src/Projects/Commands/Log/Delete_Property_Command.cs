@@ -1,0 +1,47 @@
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Log
+{
+    /// <summary>
+    /// Database command: Delete_Property
+    /// </summary>
+    public class Delete_Property_Command : IDatabaseCommand
+    {
+        public long? Id { get; }
+        public Delete_Property_Command(long? id = null)
+        {
+            Id = id;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("Id", Id, DbType.Int64, size: 8);
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[Log].[Delete_Property]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString() {
+        return $"EXEC {GetSqlStatement()} @Id = {Id.FormatForSql()};";
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.NocMaster
+{
+    /// <summary>
+    /// Database command: IsValidNocCode
+    /// </summary>
+    public class IsValidNocCode_Command : IDatabaseCommand
+    {
+        public string NocCode { get; }
+
+        public IsValidNocCode_Command(string nocCode = null)
+        {
+            NocCode = nocCode;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("NocCode", NocCode, DbType.String, size: 100);
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[NocMaster].[IsValidNocCode]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @NocCode = {NocCode.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class workLoadReportGetNonAutomatedExpiredTasks_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+        public int? CaseworkerGroupId { get; }
+        public int? LoginAccountId { get; }
+        public int? ResultType { get; }
+        public int? Days { get; }
+        public bool? SetFlag { get; }
+
+        public workLoadReportGetNonAutomatedExpiredTasks_Command(int? insuranceAgencyId = null, int? caseworkerGroupId = null, int? loginAccountId = null, int? resultType = null, int? days = null, bool? setFlag = null)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            CaseworkerGroupId = caseworkerGroupId;
+            LoginAccountId = loginAccountId;
+            ResultType = resultType;
+            Days = days;
+            SetFlag = setFlag;
+        }
+
+        public Dapper.DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4, null, null);
+            parameters.Add("CaseworkerGroupId", CaseworkerGroupId, DbType.Int32, null, 4, null, null);
+            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, null, 4, null, null);
+            parameters.Add("ResultType", ResultType, DbType.Int32, null, 4, null, null);
+            parameters.Add("Days", Days, DbType.Int32, null, 4, null, null);
+            parameters.Add("SetFlag", SetFlag, DbType.Boolean, null, 1, null, null);
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[workLoadReportGetNonAutomatedExpiredTasks]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @CaseworkerGroupId = {CaseworkerGroupId.FormatForSql()}, @LoginAccountId = {LoginAccountId.FormatForSql()}, @ResultType = {ResultType.FormatForSql()}, @Days = {Days.FormatForSql()}, @SetFlag = {SetFlag.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{
+    using System;
+
+    using TorsaRia.Seriate.Database;
+    using TorsaRia.Seriate.Database.Core;
+    using TorsaRia.Seriate.Database.Primary;
+    using TorsaRia.Seriate.Database.Core.Map;
+    using TorsaRia.Seriate.Database.Core.Initializers;
+    using TorsaRia.Seriate.Database.Core.Provider;
+    using TorsaRia.Seriate.Database.Primary.Tables.Dbo;
+
+    #region Queries
+
+	#region Delegates
+
+    #endregion
+    #endregion
+
+    #region ResultSets
+
+	#region Delegates
+
+    #endregion
+    #endregion
+
+    #region Reference Tables
+
+
+    #endregion
+
+    public class CacheMetroAreaCountsBase
+    {
+        
+        public string MetroName { get; set; }
+        public string MetroCode { get; set; }
+        public Nullable<int> StatusID { get; set; }
+        public string DivisionName { get; set; }
+        public string DivisionCode { get; set; }
+        public string CountyName { get; set; }
+        public Nullable<int> Cnt { get; set; }
+    
+    }
+
+}

@@ -1,0 +1,43 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{
+    using System;
+
+    using TorsaRia.Seriate.Database;
+    using TorsaRia.Seriate.Database.Core;
+    using TorsaRia.Seriate.Database.Primary;
+    using TorsaRia.Seriate.Database.Core.Map;
+    using TorsaRia.Seriate.Database.Core.Initializers;
+    using TorsaRia.Seriate.Database.Core.Provider;
+    using TorsaRia.Seriate.Database.Primary.Tables.Dbo;
+
+    #region Queries
+
+	#region Delegates
+
+    #endregion
+    #endregion
+
+    #region ResultSets
+
+	#region Delegates
+
+    #endregion
+    #endregion
+
+    #region Reference Tables
+
+
+    #endregion
+
+    public class CacheRecommendCloseCallsForImportBase
+    {
+        
+        public int ClaimantId { get; set; }
+        public string CallNotes { get; set; }
+        public bool Completed { get; set; }
+        public Nullable<System.DateTime> CallCompletedDate { get; set; }
+        public Nullable<System.DateTime> Call_Back_Date { get; set; }
+    
+    }
+
+}

@@ -1,0 +1,41 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{
+    using System;
+
+    using TorsaRia.Seriate.Database;
+    using TorsaRia.Seriate.Database.Core;
+    using TorsaRia.Seriate.Database.Primary;
+    using TorsaRia.Seriate.Database.Core.Map;
+    using TorsaRia.Seriate.Database.Core.Initializers;
+    using TorsaRia.Seriate.Database.Core.Provider;
+    using TorsaRia.Seriate.Database.Primary.Tables.Dbo;
+
+    #region Queries
+
+	#region Delegates
+
+    #endregion
+    #endregion
+
+    #region ResultSets
+
+	#region Delegates
+
+    #endregion
+    #endregion
+
+    #region Reference Tables
+
+
+    #endregion
+
+    public class CacheSectorJobCountsBase
+    {
+        
+        public string IndustryCategory { get; set; }
+        public string FirstLetter { get; set; }
+        public Nullable<int> JobCount { get; set; }
+    
+    }
+
+}

@@ -1,0 +1,46 @@
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+	public class reportsGetOpportunityReportsOver10Matches_Command : IDatabaseCommand
+	{
+		#region properties
+		#endregion properties
+		#region constructors
+		public reportsGetOpportunityReportsOver10Matches_Command()
+		{
+		}
+		#endregion constructors
+		#region methods
+		public DynamicParameters GetParameters()
+		{
+			var parameters = new DynamicParameters();
+			return parameters;
+		}
+		public CommandType GetCommandType()
+		{
+			return CommandType.StoredProcedure;
+		}
+		public string GetSqlStatement()
+		{
+			return "[dbo].[reportsGetOpportunityReportsOver10Matches]";
+		}
+		public bool HasOutParameters()
+		{
+			return true;
+		}
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+		}
+		public override string ToString()
+		{
+			var cmd = "EXEC " + GetSqlStatement() + " ;";
+			return cmd;
+		}
+		#endregion methods
+		#region singleton
+		public static readonly reportsGetOpportunityReportsOver10Matches_Command Instance = new reportsGetOpportunityReportsOver10Matches_Command();
+		#endregion singleton
+	}
+}

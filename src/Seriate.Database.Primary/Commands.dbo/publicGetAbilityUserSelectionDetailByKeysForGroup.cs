@@ -1,0 +1,55 @@
+using Dapper;
+using TorsaRia.Seriate.Database.Primary;
+using System;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class publicGetAbilityUserSelectionDetailByKeysForGroup_Command : IDatabaseCommand
+    {
+        public Int32? LoginAccountId { get; }
+        public String StartsWith { get; }
+
+        public publicGetAbilityUserSelectionDetailByKeysForGroup_Command(
+            Int32? loginAccountId = null,
+            String startsWith = null
+        )
+        {
+            LoginAccountId = loginAccountId;
+            StartsWith = startsWith;
+        }
+        
+        public DynamicParameters GetParameters()
+        {
+            DynamicParameters dynamicParameters = new DynamicParameters();
+            dynamicParameters.Add("LoginAccountId", this.LoginAccountId, DbType.Int32, size: 4);
+            dynamicParameters.Add("StartsWith", this.StartsWith, DbType.String, size: 40);
+            return dynamicParameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[publicGetAbilityUserSelectionDetailByKeysForGroup]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+            return;
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {this.GetSqlStatement()} @LoginAccountId = {DapperCommandExtensions.FormatForSql(this.LoginAccountId)}, @StartsWith = {DapperCommandExtensions.FormatForSql(this.StartsWith)};";
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using Dapper;
+using TorsaRia.Seriate.Database.Primary;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class publicGetActivityAlerts_Command : IDatabaseCommand
+    {
+        public static readonly publicGetActivityAlerts_Command Instance = new publicGetActivityAlerts_Command();
+
+        public publicGetActivityAlerts_Command()
+        {
+        }
+        
+        public DynamicParameters GetParameters()
+        {
+            DynamicParameters dynamicParameters = new DynamicParameters();
+            return dynamicParameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[publicGetActivityAlerts]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+            return;
+        }
+
+        public override string ToString()
+        {
+            return "EXEC " + this.GetSqlStatement() + " ;";
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using TorsaRia.Seriate.Database.Primary.Infrastructure.DatabaseCommands;
+using System;
+using Dapper;
+using System.Data;
+using TorsaRia.Seriate.Database.Primary.Infrastructure.Infrastructure;
+
+
+#nullable enable
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class reportsGetEavReportRequestsPriorDay_Command : IDatabaseCommand
+    {
+        public int? insuranceAgencyID { get; }
+
+        public reportsGetEavReportRequestsPriorDay_Command(
+            int? insuranceAgencyID = null)
+        {
+            this.insuranceAgencyID = insuranceAgencyID;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("insuranceAgencyID", insuranceAgencyID, DbType.Int32, size: 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return $"[dbo].[reportsGetEavReportRequestsPriorDay]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+            
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @insuranceAgencyID = {insuranceAgencyID.FormatForSql()};";
+        }
+    }
+}
+
+#nullable restore

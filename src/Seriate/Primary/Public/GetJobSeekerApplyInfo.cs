@@ -1,0 +1,41 @@
+using System;
+using System.Data;
+using Dapper;
+
+// ReSharper disable once CheckNamespace
+#pragma warning disable IDE1006
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+	public class publicGetJobSeekerApplyInfo_Command : IDatabaseCommand
+	{	
+		public Int32? LoginAccountId { get; }
+		public Int32? JobSeekerProfileId { get; }
+		
+		public publicGetJobSeekerApplyInfo_Command(Int32? loginAccountId = default, Int32? jobSeekerProfileId = default)
+		{
+			LoginAccountId = loginAccountId;
+			JobSeekerProfileId = jobSeekerProfileId;
+		}
+
+		public DynamicParameters GetParameters()
+		{
+		    var parameters = new DynamicParameters();
+		    parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, default, 4);
+		    parameters.Add("JobSeekerProfileId", JobSeekerProfileId, DbType.Int32, default, 4);
+		    return parameters;
+		}	
+
+		public CommandType GetCommandType() { return CommandType.StoredProcedure; }
+		public string GetSqlStatement() { return "[dbo].[publicGetJobSeekerApplyInfo]"; }
+		public Boolean HasOutParameters() { return true; }
+
+		public void SetOutParameters(DynamicParameters parameters) { }
+			
+		public override String ToString()
+		{
+			return $@"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()}, @JobSeekerProfileId = {JobSeekerProfileId.FormatForSql()};";
+		}
+	}
+}
+#pragma warning restore IDE1006	

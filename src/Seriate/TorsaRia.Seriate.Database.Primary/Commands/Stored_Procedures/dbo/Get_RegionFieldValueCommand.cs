@@ -1,0 +1,75 @@
+using Dapper;
+using System;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo {
+    public class Get_RegionFieldValue_Command : IDatabaseCommand {
+        public Int32? RegionId { get; }
+        public String RegionKey { get; }
+        public Int32? FieldId { get; }
+
+        public Get_RegionFieldValue_Command(Int32? regionId = null, String regionKey = null, Int32? fieldId = null) {
+            RegionId = regionId;
+            RegionKey = regionKey;
+            FieldId = fieldId;
+        }
+
+        #region IDatabaseCommand
+
+        public DynamicParameters GetParameters() {
+            var parameters = new DynamicParameters();
+
+            parameters.Add(
+                name: "RegionId",
+                value: RegionId,
+                dbType: DbType.Int32,
+                direction: ParameterDirection.Input,
+                size: 4,
+                precision: null,
+                scale: null
+            );
+
+            parameters.Add(
+                name: "RegionKey",
+                value: RegionKey,
+                dbType: DbType.String,
+                direction: ParameterDirection.Input,
+                size: 50,
+                precision: null,
+                scale: null
+            );
+
+            parameters.Add(
+                name: "FieldId",
+                value: FieldId,
+                dbType: DbType.Int32,
+                direction: ParameterDirection.Input,
+                size: 4,
+                precision: null,
+                scale: null
+            );
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType() {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement() {
+            return "[dbo].[Get_RegionFieldValue]";
+        }
+
+        public bool HasOutParameters() {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters) { }
+
+        #endregion
+
+        public override string ToString() {
+            return $"EXEC {GetSqlStatement()} @RegionId = {this.RegionId.FormatForSql<Int32>()}, @RegionKey = {this.RegionKey.FormatForSql<String>()}, @FieldId = {this.FieldId.FormatForSql<Int32>()};";
+        }
+    }
+}

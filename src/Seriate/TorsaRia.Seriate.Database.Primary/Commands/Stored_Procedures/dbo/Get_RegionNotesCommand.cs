@@ -1,0 +1,63 @@
+using Dapper;
+using System;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo {
+    public class Get_RegionNotes_Command : IDatabaseCommand {
+        public Int32? RegionId { get; }
+        public String RegionKey { get; }
+
+        public Get_RegionNotes_Command(Int32? regionId = null, String regionKey = null) {
+            RegionId = regionId;
+            RegionKey = regionKey;
+        }
+
+        #region IDatabaseCommand
+
+        public DynamicParameters GetParameters() {
+            var parameters = new DynamicParameters();
+
+            parameters.Add(
+                name: "RegionId",
+                value: RegionId,
+                dbType: DbType.Int32,
+                direction: ParameterDirection.Input,
+                size: 4,
+                precision: null,
+                scale: null
+            );
+
+            parameters.Add(
+                name: "RegionKey",
+                value: RegionKey,
+                dbType: DbType.String,
+                direction: ParameterDirection.Input,
+                size: 50,
+                precision: null,
+                scale: null
+            );
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType() {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement() {
+            return "[dbo].[Get_RegionNotes]";
+        }
+
+        public bool HasOutParameters() {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters) { }
+
+        #endregion
+
+        public override string ToString() {
+            return $"EXEC {GetSqlStatement()} @RegionId = {this.RegionId.FormatForSql<Int32>()}, @RegionKey = {this.RegionKey.FormatForSql<String>()};";
+        }
+    }
+}

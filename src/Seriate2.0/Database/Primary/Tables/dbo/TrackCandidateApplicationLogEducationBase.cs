@@ -1,0 +1,63 @@
+using TorsaRia.Seriate.Database.Tables.Dbo;
+using TorsaRia.Seriate.Database.Primary;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{
+    /// <summary>
+    /// Base class which exposes the columns of a table.
+    /// </summary>
+    public class TrackCandidateApplicationLogEducationBase
+    {
+        #region Public Members
+
+        /// <summary>
+        /// Mapped to the 'trackCandidateApplicationEducationId' Column.
+        /// </summary>
+        public int trackCandidateApplicationEducationId
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'TrackCandidateApplicationId' Column.
+        /// </summary>
+        public int TrackCandidateApplicationId
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'acctJobSeekerEducationId' Column.
+        /// </summary>
+        public int acctJobSeekerEducationId
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'School' Column.
+        /// </summary>
+        public string School
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'Major' Column.
+        /// </summary>
+        public string Major
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'GraduationYear' Column.
+        /// </summary>
+        public int? GraduationYear
+        {
+            get; set;
+        }
+
+        #endregion 
+    } 
+} 

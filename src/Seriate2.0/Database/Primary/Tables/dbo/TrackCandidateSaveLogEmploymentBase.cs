@@ -1,0 +1,103 @@
+using TorsaRia.Seriate.Database.Tables.Dbo;
+using TorsaRia.Seriate.Database.Primary;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{
+    /// <summary>
+    /// Base class which exposes the columns of a table.
+    /// </summary>
+    public class TrackCandidateSaveLogEmploymentBase
+    {
+        #region Public Members
+
+        /// <summary>
+        /// Mapped to the 'trackCandidateSaveEmploymentId' Column.
+        /// </summary>
+        public int trackCandidateSaveEmploymentId
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'TrackCandidateSaveId' Column.
+        /// </summary>
+        public int TrackCandidateSaveId
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'Employer' Column.
+        /// </summary>
+        public string Employer
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'OccupationFamilyId' Column.
+        /// </summary>
+        public string OccupationFamilyId
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'OccupationId' Column.
+        /// </summary>
+        public string OccupationId
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'CurrentlyEmployed' Column.
+        /// </summary>
+        public bool? CurrentlyEmployed
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'StartMonth' Column.
+        /// </summary>
+        public int? StartMonth
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'StartYear' Column.
+        /// </summary>
+        public int? StartYear
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'EndMonth' Column.
+        /// </summary>
+        public int? EndMonth
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'EndYear' Column.
+        /// </summary>
+        public int? EndYear
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Mapped to the 'Description' Column.
+        /// </summary>
+        public string Description
+        {
+            get; set;
+        }
+
+        #endregion 
+    } 
+} 

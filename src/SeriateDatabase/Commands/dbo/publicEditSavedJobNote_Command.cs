@@ -1,0 +1,108 @@
+using System;
+using System.Data;
+using System.Diagnostics.CodeAnalysis;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+#pragma warning disable CS1591
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+	/// <summary>
+	/// Database command that calls the [dbo].[publicEditSavedJobNote] stored procedure.
+	/// </summary>
+	[ExcludeFromCodeCoverage]	
+	public class publicEditSavedJobNote_Command : IDatabaseCommand
+	{	
+		public Int64? saveJobId { get; }
+		
+		public String notes { get; }
+			
+		public publicEditSavedJobNote_Command(Int64? saveJobId = default (Int64?)
+			, String notes = default (String))
+		{
+			this.saveJobId = saveJobId;
+			this.notes = notes;
+		}
+		/// <summary>
+		/// Gets the parameter information for the command.
+		/// </summary>
+		/// <returns>
+		/// A DynamicParameters object containing all parameter information.  
+		/// This object is like a dictionary.  Use the parameter names as keys. 
+		/// For Input/Return parameters, the parameter Value is set.  
+		/// For Output parameters, the Value is null.
+		/// </returns>
+		public DynamicParameters GetParameters()
+		{
+			var parameters = new DynamicParameters();
+				
+			parameters.Add(
+				name: "saveJobId"
+				, value: saveJobId
+				, dbType: DbType.Int64
+				, direction: ParameterDirection.Input
+				, size: 8);
+
+			parameters.Add(
+				name: "notes"
+				, value: notes
+				, dbType: DbType.String
+				, direction: ParameterDirection.Input
+				, size: 4000);
+			return parameters;
+		}
+
+
+		/// <summary>
+		/// Gets the CommandType for the command.
+		/// </summary>
+		/// <returns>CommandType.StoredProcedure</returns> 
+		public CommandType GetCommandType()
+		{
+			return CommandType.StoredProcedure;
+		}
+
+		/// <summary>
+		/// Gets the database object name that is used for the SQL statement.
+		/// </summary>
+		/// <returns>[dbo].[publicEditSavedJobNote]</returns>
+		public string GetSqlStatement()
+		{
+			return "[dbo].[publicEditSavedJobNote]";
+		}
+		/// <summary>
+		/// Returns <c>True</c> if the procedure has output parameters.
+		/// </summary>
+		/// <returns>
+		/// Returns <c>True</c> if the stored procedure has one or more parameters.
+		/// Returns <c>False</c> if the stored procedure has no parameters.
+		/// </returns>
+		public Boolean HasOutParameters()
+		{
+			return true;
+		}
+		/// <summary>
+		/// Sets the values of any Output parameters based on the values 
+		/// in the <c>DynamicParameters</c>.
+		/// </summary>
+		/// <param name="parameters">
+		/// The <c>DynamicParameters</c> containing the output values returned by the database.
+		/// </param>
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+			
+			
+		}
+
+		/// <summary>
+		/// Returns a string representing this command. Shows the EXEC statement with all parameters.
+		/// Note: Is not the actual SQL code that is executed.
+		/// </summary>
+		/// <returns>String like 'EXEC [schema].[procedurename] {Parameters}'.</returns>
+		public override string ToString()
+		{
+			return $"EXEC {GetSqlStatement()} @saveJobId = {saveJobId.FormatForSql()}, @notes = {notes.FormatForSql()};";
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System.Data;
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    /// <summary>
+    /// This wraps the stored procedure
+    /// [dbo].[GetOnetLifeWaiverJdDefinedForImport].
+    /// </summary>
+    public class GetOnetLifeWaiverJdDefinedForImport_Command : IDatabaseCommand
+    {
+        #region Singleton Pattern
+        public static readonly GetOnetLifeWaiverJdDefinedForImport_Command Instance
+            = new GetOnetLifeWaiverJdDefinedForImport_Command();
+        #endregion
+        #region Data Access Methods
+        public Dapper.DynamicParameters GetParameters() =>
+            new Dapper.DynamicParameters();
+        public CommandType GetCommandType()
+            => CommandType.StoredProcedure;
+        public string GetSqlStatement()
+            => "[dbo].[GetOnetLifeWaiverJdDefinedForImport]";
+        public bool HasOutParameters() => true;
+        public void SetOutParameters(Dapper.DynamicParameters parameters) { }
+        #endregion
+        #region String Conversion (for logging)
+        public override string ToString()
+            => "EXEC " + GetSqlStatement() + " ;";
+        #endregion
+    }
+}

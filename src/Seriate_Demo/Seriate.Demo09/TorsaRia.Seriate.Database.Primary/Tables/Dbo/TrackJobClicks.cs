@@ -1,0 +1,71 @@
+using Seriate.Demo09.Seriate.Database;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{ 
+	/// <summary>
+	/// Represents a row in [dbo].[TrackJobClicks] table
+	/// </summary>
+	public class TrackJobClickBase
+	{
+				/// <summary>
+		/// Gets or sets JobClickTrackId
+		/// </summary>
+		public long JobClickTrackId { get; set; }
+		
+				/// <summary>
+		/// Gets or sets JobId
+		/// </summary>
+		public long? JobId { get; set; }
+		
+				/// <summary>
+		/// Gets or sets JobSearchTrackId
+		/// </summary>
+		public long? JobSearchTrackId { get; set; }
+		
+				/// <summary>
+		/// Gets or sets TrackDateTime
+		/// </summary>
+		public System.DateTime? TrackDateTime { get; set; }
+		
+				/// <summary>
+		/// Gets or sets RolledUp
+		/// </summary>
+		public bool RolledUp { get; set; }
+		
+				/// <summary>
+		/// Gets or sets RolledUpDate
+		/// </summary>
+		public System.DateTime? RolledUpDate { get; set; }
+		
+				/// <summary>
+		/// Gets or sets PartnerId
+		/// </summary>
+		public int? PartnerId { get; set; }
+		
+				/// <summary>
+		/// Gets or sets PartnerUrl
+		/// </summary>
+		public string PartnerUrl { get; set; }
+		
+				/// <summary>
+		/// Gets or sets BookedPay
+		/// </summary>
+		public bool BookedPay { get; set; }
+		
+				/// <summary>
+		/// Gets or sets PayId
+		/// </summary>
+		public int? PayId { get; set; }
+		
+				/// <summary>
+		/// Gets or sets VisitorId
+		/// </summary>
+		public long? VisitorId { get; set; }
+		
+				/// <summary>
+		/// Gets or sets SessionId
+		/// </summary>
+		public long? SessionId { get; set; }
+	}
+} // End of namespace

@@ -1,0 +1,44 @@
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo;
+
+public class publicGetCompanyProfile_Command : IDatabaseCommand
+{
+	public int? CompanyId { get; }
+
+	public publicGetCompanyProfile_Command(int? companyId = default)
+	{
+		this.CompanyId = companyId;
+	}
+
+	public DynamicParameters GetParameters()
+	{
+		var parameters = new DynamicParameters();
+		parameters.Add("CompanyId", CompanyId
+			, dbType: DbType.Int32
+			, size: 4);
+		return parameters;
+	}
+
+	public CommandType GetCommandType()
+	{
+		return CommandType.StoredProcedure;
+	}
+
+	public string GetSqlStatement() => "[dbo].[publicGetCompanyProfile]";
+
+	public bool HasOutParameters()
+	{
+		return true;
+	}
+
+	public void SetOutParameters(DynamicParameters parameters)
+	{
+	}
+
+	public override string ToString()
+	{
+		return $"EXEC {GetSqlStatement()} @CompanyId = {CompanyId.FormatForSql()};";
+	}
+}

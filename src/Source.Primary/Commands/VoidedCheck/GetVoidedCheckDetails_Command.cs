@@ -1,0 +1,50 @@
+using Dapper;
+using System.Data;
+
+namespace TorsaRia.Syvoza.Database.Primary.Commands.VoidedCheck
+{
+	/// <param name="VoidedCheckId">int</param>
+	public class GetVoidedCheckDetails_Command : IDatabaseCommand
+	{
+		public int? VoidedCheckId
+		{
+			get;
+		}
+
+		public GetVoidedCheckDetails_Command(int? voidedCheckId = default)
+		{
+			VoidedCheckId = voidedCheckId;
+		}
+
+		public DynamicParameters GetParameters()
+		{
+			var parameters = new DynamicParameters();
+			parameters.Add("VoidedCheckId", VoidedCheckId, DbType.Int32, default(ParameterDirection?), 4, default(byte?), default(byte?));
+			return parameters;
+		}
+
+		public CommandType GetCommandType()
+		{
+			return CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement()
+		{
+			return "[VoidedCheck].[GetVoidedCheckDetails]";
+		}
+
+		public bool HasOutParameters()
+		{
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+		}
+
+		public override string ToString()
+		{
+			return $"EXEC {GetSqlStatement()} @VoidedCheckId = {VoidedCheckId.FormatForSql()};";
+		}
+	}
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Document
+{
+    public class jobBankGetTWAMastersByEmployerIdJobTitle_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+        public int? InsuranceAgencyEmployerId { get; }
+        public string Industry { get; }
+        public int? Start { get; }
+        public int? Num { get; }
+
+
+        public jobBankGetTWAMastersByEmployerIdJobTitle_Command
+            (
+                int? insuranceAgencyId = null,
+                int? insuranceAgencyEmployerId = null,
+                string industry = null,
+                int? start = null,
+                int? num = null
+            )
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            InsuranceAgencyEmployerId = insuranceAgencyEmployerId;
+            Industry = industry;
+            Start = start;
+            Num = num;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
+            parameters.Add("InsuranceAgencyEmployerId", InsuranceAgencyEmployerId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
+            parameters.Add("Industry", Industry, dbType: DbType.String, direction: ParameterDirection.Input, size: 200);
+            parameters.Add("Start", Start, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
+            parameters.Add("Num", Num, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+        public string GetSqlStatement() => "[Document].[jobBankGetTWAMastersByEmployerIdJobTitle]";
+
+        public bool HasOutParameters() { return true; }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return @$"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @InsuranceAgencyEmployerId = {InsuranceAgencyEmployerId.FormatForSql()}, @Industry = {Industry.FormatForSql()}, @Start = {Start.FormatForSql()}, @Num = {Num.FormatForSql()};";
+        }
+    }
+}

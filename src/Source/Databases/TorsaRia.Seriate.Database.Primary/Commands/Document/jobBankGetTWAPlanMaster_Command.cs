@@ -1,0 +1,42 @@
+using System;
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Document
+{
+    public class jobBankGetTWAPlanMaster_Command : IDatabaseCommand
+    {
+        public int? TWAPlanMasterID { get; }
+
+
+        public jobBankGetTWAPlanMaster_Command
+            (
+                int? tWAPlanMasterID = null
+            )
+        {
+            TWAPlanMasterID = tWAPlanMasterID;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("TWAPlanMasterID", TWAPlanMasterID, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+        public string GetSqlStatement() => "[Document].[jobBankGetTWAPlanMaster]";
+
+        public bool HasOutParameters() { return true; }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return @$"EXEC {GetSqlStatement()} @TWAPlanMasterID = {TWAPlanMasterID.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.Feed
+{
+    public class ClaimStatusBase
+    {
+        public int Id { get; set; }
+        public string FtClaimId { get; set; }
+        public string CarrierClaimId { get; set; }
+        public string Status { get; set; }
+        public Nullable<DateTime> StatusDate { get; set; }
+        public int InsuranceAgencyId { get; set; }
+        public DateTime ImportDateTime { get; set; }
+        public int ImportStatus { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.Groups
+{
+	public class ServiceControlGroupBase
+	{
+		public long ServiceControlGroupId { get; set; }
+		public string GroupName { get; set; }
+		public int GroupTypeId { get; set; }
+		public int InsuranceAgencyId { get; set; }
+	}
+}

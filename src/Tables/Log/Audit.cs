@@ -1,0 +1,15 @@
+using System;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.Log
+{
+	public class AuditBase
+	{
+		public long Id { get; set; }
+		public string Action { get; set; }
+		public string AlteredTable { get; set; }
+		public string AlteredPrimaryKey { get; set; }
+		public int StatusId { get; set; }
+		public int ProcessCount { get; set; }
+		public DateTime ActionDateTime { get; set; }
+	}
+}

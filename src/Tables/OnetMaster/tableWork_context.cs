@@ -1,0 +1,21 @@
+using System;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.OnetMaster
+{
+    public class Work_contextBase
+{
+		public string onetsoc_code { get; set; }
+		public string element_id { get; set; }
+		public string scale_id { get; set; }
+		public decimal? category { get; set; }
+		public decimal data_value { get; set; }
+		public decimal? n { get; set; }
+		public decimal? standard_error { get; set; }
+		public decimal? lower_ci_bound { get; set; }
+		public decimal? upper_ci_bound { get; set; }
+		public string recommend_suppress { get; set; }
+		public string not_relevant { get; set; }
+		public DateTime date_updated { get; set; }
+		public string domain_source { get; set; }
+    }
+}

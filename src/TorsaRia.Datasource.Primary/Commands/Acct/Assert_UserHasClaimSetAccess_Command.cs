@@ -1,0 +1,43 @@
+using Dapper;
+using TorsaRia.Seriate;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Acct
+{
+    public class Assert_UserHasClaimSetAccess_Command : IDatabaseCommand
+    {
+        public int? LoginAccountId { get; }
+        public int? ClaimSetId { get; }
+        public Assert_UserHasClaimSetAccess_Command(int? loginAccountId = null, int? claimSetId = null)
+        {
+            this.LoginAccountId = loginAccountId;
+            this.ClaimSetId = claimSetId;
+        }
+        public DynamicParameters GetParameters()
+        {
+            DynamicParameters __rv = new DynamicParameters();
+            __rv.Add("LoginAccountId", this.LoginAccountId, System.Data.DbType.Int32, direction: System.Data.ParameterDirection.Input, size: 4);
+            __rv.Add("ClaimSetId", this.ClaimSetId, System.Data.DbType.Int32, direction: System.Data.ParameterDirection.Input, size: 4);
+            return __rv;
+        }
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+        public string GetSqlStatement()
+        {
+            return "[Acct].[Assert_UserHasClaimSetAccess]";
+        }
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+        public override string ToString()
+        {
+            return $@"EXEC {GetSqlStatement()} @LoginAccountId = {DapperCommandExtensions.FormatForSql(this.LoginAccountId)}, @ClaimSetId = {DapperCommandExtensions.FormatForSql(this.ClaimSetId)};";
+        }
+    }
+}

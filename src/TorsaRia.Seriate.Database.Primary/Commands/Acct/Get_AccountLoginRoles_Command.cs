@@ -1,0 +1,75 @@
+using Dapper;
+using System;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Acct
+{
+    public class Get_AccountLoginRoles_Command : IDatabaseCommand
+    {
+        /// <summary>
+        /// Instantiates a new Get_AccountLoginRoles_Command
+        /// </summary>
+        public Get_AccountLoginRoles_Command(int? loginAccountId = null)
+        {
+            LoginAccountId = loginAccountId;
+        }
+
+        /// <summary>
+        /// Sql Server type text is " int". Sql Server size is 4. Sql Server precision is 10. Sql Server scale is 0
+        /// </summary>
+        public int? LoginAccountId { get;  }
+
+        /// <summary>
+        /// Gets the system.data.sqldbtype parameters
+        /// </summary>
+        public DynamicParameters GetParameters()
+        {
+            DynamicParameters parameters = new DynamicParameters();
+            parameters.Add("LoginAccountId", LoginAccountId, dbType: DbType.Int32, size: 4);
+
+            return parameters;
+        }
+
+        /// <summary>
+        /// Gets the command type
+        /// </summary>
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        /// <summary>
+        /// Gets the SQL statement, stored procedure name or raw SQL
+        /// </summary>
+        public string GetSqlStatement()
+        {
+            return "[Acct].[Get_AccountLoginRoles]";
+        }
+
+        /// <summary>
+        /// Returns whether this command contains out parameters
+        /// </summary>
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Sets the return and/or out parameter values for the current instance.
+        /// </summary>
+        /// <param name="parameters"></param>
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+            
+        }
+
+        /// <summary>
+        /// Gets the SQL statement, stored procedure name or raw SQL along with all parameters' 
+        /// values formatted as strings
+        /// </summary>
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()};";
+        }
+    }
+}

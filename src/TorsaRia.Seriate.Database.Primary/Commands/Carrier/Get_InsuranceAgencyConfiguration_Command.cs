@@ -1,0 +1,124 @@
+using Dapper;
+using TorsaRia.Seriate.Database.Primary;
+using System;
+using System.Data;
+using static Dapper.SqlMapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Carrier
+{
+
+	/// <summary>
+	/// Command for [Carrier].[Get_InsuranceAgencyConfiguration].
+	/// </summary>
+	public class Get_InsuranceAgencyConfiguration_Command : IDatabaseCommand
+	{
+
+		/// <summary>
+		/// Gets the InsuranceAgencyId.
+		/// </summary>
+		public int? InsuranceAgencyId { get; }
+
+		/// <summary>
+		/// Gets the CarrierProductId.
+		/// </summary>
+		public int? CarrierProductId { get; }
+
+		/// <summary>
+		/// Gets the Label.
+		/// </summary>
+		public string Label { get; }
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="Get_InsuranceAgencyConfiguration_Command" /> class.
+		/// </summary>
+		public Get_InsuranceAgencyConfiguration_Command (
+			int? insuranceAgencyId = null,
+			int? carrierProductId = null,
+			string label = null)
+		{
+			this.InsuranceAgencyId = insuranceAgencyId;
+			this.CarrierProductId = carrierProductId;
+			this.Label = label;
+		}
+
+		/// <summary>
+		/// Returns the parameters for <see cref="Get_InsuranceAgencyConfiguration_Command"/>.
+		/// </summary>
+		/// <returns><see cref="DynamicParameters"/></returns>
+		public DynamicParameters GetParameters ()
+		{
+			var parameters = new DynamicParameters();
+
+			parameters.Add(
+				"InsuranceAgencyId",
+				this.InsuranceAgencyId,
+				DbType.Int32,
+				ParameterDirection.Input,
+				4);
+
+			parameters.Add(
+				"CarrierProductId",
+				this.CarrierProductId,
+				DbType.Int32,
+				ParameterDirection.Input,
+				4);
+
+			parameters.Add(
+				"Label",
+				this.Label,
+				DbType.String,
+				ParameterDirection.Input,
+				200);
+
+			return parameters;
+		}
+
+        #region IDatabaseCommand Members
+
+        /// <summary>
+        /// Gets the <see cref="CommandType" /> for <see cref="Get_InsuranceAgencyConfiguration_Command"/>.
+        /// </summary>
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        /// <summary>
+        /// Gets the SQL statement for <see cref="Get_InsuranceAgencyConfiguration_Command"/>.
+        /// </summary>
+        public string GetSqlStatement()
+        {
+            return "[Carrier].[Get_InsuranceAgencyConfiguration]";
+        }
+
+        /// <summary>
+        /// Gets whether <see cref="Get_InsuranceAgencyConfiguration_Command"/> has OUT parameters.
+        /// </summary>
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+		/// <summary>
+		/// Sets the OUT parameters for <see cref="Get_InsuranceAgencyConfiguration_Command"/>.
+		/// </summary>
+		public void SetOutParameters (DynamicParameters parameters)
+		{
+		}
+
+		#endregion
+
+		#region ToString
+
+        /// <summary>
+        /// Returns a string that represents the current object, which will be the 
+        /// complete SQL statement that can be copied and pasted.
+        /// </summary>
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {this.InsuranceAgencyId.FormatForSql()}, @CarrierProductId = {this.CarrierProductId.FormatForSql()}, @Label = {this.Label.FormatForSql()};";
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,64 @@
+using Dapper;
+using TorsaRia.Seriate.Database.Primary.Entities;
+using System;
+using System.Data;
+using System.Data.Common;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Claimant
+{
+	public class Disable_ClaimSetProductClaimantProductCoverage_Command: IDatabaseCommand
+	{
+
+		public int? ClaimantCarrierProductId { get; }
+
+		
+		public Disable_ClaimSetProductClaimantProductCoverage_Command(
+			int? claimantCarrierProductId = null
+		) {
+
+			ClaimantCarrierProductId = claimantCarrierProductId;
+
+		}
+
+		public DynamicParameters GetParameters()
+		{
+			var parameters = new DynamicParameters();
+
+				parameters.Add("ClaimantCarrierProductId",
+					ClaimantCarrierProductId,
+					DbType.Int32,
+					ParameterDirection.Input,
+					size: sizeof(int),
+					precision: null,
+					scale: null
+				);
+
+			return parameters;
+		}
+
+		public CommandType GetCommandType()
+		{
+			return CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement()
+		{
+			return "[Claimant].[Disable_ClaimSetProductClaimantProductCoverage]";
+		}
+
+		public bool HasOutParameters()
+		{
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+		}
+
+		public override string ToString()
+		{
+			return
+ $@"EXEC {GetSqlStatement()} @ClaimantCarrierProductId = {ClaimantCarrierProductId.FormatForSql()};";
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Data;
+using TorsaRia.Seriate.Database;
+using Dapper;
+using System.Data.Common;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Claimant;
+
+public class Get_InsuranceAgencyIdByClaimantId_Command : IDatabaseCommand
+{
+    public int? ClaimantId { get; }
+
+    public Get_InsuranceAgencyIdByClaimantId_Command(int? claimantId = default)
+    {
+        ClaimantId = claimantId;
+    }
+
+    public DynamicParameters GetParameters()
+    {
+        var p = new DynamicParameters();
+        p.Add("ClaimantId", ClaimantId, DbType.Int32, ParameterDirection.Input, 4);
+        return p;
+    }
+
+    public CommandType GetCommandType()
+    {
+        return CommandType.StoredProcedure;
+    }
+
+    public string GetSqlStatement()
+    {
+        return "[Claimant].[Get_InsuranceAgencyIdByClaimantId]";
+    }
+
+    public bool HasOutParameters()
+    {
+        return true;
+    }
+
+    public void SetOutParameters(DynamicParameters parameters)
+    {
+    }
+
+    public override string ToString()
+    {
+        return $"EXEC {GetSqlStatement()} @ClaimantId = {ClaimantId.FormatForSql()};";
+    }
+}

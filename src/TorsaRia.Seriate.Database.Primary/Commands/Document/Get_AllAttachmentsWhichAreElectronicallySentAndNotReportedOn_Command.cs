@@ -1,0 +1,48 @@
+using Dapper;
+using TorsaRia.Seriate.Database.Primary.Commands;
+using System;
+using System.Data;
+
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Document
+{
+    /*
+	CREATE procedure [Document].[Get_AllAttachmentsWhichAreElectronicallySentAndNotReportedOn]
+		@InsuranceAgencyId int = null,
+		@CarrierProductId int = NULL
+    */
+    public class Get_AllAttachmentsWhichAreElectronicallySentAndNotReportedOn_Command : IDatabaseCommand
+    {
+        public System.Nullable<System.Int32> InsuranceAgencyId { get; }
+        public System.Nullable<System.Int32> CarrierProductId { get; }
+
+        public Get_AllAttachmentsWhichAreElectronicallySentAndNotReportedOn_Command(System.Nullable<System.Int32> insuranceAgencyId = default, System.Nullable<System.Int32> carrierProductId = default)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            CarrierProductId = carrierProductId;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, size: 4);
+            parameters.Add("CarrierProductId", CarrierProductId, DbType.Int32, size: 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+        public string GetSqlStatement() => "[Document].[Get_AllAttachmentsWhichAreElectronicallySentAndNotReportedOn]";
+
+        public bool HasOutParameters() => true;
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+	return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @CarrierProductId = {CarrierProductId.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using Dapper;
+using System.Data;
+namespace TorsaRia.Seriate.Database.Primary.Commands.Form
+{
+    public class Get_Icd9Codes_Command : IDatabaseCommand
+    {
+        public Get_Icd9Codes_Command() 
+        {
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[Form].[Get_Icd9Codes]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+
+        }
+
+        public override string ToString()
+        {
+            return "EXEC " + GetSqlStatement() + " ;";
+        }
+
+        public static readonly Get_Icd9Codes_Command Instance = new Get_Icd9Codes_Command();
+    }
+}

@@ -1,0 +1,48 @@
+using Dapper;
+using System.Data;
+namespace TorsaRia.Seriate.Database.Primary.Commands.Form
+{
+    public class Get_LetterLayout_Command : IDatabaseCommand
+    {
+        public int? Id { get; }
+
+        public Get_LetterLayout_Command(int? id = null) 
+        {
+            Id = id;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("Id", Id, DbType.Int32, ParameterDirection.Input, 4); 
+
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[Form].[Get_LetterLayout]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} " +
+                $"@Id = {Id.FormatForSql()};";
+        }
+    }
+}

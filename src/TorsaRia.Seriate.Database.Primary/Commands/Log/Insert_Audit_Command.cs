@@ -1,0 +1,68 @@
+using System;
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Log
+{
+public class Insert_Audit_Command : IDatabaseCommand
+{
+
+public string Action { get; }
+
+public string AlteredTable { get; }
+
+public string AlteredPrimaryKey { get; }
+
+public int? StatusId { get; }
+
+public int? ProcessCount { get; }
+
+public DateTime? ActionDateTime { get; }
+
+public Insert_Audit_Command(string action = null, string alteredTable = null, string alteredPrimaryKey = null, int? statusId = null, int? processCount = null, DateTime? actionDateTime = null)
+{
+	Action = action;
+	AlteredTable = alteredTable;
+	AlteredPrimaryKey = alteredPrimaryKey;
+	StatusId = statusId;
+	ProcessCount = processCount;
+	ActionDateTime = actionDateTime;
+}
+
+public DynamicParameters GetParameters()
+{
+	var parameters = new DynamicParameters();
+	parameters.Add("Action", Action, System.Data.DbType.String, null, 50);
+	parameters.Add("AlteredTable", AlteredTable, System.Data.DbType.String, null, 100);
+	parameters.Add("AlteredPrimaryKey", AlteredPrimaryKey, System.Data.DbType.String, null, 100);
+	parameters.Add("StatusId", StatusId, System.Data.DbType.Int32, null, 4);
+	parameters.Add("ProcessCount", ProcessCount, System.Data.DbType.Int32, null, 4);
+	parameters.Add("ActionDateTime", ActionDateTime, System.Data.DbType.DateTime, null, 8);
+	return parameters;
+}
+
+public CommandType GetCommandType()
+{
+	return CommandType.StoredProcedure;
+}
+
+public string GetSqlStatement()
+{
+	return "[Log].[Insert_Audit]";
+}
+
+public bool HasOutParameters()
+{
+	return true;
+}
+
+public void SetOutParameters(DynamicParameters parameters)
+{
+}
+
+public override string ToString()
+{
+	return $"EXEC {GetSqlStatement()} @Action = {Action.FormatForSql()}, @AlteredTable = {AlteredTable.FormatForSql()}, @AlteredPrimaryKey = {AlteredPrimaryKey.FormatForSql()}, @StatusId = {StatusId.FormatForSql()}, @ProcessCount = {ProcessCount.FormatForSql()}, @ActionDateTime = {ActionDateTime.FormatForSql()};";
+}
+}
+}

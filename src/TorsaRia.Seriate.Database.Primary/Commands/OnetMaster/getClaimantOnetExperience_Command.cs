@@ -1,0 +1,69 @@
+using System;
+using System.Data;
+using Dapper;
+using TorsaRia.Seriate.Database;
+using TorsaRia.Seriate.Database.Primary;
+
+#nullable disable
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.OnetMaster{
+    /// <summary>
+    ///  SQL_SPROC [OnetMaster].[getClaimantOnetExperience] 
+    /// </summary>
+    public class getClaimantOnetExperience_Command: IDatabaseCommand{
+
+        #region Public Fields
+
+        public int? ClaimantId {get;}
+        public int? TopRecordCount {get;}
+        #endregion Public Fields
+        #region Constructors
+
+        public getClaimantOnetExperience_Command(int? claimantId = null, int? topRecordCount = null)
+        {
+            this.ClaimantId = claimantId; 
+            this.TopRecordCount = topRecordCount; 
+            
+        }
+        #endregion Constructors
+
+        #region Public Methods
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("ClaimantId", ClaimantId, dbType: DbType.Int32, size: 4
+                , direction: ParameterDirection.Input);
+            parameters.Add("TopRecordCount", TopRecordCount, dbType: DbType.Int32, size: 4
+                , direction: ParameterDirection.Input);
+            return parameters;
+        }
+        public System.Data.CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+        
+        public string GetSqlStatement()
+        {
+            return "[OnetMaster].[getClaimantOnetExperience]";
+        }
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+        
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @ClaimantId = {this.ClaimantId.FormatForSql()}, @TopRecordCount = {this.TopRecordCount.FormatForSql()};";
+        }
+
+        #endregion Public Methods
+
+        #region Internal Methods
+
+        #endregion Internal Methods
+    }
+}

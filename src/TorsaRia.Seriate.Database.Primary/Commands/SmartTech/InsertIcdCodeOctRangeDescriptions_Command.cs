@@ -1,0 +1,51 @@
+using Dapper;
+using TorsaRia.Seriate.Database;
+using TorsaRia.Seriate.Database.Primary;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.SmartTech
+{
+    public class InsertIcdCodeOctRangeDescriptions_Command : IDatabaseCommand
+    {
+        public static readonly InsertIcdCodeOctRangeDescriptions_Command Instance = new InsertIcdCodeOctRangeDescriptions_Command();
+    
+        public InsertIcdCodeOctRangeDescriptions_Command()
+        {
+        }
+        
+        public DynamicParameters GetParameters()
+        {
+            DynamicParameters parameters = new DynamicParameters();
+            
+            return parameters;
+        }
+        
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+        
+        public string GetSqlStatement()
+        {
+            return "[SmartTech].[InsertIcdCodeOctRangeDescriptions]";
+        }
+        
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+        
+   
+                    
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+
+        }
+        
+        public override string ToString()
+        {
+            return "EXEC " + this.GetSqlStatement() + " ;";
+        }
+
+    }
+}

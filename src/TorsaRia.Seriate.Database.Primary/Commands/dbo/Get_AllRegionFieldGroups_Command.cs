@@ -1,0 +1,39 @@
+using Dapper;
+using TorsaRia.Seriate.Database.Primary;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo;
+
+public class Get_AllRegionFieldGroups_Command : IDatabaseCommand
+{
+    public static readonly Get_AllRegionFieldGroups_Command Instance = new Get_AllRegionFieldGroups_Command();
+    public Get_AllRegionFieldGroups_Command()
+    {
+    }
+    public DynamicParameters GetParameters()
+    {
+        var parameters = new DynamicParameters();
+        return parameters;
+    }
+    public CommandType GetCommandType()
+    {
+        return CommandType.StoredProcedure;
+    }
+    public string GetSqlStatement()
+    {
+        return "[dbo].[Get_AllRegionFieldGroups]";
+    }
+    public bool HasOutParameters()
+    {
+        return true;
+    }
+
+    public void SetOutParameters(DynamicParameters parameters)
+    {
+    }
+
+    public override string ToString()
+    {
+        return $"EXEC {GetSqlStatement()} ;";
+    }
+}

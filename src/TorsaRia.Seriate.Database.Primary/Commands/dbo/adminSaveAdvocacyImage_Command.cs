@@ -1,0 +1,65 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo;
+
+public class adminSaveAdvocacyImage_Command: IDatabaseCommand
+{ 
+    public int? AdvocacyPartnerId { get ; }
+    public string LogoUrl { get ; }
+    public string MimeType { get ; }
+    public byte? Height { get ; }
+    public byte? Width { get ; }
+
+    public adminSaveAdvocacyImage_Command(int? advocacyPartnerId = null, string logoUrl = null, string mimeType = null, byte? height = null, byte? width = null) 
+    {
+        AdvocacyPartnerId = advocacyPartnerId;
+        LogoUrl = logoUrl;
+        MimeType = mimeType;
+        Height = height;
+        Width = width;
+    }
+
+    public DynamicParameters GetParameters()
+    {
+        var p = new DynamicParameters();
+        p.Add("AdvocacyPartnerId", AdvocacyPartnerId, dbType: DbType.Int32, size: 4);
+        p.Add("LogoUrl", LogoUrl, dbType: DbType.String, size: 100);
+        p.Add("MimeType", MimeType, dbType: DbType.String, size: 50);
+        p.Add("Height", Height, dbType: DbType.UInt16, size: 1);
+        p.Add("Width", Width, dbType: DbType.UInt16, size: 1);
+        return p;
+    }
+
+    public CommandType GetCommandType()
+    {
+        return CommandType.StoredProcedure;
+    }
+
+    public string GetSqlStatement()
+    {
+        return "[dbo].[adminSaveAdvocacyImage]";
+    }
+
+    public bool HasOutParameters()
+    {
+        return true;
+    }
+
+    public void SetOutParameters(DynamicParameters parameters)
+    {
+        // nop
+    }
+    
+    public override string ToString()
+    {
+        return $"EXEC {GetSqlStatement()} " +
+               $"@AdvocacyPartnerId = {AdvocacyPartnerId.FormatForSql()}" +
+               $", @LogoUrl = {LogoUrl.FormatForSql()}" +
+               $", @MimeType = {MimeType.FormatForSql()}" +
+               $", @Height = {Height.FormatForSql()}" +
+               $", @Width = {Width.FormatForSql()};";
+    }
+}

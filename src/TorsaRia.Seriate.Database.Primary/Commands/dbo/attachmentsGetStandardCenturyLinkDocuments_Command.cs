@@ -1,0 +1,47 @@
+using System;
+using System.Data;
+using Dapper;
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo;
+
+public class attachmentsGetStandardCenturyLinkDocuments_Command : IDatabaseCommand
+{
+    public int? InsuranceAgencyID { get; }
+
+    public attachmentsGetStandardCenturyLinkDocuments_Command(int? insuranceAgencyID = null)
+    {
+        InsuranceAgencyID = insuranceAgencyID;
+    }
+
+    public DynamicParameters GetParameters()
+    {
+        var parameters = new DynamicParameters();
+        parameters.Add("InsuranceAgencyID", InsuranceAgencyID,dbType:DbType.Int32,size: 4);
+        return parameters;
+    }
+    
+    public CommandType GetCommandType()
+    {
+        return CommandType.StoredProcedure;
+    }
+
+    public string GetSqlStatement()
+    {
+        return @"[dbo].[attachmentsGetStandardCenturyLinkDocuments]";
+    }
+
+    public bool HasOutParameters()
+    {
+        return true;
+    }
+
+    public void SetOutParameters(DynamicParameters parameters)
+    {
+    }
+    
+    public override string ToString()
+    {
+        return $"EXEC {GetSqlStatement()} " +
+$"@InsuranceAgencyID = {InsuranceAgencyID.FormatForSql()};";
+    }
+
+}

@@ -1,0 +1,129 @@
+using System;
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class autoAdminGetTasksForAssignmentForClaimantAndGroup_Command 
+        : 
+        IDatabaseCommand
+    {
+        /// <summary>
+        /// [dbo].[autoAdminGetTasksForAssignmentForClaimantAndGroup].@InsuranceAgencyId: int = NULL
+        /// 
+        /// </summary>
+        public int? InsuranceAgencyId { get; }
+
+        /// <summary>
+        /// [dbo].[autoAdminGetTasksForAssignmentForClaimantAndGroup].@ClaimantId: int = NULL
+        /// 
+        /// </summary>
+        public int? ClaimantId { get; }
+
+        /// <summary>
+        /// [dbo].[autoAdminGetTasksForAssignmentForClaimantAndGroup].@GroupId: int = NULL
+        /// 
+        /// </summary>
+        public int? GroupId { get; }
+
+
+        /// <summary>
+        /// Init class instance with parameter values
+        /// [dbo].[autoAdminGetTasksForAssignmentForClaimantAndGroup].@InsuranceAgencyId: int = NULL
+        /// 
+        /// [dbo].[autoAdminGetTasksForAssignmentForClaimantAndGroup].@ClaimantId: int = NULL
+        /// 
+        /// [dbo].[autoAdminGetTasksForAssignmentForClaimantAndGroup].@GroupId: int = NULL
+        /// 
+        /// </summary>
+        public autoAdminGetTasksForAssignmentForClaimantAndGroup_Command(
+            int? insuranceAgencyId = default(int?)
+            , int? claimantId = default(int?)
+            , int? groupId = default(int?)
+        )
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            ClaimantId = claimantId;
+            GroupId = groupId;
+        }
+
+        /// <summary>
+        /// Init DynamicParameters with parameter values
+        /// [dbo].[autoAdminGetTasksForAssignmentForClaimantAndGroup].@InsuranceAgencyId: int = NULL
+        /// 
+        /// [dbo].[autoAdminGetTasksForAssignmentForClaimantAndGroup].@ClaimantId: int = NULL
+        /// 
+        /// [dbo].[autoAdminGetTasksForAssignmentForClaimantAndGroup].@GroupId: int = NULL
+        /// 
+        /// </summary>
+        public Dapper.DynamicParameters GetParameters()
+        {
+            var parameters = new Dapper.DynamicParameters();
+			
+            parameters.Add(
+                 "InsuranceAgencyId"
+                ,InsuranceAgencyId
+				,System.Data.DbType.Int32
+				,null as System.Data.ParameterDirection?
+				,4
+            );
+            
+            parameters.Add(
+                 "ClaimantId"
+                ,ClaimantId
+				,System.Data.DbType.Int32
+				,null as System.Data.ParameterDirection?
+				,4
+            );
+            
+            parameters.Add(
+                 "GroupId"
+                ,GroupId
+				,System.Data.DbType.Int32
+				,null as System.Data.ParameterDirection?
+				,4
+            );
+            
+            return parameters; 
+        }
+
+        /// <summary>
+        /// Gets the value of CommandType.StoredProcedure
+        /// </summary>
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        /// <summary>
+        /// Gets the qualified sql statement
+        /// </summary>
+        public string GetSqlStatement()
+        {
+            return "[dbo].[autoAdminGetTasksForAssignmentForClaimantAndGroup]";
+        }
+        
+        /// <summary>
+        /// Gets a value that indicates whether this instance has output parameters
+        /// </summary>
+        public bool HasOutParameters() 
+        {
+            return true;
+        }
+        
+        /// <summary>
+        /// Sets the individual output parameters  after ExecuteStoredProcedure.
+        /// </summary>
+        public void SetOutParameters(Dapper.DynamicParameters parameters)
+        {
+        }
+
+		/// <summary>
+		/// Returns a string representing this instance for logging or testing purposes.
+		/// </summary>
+		public override string ToString() 
+		{
+			return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @ClaimantId = {ClaimantId.FormatForSql()}, @GroupId = {GroupId.FormatForSql()};";
+		}
+    }
+} // TorsaRia.Seriate.Database.Primary.Commands.dbo

@@ -1,0 +1,129 @@
+using System;
+using System.Data;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class autoadminGetTasksForTaskAssignment_Command 
+        : 
+        IDatabaseCommand
+    {
+        /// <summary>
+        /// [dbo].[autoadminGetTasksForTaskAssignment].@InsuranceAgencyId: int = NULL
+        /// 
+        /// </summary>
+        public int? InsuranceAgencyId { get; }
+
+        /// <summary>
+        /// [dbo].[autoadminGetTasksForTaskAssignment].@CarrierProductId: int = NULL
+        /// 
+        /// </summary>
+        public int? CarrierProductId { get; }
+
+        /// <summary>
+        /// [dbo].[autoadminGetTasksForTaskAssignment].@LifeWaiverTaskId: int = NULL
+        /// 
+        /// </summary>
+        public int? LifeWaiverTaskId { get; }
+
+
+        /// <summary>
+        /// Init class instance with parameter values
+        /// [dbo].[autoadminGetTasksForTaskAssignment].@InsuranceAgencyId: int = NULL
+        /// 
+        /// [dbo].[autoadminGetTasksForTaskAssignment].@CarrierProductId: int = NULL
+        /// 
+        /// [dbo].[autoadminGetTasksForTaskAssignment].@LifeWaiverTaskId: int = NULL
+        /// 
+        /// </summary>
+        public autoadminGetTasksForTaskAssignment_Command(
+            int? insuranceAgencyId = default(int?)
+            , int? carrierProductId = default(int?)
+            , int? lifeWaiverTaskId = default(int?)
+        )
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            CarrierProductId = carrierProductId;
+            LifeWaiverTaskId = lifeWaiverTaskId;
+        }
+
+        /// <summary>
+        /// Init DynamicParameters with parameter values
+        /// [dbo].[autoadminGetTasksForTaskAssignment].@InsuranceAgencyId: int = NULL
+        /// 
+        /// [dbo].[autoadminGetTasksForTaskAssignment].@CarrierProductId: int = NULL
+        /// 
+        /// [dbo].[autoadminGetTasksForTaskAssignment].@LifeWaiverTaskId: int = NULL
+        /// 
+        /// </summary>
+        public Dapper.DynamicParameters GetParameters()
+        {
+            var parameters = new Dapper.DynamicParameters();
+			
+            parameters.Add(
+                 "InsuranceAgencyId"
+                ,InsuranceAgencyId
+				,System.Data.DbType.Int32
+				,null as System.Data.ParameterDirection?
+				,4
+            );
+            
+            parameters.Add(
+                 "CarrierProductId"
+                ,CarrierProductId
+				,System.Data.DbType.Int32
+				,null as System.Data.ParameterDirection?
+				,4
+            );
+            
+            parameters.Add(
+                 "LifeWaiverTaskId"
+                ,LifeWaiverTaskId
+				,System.Data.DbType.Int32
+				,null as System.Data.ParameterDirection?
+				,4
+            );
+            
+            return parameters; 
+        }
+
+        /// <summary>
+        /// Gets the value of CommandType.StoredProcedure
+        /// </summary>
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        /// <summary>
+        /// Gets the qualified sql statement
+        /// </summary>
+        public string GetSqlStatement()
+        {
+            return "[dbo].[autoadminGetTasksForTaskAssignment]";
+        }
+        
+        /// <summary>
+        /// Gets a value that indicates whether this instance has output parameters
+        /// </summary>
+        public bool HasOutParameters() 
+        {
+            return true;
+        }
+        
+        /// <summary>
+        /// Sets the individual output parameters  after ExecuteStoredProcedure.
+        /// </summary>
+        public void SetOutParameters(Dapper.DynamicParameters parameters)
+        {
+        }
+
+		/// <summary>
+		/// Returns a string representing this instance for logging or testing purposes.
+		/// </summary>
+		public override string ToString() 
+		{
+			return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @CarrierProductId = {CarrierProductId.FormatForSql()}, @LifeWaiverTaskId = {LifeWaiverTaskId.FormatForSql()};";
+		}
+    }
+} // TorsaRia.Seriate.Database.Primary.Commands.dbo

@@ -1,0 +1,47 @@
+using System;
+using System.Data;
+using Dapper;
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo;
+
+public class autoadminCreateCacheForTaskAssignment_Command : IDatabaseCommand
+{
+    public int? InsuranceAgencyId { get; }
+
+    public autoadminCreateCacheForTaskAssignment_Command(int? insuranceAgencyId = null)
+    {
+        InsuranceAgencyId = insuranceAgencyId;
+    }
+
+    public DynamicParameters GetParameters()
+    {
+        var parameters = new DynamicParameters();
+        parameters.Add("InsuranceAgencyId", InsuranceAgencyId,dbType:DbType.Int32,size: 4);
+        return parameters;
+    }
+    
+    public CommandType GetCommandType()
+    {
+        return CommandType.StoredProcedure;
+    }
+
+    public string GetSqlStatement()
+    {
+        return @"[dbo].[autoadminCreateCacheForTaskAssignment]";
+    }
+
+    public bool HasOutParameters()
+    {
+        return true;
+    }
+
+    public void SetOutParameters(DynamicParameters parameters)
+    {
+    }
+    
+    public override string ToString()
+    {
+        return $"EXEC {GetSqlStatement()} " +
+$"@InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()};";
+    }
+
+}

@@ -1,0 +1,76 @@
+using Dapper;
+using System;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    /// <summary>
+    /// Gets a command to execute the stored procedure [dbo].[caseworkerGetCountOfTSTClaimantsNeedingComparison]
+    /// </summary>
+    public class caseworkerGetCountOfTSTClaimantsNeedingComparison_Command : IDatabaseCommand
+    {
+        /// <summary>
+        /// Construct <see cref="caseworkerGetCountOfTSTClaimantsNeedingComparison_Command"/> with the inputs used by [dbo].[caseworkerGetCountOfTSTClaimantsNeedingComparison]
+        /// </summary>
+        public caseworkerGetCountOfTSTClaimantsNeedingComparison_Command(int? caseworkerId = default)
+        {
+            CaseworkerId = caseworkerId;
+        }
+
+        /// <summary>
+        /// Input for [dbo].[caseworkerGetCountOfTSTClaimantsNeedingComparison]
+        /// </summary>
+        public int? CaseworkerId { get; }
+
+        /// <summary>
+        /// Get the <see cref="DynamicParameters"/> from initialized <see cref="caseworkerGetCountOfTSTClaimantsNeedingComparison_Command"/>
+        /// </summary>
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+
+            parameters.Add(
+                "CaseworkerId",
+                CaseworkerId,
+                dbType: DbType.Int32,
+                size: 4
+            );
+
+            return parameters;
+        }
+        /// <summary>
+        /// Get the <see cref="CommandType"/> for [dbo].[caseworkerGetCountOfTSTClaimantsNeedingComparison_Command]
+        /// </summary>
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+        /// <summary>
+        /// Get the Sql statement that will be executed
+        /// </summary>
+        public string GetSqlStatement()
+        {
+            return "[dbo].[caseworkerGetCountOfTSTClaimantsNeedingComparison]";
+        }
+        /// <summary>
+        /// true if the <see cref="caseworkerGetCountOfTSTClaimantsNeedingComparison_Command"/> has any out parameters
+        /// </summary>
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+        /// <summary>
+        /// Assign values to any OutputParameter in this <see cref="caseworkerGetCountOfTSTClaimantsNeedingComparison_Command"/>
+        /// </summary>
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+        /// <summary>
+        /// Create a fully qualified Sql statement with the inputs intialized on this instance of <see cref="caseworkerGetCountOfTSTClaimantsNeedingComparison_Command"/>
+        /// </summary>
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @CaseworkerId = {CaseworkerId.FormatForSql()};";
+        }
+    }
+}

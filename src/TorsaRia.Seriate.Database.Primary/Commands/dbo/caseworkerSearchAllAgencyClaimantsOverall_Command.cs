@@ -1,0 +1,96 @@
+#nullable enable
+
+using System;
+using System.Data;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo;
+
+public class caseworkerSearchAllAgencyClaimantsOverall_Command : IDatabaseCommand
+{
+  public int? InsuranceAgencyId { get; }
+  public string? FirstName { get; }
+  public string? LastName { get; }
+  public string? Email { get; }
+  public string? ClaimId { get; }
+  public int? Start { get; }
+  public int? Num { get; }
+  public string? Sort { get; }
+  public string? Order { get; }
+  public int? CaseworkerLoginId { get; }
+  public int? InsuranceAgencyEmployerId { get; }
+  public int? BenefitSpecialistId { get; }
+  public int? CaseWorkerId { get; }
+  public DateTime? DateOfBirth1 { get; }
+  public DateTime? DateOfBirth2 { get; }
+  public string? DateOfBirthOperator { get; }
+  public string? CarrierProductIds { get; }
+
+
+  public caseworkerSearchAllAgencyClaimantsOverall_Command(int? insuranceAgencyId = null, string? firstName = null, string? lastName = null, string? email = null, string? claimId = null, int? start = null, int? num = null, string? sort = null, string? order = null, int? caseworkerLoginId = null, int? insuranceAgencyEmployerId = null, int? benefitSpecialistId = null, int? caseWorkerId = null, DateTime? dateOfBirth1 = null, DateTime? dateOfBirth2 = null, string? dateOfBirthOperator = null, string? carrierProductIds = null)
+  { 
+    this.InsuranceAgencyId = insuranceAgencyId;
+    this.FirstName = firstName;
+    this.LastName = lastName;
+    this.Email = email;
+    this.ClaimId = claimId;
+    this.Start = start;
+    this.Num = num;
+    this.Sort = sort;
+    this.Order = order;
+    this.CaseworkerLoginId = caseworkerLoginId;
+    this.InsuranceAgencyEmployerId = insuranceAgencyEmployerId;
+    this.BenefitSpecialistId = benefitSpecialistId;
+    this.CaseWorkerId = caseWorkerId;
+    this.DateOfBirth1 = dateOfBirth1;
+    this.DateOfBirth2 = dateOfBirth2;
+    this.DateOfBirthOperator = dateOfBirthOperator;
+    this.CarrierProductIds = carrierProductIds;
+  }
+
+  public DynamicParameters GetParameters()
+  {
+    var parameters = new DynamicParameters();
+    parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, size: 4);
+    parameters.Add("FirstName", FirstName, DbType.String, size: 50);
+    parameters.Add("LastName", LastName, DbType.String, size: 50);
+    parameters.Add("Email", Email, DbType.String, size: 50);
+    parameters.Add("ClaimId", ClaimId, DbType.String, size: 32);
+    parameters.Add("Start", Start, DbType.Int32, size: 4);
+    parameters.Add("Num", Num, DbType.Int32, size: 4);
+    parameters.Add("Sort", Sort, DbType.String, size: 30);
+    parameters.Add("Order", Order, DbType.String, size: 12);
+    parameters.Add("CaseworkerLoginId", CaseworkerLoginId, DbType.Int32, size: 4);
+    parameters.Add("InsuranceAgencyEmployerId", InsuranceAgencyEmployerId, DbType.Int32, size: 4);
+    parameters.Add("BenefitSpecialistId", BenefitSpecialistId, DbType.Int32, size: 4);
+    parameters.Add("CaseWorkerId", CaseWorkerId, DbType.Int32, size: 4);
+    parameters.Add("DateOfBirth1", DateOfBirth1, DbType.DateTime, size: 8);
+    parameters.Add("DateOfBirth2", DateOfBirth2, DbType.DateTime, size: 8);
+    parameters.Add("DateOfBirthOperator", DateOfBirthOperator, DbType.String, size: 2);
+    parameters.Add("CarrierProductIds", CarrierProductIds, DbType.String, size: 10);
+    return parameters;
+  }
+
+  public CommandType GetCommandType() {
+    return CommandType.StoredProcedure;
+  }
+
+  public string GetSqlStatement()
+  {
+    return "[dbo].[caseworkerSearchAllAgencyClaimantsOverall]";
+  }
+
+  public bool HasOutParameters()
+  {
+    return true;
+  }
+
+  public void SetOutParameters(DynamicParameters parameters)
+  {
+  }
+
+  public override string ToString() {
+    return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @FirstName = {FirstName.FormatForSql()}, @LastName = {LastName.FormatForSql()}, @Email = {Email.FormatForSql()}, @ClaimId = {ClaimId.FormatForSql()}, @Start = {Start.FormatForSql()}, @Num = {Num.FormatForSql()}, @Sort = {Sort.FormatForSql()}, @Order = {Order.FormatForSql()}, @CaseworkerLoginId = {CaseworkerLoginId.FormatForSql()}, @InsuranceAgencyEmployerId = {InsuranceAgencyEmployerId.FormatForSql()}, @BenefitSpecialistId = {BenefitSpecialistId.FormatForSql()}, @CaseWorkerId = {CaseWorkerId.FormatForSql()}, @DateOfBirth1 = {DateOfBirth1.FormatForSql()}, @DateOfBirth2 = {DateOfBirth2.FormatForSql()}, @DateOfBirthOperator = {DateOfBirthOperator.FormatForSql()}, @CarrierProductIds = {CarrierProductIds.FormatForSql()};";
+  }
+}

@@ -1,0 +1,45 @@
+using Dapper;
+using System;
+using System.Data;
+
+
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class lifewaiverGetPDFattachmentsToFTP_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+
+        public lifewaiverGetPDFattachmentsToFTP_Command(
+            int? insuranceAgencyId = null
+            )
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+        }
+
+        public DynamicParameters GetParameters() {
+          var parameters = new DynamicParameters();
+          parameters.Add("InsuranceAgencyId", InsuranceAgencyId, System.Data.DbType.Int32, size: 4);
+          return parameters;
+        }
+
+        public CommandType GetCommandType() {
+          return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement() {
+          return "[dbo].[lifewaiverGetPDFattachmentsToFTP]";
+        }
+
+        public bool HasOutParameters() {
+          return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters) {
+        }
+
+        public override string ToString() {
+          return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql<int>()};";
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using Dapper;
+using System.Data;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo;
+
+/// <summary>Execute the [dbo].[lwmanagerReportsGetCaseworkerActionNeededTasksLW] stored procedure.</summary>
+public class lwmanagerReportsGetCaseworkerActionNeededTasksLW_Command : IDatabaseCommand
+{
+  public int? InsuranceAgencyId { get; }
+
+  public System.DateTime? FromDate { get; }
+
+  public System.DateTime? ToDate { get; }
+
+  public int? InitialContinuation { get; }
+
+  public int? CaseworkerGroupId { get; }
+
+  public 
+  #nullable disable
+  lwmanagerReportsGetCaseworkerActionNeededTasksLW_Command(
+    int? insuranceAgencyId = default (                                                                                                                int? ),
+    System.DateTime? fromDate = default (                                                                                                                                                    System.DateTime? ),
+    System.DateTime? toDate = default (                                                                                                                                        System.DateTime? ),
+    int? initialContinuation = default (                                                                                                                                                        int? ),
+    int? caseworkerGroupId = default (                                                                                                                             int? ))
+    {
+        InsuranceAgencyId = insuranceAgencyId;
+        FromDate = fromDate;
+        ToDate = toDate;
+        InitialContinuation = initialContinuation;
+        CaseworkerGroupId = caseworkerGroupId;
+  }
+
+  /// <summary>Build DapperParameters from the command.</summary>
+  public DynamicParameters GetParameters()
+  {
+    DynamicParameters dynamicParameters = new DynamicParameters();
+    dynamicParameters.Add("InsuranceAgencyId", (object) this.InsuranceAgencyId, new DbType?(DbType.Int32), new ParameterDirection?(), new int?(4), new byte?(), new byte?());
+    dynamicParameters.Add("FromDate", (object) this.FromDate, new DbType?(DbType.DateTime), new ParameterDirection?(), new int?(8), new byte?(), new byte?());
+    dynamicParameters.Add("ToDate", (object) this.ToDate, new DbType?(DbType.DateTime), new ParameterDirection?(), new int?(8), new byte?(), new byte?());
+    dynamicParameters.Add("InitialContinuation", (object) this.InitialContinuation, new DbType?(DbType.Int32), new ParameterDirection?(), new int?(4), new byte?(), new byte?());
+    dynamicParameters.Add("CaseworkerGroupId", (object) this.CaseworkerGroupId, new DbType?(DbType.Int32), new ParameterDirection?(), new int?(4), new byte?(), new byte?());
+    return dynamicParameters;
+  }
+
+  /// <summary>Get the command type being executed.</summary>
+  public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+  /// <summary>Get the SQL statment name being executed.</summary>
+  public string GetSqlStatement()
+  {
+    return "[dbo].[lwmanagerReportsGetCaseworkerActionNeededTasksLW]";
+  }
+
+  /// <summary>Return if this procedure contains out parameters.</summary>
+  public bool HasOutParameters() => true;
+
+  /// <summary>Set Out Properties</summary>
+  public void SetOutParameters(DynamicParameters parameters)
+  {
+  }
+
+  /// <summary>Converts the command into SQL.</summary>
+  public override string ToString()
+  {
+    return $"EXEC {this.GetSqlStatement()} @InsuranceAgencyId = {this.InsuranceAgencyId.FormatForSql<int>()}, @FromDate = {this.FromDate.FormatForSql<System.DateTime>()}, @ToDate = {this.ToDate.FormatForSql<System.DateTime>()}, @InitialContinuation = {this.InitialContinuation.FormatForSql<int>()}, @CaseworkerGroupId = {this.CaseworkerGroupId.FormatForSql<int>()};";
+  }
+}

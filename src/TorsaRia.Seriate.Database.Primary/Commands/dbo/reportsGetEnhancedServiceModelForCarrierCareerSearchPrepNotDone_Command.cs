@@ -1,0 +1,74 @@
+using System;
+using System.Data;
+using System.Diagnostics.CodeAnalysis;
+using Dapper;
+using TorsaRia.Seriate.Database;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+	[ExcludeFromCodeCoverage]
+    public class reportsGetEnhancedServiceModelForCarrierCareerSearchPrepNotDone_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyId { get; }
+        public int? ClaimantNoteTypeId { get; }
+        public int? CareerSearchPrepDoneOptionId { get; }
+        public int? ClaimantNotReadyForPrePlacementOptionId { get; }
+        public int? DaysToCareerSearchPrep { get; }
+        public reportsGetEnhancedServiceModelForCarrierCareerSearchPrepNotDone_Command(
+            int? insuranceAgencyId = null, 
+            int? claimantNoteTypeId = null, 
+            int? careerSearchPrepDoneOptionId = null, 
+            int? claimantNotReadyForPrePlacementOptionId = null, 
+            int? daysToCareerSearchPrep = null)
+        {
+            InsuranceAgencyId = insuranceAgencyId;
+            ClaimantNoteTypeId = claimantNoteTypeId;
+            CareerSearchPrepDoneOptionId = careerSearchPrepDoneOptionId;
+            ClaimantNotReadyForPrePlacementOptionId = claimantNotReadyForPrePlacementOptionId;
+            DaysToCareerSearchPrep = daysToCareerSearchPrep;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            return new DynamicParameters
+            {
+                { "InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4}, 
+                { "ClaimantNoteTypeId", ClaimantNoteTypeId, DbType.Int32, null, 4}, 
+                { "CareerSearchPrepDoneOptionId", CareerSearchPrepDoneOptionId, DbType.Int32, null, 4}, 
+                { "ClaimantNotReadyForPrePlacementOptionId", ClaimantNotReadyForPrePlacementOptionId, DbType.Int32, null, 4}, 
+                { "DaysToCareerSearchPrep", DaysToCareerSearchPrep, DbType.Int32, null, 4}
+            };
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[reportsGetEnhancedServiceModelForCarrierCareerSearchPrepNotDone]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return String.Format("EXEC {0} @InsuranceAgencyId = {1}, @ClaimantNoteTypeId = {2}, @CareerSearchPrepDoneOptionId = {3}, @ClaimantNotReadyForPrePlacementOptionId = {4}, @DaysToCareerSearchPrep = {5};",
+                GetSqlStatement(),
+                InsuranceAgencyId.FormatForSql(), 
+ClaimantNoteTypeId.FormatForSql(), 
+CareerSearchPrepDoneOptionId.FormatForSql(), 
+ClaimantNotReadyForPrePlacementOptionId.FormatForSql(), 
+DaysToCareerSearchPrep.FormatForSql()
+            );
+        }
+    }
+}

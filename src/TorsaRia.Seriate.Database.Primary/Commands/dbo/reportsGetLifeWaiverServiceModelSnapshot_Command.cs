@@ -1,0 +1,48 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class reportsGetLifeWaiverServiceModelSnapshot_Command : IDatabaseCommand
+    {
+        public int? InsuranceAgencyID { get; }
+
+        public reportsGetLifeWaiverServiceModelSnapshot_Command(int? insuranceAgencyID = null)
+        {
+            InsuranceAgencyID = insuranceAgencyID;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyID", InsuranceAgencyID, DbType.Int32, ParameterDirection.Input, 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[reportsGetLifeWaiverServiceModelSnapshot]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @InsuranceAgencyID = {InsuranceAgencyID.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using Dapper;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo 
+{
+	public class selnelioGetWholeCompanyList_Command : IDatabaseCommand
+	{
+		public static readonly selnelioGetWholeCompanyList_Command Instance = new selnelioGetWholeCompanyList_Command();
+
+		
+
+		public selnelioGetWholeCompanyList_Command()
+		{
+
+		}
+
+		public DynamicParameters GetParameters()
+		{
+			var parameters = new DynamicParameters();
+
+			
+			
+			
+
+			return parameters;
+		}
+
+		public CommandType GetCommandType()
+		{
+			return CommandType.StoredProcedure;
+		}
+
+		
+		public string GetSqlStatement()
+		{
+			return "[dbo].[selnelioGetWholeCompanyList]";
+		}
+
+		/// <summary>
+		/// Is this a select or does it have output params?
+		/// </summary>
+		public bool HasOutParameters()
+		{
+			
+				return true ;
+			
+			 
+		}
+
+		public void SetOutParameters (DynamicParameters parameters)
+		{
+            
+		}
+
+		public override string ToString()
+		{
+			var sb = new System.Text.StringBuilder();
+			sb.Append("EXEC " + GetSqlStatement() + " ;");
+							return sb.ToString();
+		}
+	}
+}

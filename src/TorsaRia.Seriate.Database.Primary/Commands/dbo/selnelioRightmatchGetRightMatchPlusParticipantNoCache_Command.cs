@@ -1,0 +1,53 @@
+using System;
+using Dapper;
+using System.Data;
+using System.Data.Common;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class selnelioRightmatchGetRightMatchPlusParticipantNoCache_Command : IDatabaseCommand
+    {
+        public Int32? LoginAccountId { get; }
+        public Int32? PhaseRequirement { get; }
+
+        public selnelioRightmatchGetRightMatchPlusParticipantNoCache_Command(
+            Int32? loginAccountId = null,
+            Int32? phaseRequirement = null)
+        {
+            LoginAccountId = loginAccountId;
+            PhaseRequirement = phaseRequirement;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, null, 4);
+            parameters.Add("PhaseRequirement", PhaseRequirement, DbType.Int32, null, 4);
+            return parameters;
+        }
+        
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return "[dbo].[selnelioRightmatchGetRightMatchPlusParticipantNoCache]";
+        }  
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+   
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()}, @PhaseRequirement = {PhaseRequirement.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.Feed
+{
+	public class DalbetixCaseRawDataBase
+	{
+		public int Id { get; set; }
+		public string Type { get; set; }
+		public string CaseId { get; set; }
+		public int? TrackingId { get; set; }
+		public int StatusId { get; set; }
+		public DateTime DateTimeAdded { get; set; }
+		public DateTime? DateTimeProcessed { get; set; }
+		public string Value { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.Feed
+{
+	public class EpicStagingClosureBase
+	{
+		public int EpicStagingClosureId { get; set; }
+		public int? EpicDataCacheId { get; set; }
+		public string EpicId { get; set; }
+		public string Claim_Status { get; set; }
+		public int ClaimantId { get; set; }
+		public int ClaimantLoginAccountId { get; set; }
+		public int CarrierProductId { get; set; }
+		public int ProcessStatusId { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.Feed
+{
+	public class EpicStagingCreateBase
+	{
+		public int EpicStagingCreateId { get; set; }
+		public int EpicDataCacheId { get; set; }
+		public string EpicId { get; set; }
+		public int? ClaimantId { get; set; }
+		public int? ClaimantLoginAccountId { get; set; }
+		public int CarrierProductId { get; set; }
+		public int ProcessStatusId { get; set; }
+	}
+}

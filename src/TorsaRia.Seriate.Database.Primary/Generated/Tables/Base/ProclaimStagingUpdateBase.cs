@@ -1,0 +1,13 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.Feed
+{
+	public class ProclaimStagingUpdateBase
+	{
+		public int ProclaimStagingUpdateId { get; set; }
+		public int ProclaimDataCacheId { get; set; }
+		public string ProclaimId { get; set; }
+		public int ClaimantId { get; set; }
+		public int ClaimantLoginAccountId { get; set; }
+		public int CarrierProductId { get; set; }
+		public int ProcessStatusId { get; set; }
+	}
+}

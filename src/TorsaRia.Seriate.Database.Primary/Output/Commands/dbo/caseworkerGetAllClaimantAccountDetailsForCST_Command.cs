@@ -1,0 +1,41 @@
+using Dapper;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class caseworkerGetAllClaimantAccountDetailsForCST_Command : IDatabaseCommand
+    {
+        public long? LoginAccountId { get; }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="caseworkerGetAllClaimantAccountDetailsForCST_Command"/> class.
+        /// </summary>
+        public caseworkerGetAllClaimantAccountDetailsForCST_Command(
+            long? loginAccountId = null)
+        {
+            LoginAccountId = loginAccountId;
+        }
+
+        public DynamicParameters GetParameters()
+        {
+            var parameters = new DynamicParameters();
+            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int64, size: 8);
+            return parameters;
+        }
+
+        public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+        public string GetSqlStatement() => @"[dbo].[caseworkerGetAllClaimantAccountDetailsForCST]";
+
+        public bool HasOutParameters() => true;
+
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()};";
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{
+    using System;
+
+    public class FactRawJobStatsByDayBase
+    {
+        public long JobId { get; set; }
+        public int CompanyId { get; set; }
+        public int? Clicks { get; set; }
+        public int? Impressions { get; set; }
+        public DateTime TrackDate { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Data.Common;
+using Dapper;
+using TorsaRia.Seriate.Database;
+using TorsaRia.Seriate.Database.Primary;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.Document
+{
+	public class DynamicFormFieldStateModificationBase
+	{
+		public Int32 Id { get; set; }
+		public String StateModification { get; set; }
+	}
+}

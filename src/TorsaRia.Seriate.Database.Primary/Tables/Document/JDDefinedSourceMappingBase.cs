@@ -1,0 +1,16 @@
+using System;
+using System.Data.Common;
+using Dapper;
+using TorsaRia.Seriate.Database;
+using TorsaRia.Seriate.Database.Primary;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.Document
+{
+	public class JDDefinedSourceMappingBase
+	{
+		public Int32 JDDefinedSourceMappingId { get; set; }
+		public Int32 JDDefinedDocumentId { get; set; }
+		public Int32 JDDefinedSourceId { get; set; }
+		public Int32 JDDefinedSourceRelationId { get; set; }
+	}
+}

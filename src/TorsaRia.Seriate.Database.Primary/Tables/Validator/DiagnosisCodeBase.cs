@@ -1,0 +1,26 @@
+using System;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.Validator
+{
+    public class DiagnosisCodeBase
+    {
+        /// <summary>
+        /// DB Column Name : DiagnosisCodeId
+        /// Db Type : int
+        /// </summary>
+        public int DiagnosisCodeId { get; set; }
+
+        /// <summary>
+        /// DB Column Name : Label
+        /// Db Type : nvarchar(100)
+        /// </summary>
+        public string Label { get; set; }
+
+        /// <summary>
+        /// DB Column Name : Value
+        /// Db Type : nvarchar(100)
+        /// </summary>
+        public string Value { get; set; }
+
+    }
+}

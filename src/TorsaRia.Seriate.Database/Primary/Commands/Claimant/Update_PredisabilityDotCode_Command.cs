@@ -1,0 +1,39 @@
+using TorsaRia.Seriate.Database.Primary.Commands;
+using System;
+using System.Data;
+using TorsaRia.Seriate.Database.Primary.Models;
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Claimant;
+
+public class Update_PredisabilityDotCode_Command: IDatabaseCommand
+{
+	public int? ClaimantId { get; }
+	public string? PredisabilityDotCode { get; }
+
+	public Update_PredisabilityDotCode_Command(int? claimantId = null, string? predisabilityDotCode = null)
+	{
+		ClaimantId = claimantId;
+		PredisabilityDotCode = predisabilityDotCode;
+	}
+
+	public DynamicParameters GetParameters()
+	{
+	    var parameters = new DynamicParameters();
+	    parameters.Add("ClaimantId", ClaimantId, DbType.Int32, null, 4);
+		parameters.Add("PredisabilityDotCode", PredisabilityDotCode, DbType.String, null, 22);
+
+		return parameters;
+	}
+
+	public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+	public string GetSqlStatement() => "[Claimant].[Update_PredisabilityDotCode]";
+
+	public bool HasOutParameters() => true;
+
+	public void SetOutParameters(DynamicParameters parameters) {}
+
+	public override string ToString() =>
+		$"EXEC {GetSqlStatement()} @ClaimantId = {ClaimantId.FormatForSql()}, @PredisabilityDotCode = {PredisabilityDotCode.FormatForSql()};";
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{
+    public class ClaimantOSIPTrainingBase
+    {
+        public int ClaimantOSIPTrainingId { get; set; }
+        
+        public int ClaimantId { get; set; }
+        
+        public int ClaimantOnetExperienceId { get; set; }
+        
+        public string onetsoc_code { get; set; }
+        
+        public int OSIPTrainingId { get; set; }
+        
+        public Boolean IsActive { get; set; }
+
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Data;
+using Dapper;
+using TorsaRia.Syvoza.Database;
+namespace TorsaRia.Syvoza.Database.Primary.Commands.dbo
+{
+    public class reportsGetEnhancedServiceModelForCaseworkerClaimantsToCall_Command : IDatabaseCommand
+    {
+        public reportsGetEnhancedServiceModelForCaseworkerClaimantsToCall_Command(
+            int? caseworkerId = null,
+            int? claimantNoteTypeId = null,
+            int? failedToContactOptionTypeId = null,
+            int? startThreshold = null,
+            int? endThreshold = null
+        ) {
+            this.CaseworkerId = caseworkerId;
+            this.ClaimantNoteTypeId = claimantNoteTypeId;
+            this.FailedToContactOptionTypeId = failedToContactOptionTypeId;
+            this.StartThreshold = startThreshold;
+            this.EndThreshold = endThreshold;
+            return;
+        }
+        public int? CaseworkerId { get; }
+        public int? ClaimantNoteTypeId { get; }
+        public int? FailedToContactOptionTypeId { get; }
+        public int? StartThreshold { get; }
+        public int? EndThreshold { get; }
+        
+        public DynamicParameters GetParameters()
+        {
+            DynamicParameters parameters = new DynamicParameters();
+            parameters.Add("@CaseworkerId", this.CaseworkerId, DbType.Int32, null, 4); 
+            parameters.Add("@ClaimantNoteTypeId", this.ClaimantNoteTypeId, DbType.Int32, null, 4); 
+            parameters.Add("@FailedToContactOptionTypeId", this.FailedToContactOptionTypeId, DbType.Int32, null, 4); 
+            parameters.Add("@StartThreshold", this.StartThreshold, DbType.Int32, null, 4); 
+            parameters.Add("@EndThreshold", this.EndThreshold, DbType.Int32, null, 4); 
+            return parameters;
+        }
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+        public string GetSqlStatement()
+        {
+            return "[dbo].[reportsGetEnhancedServiceModelForCaseworkerClaimantsToCall]";
+        }
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+        public void SetOutParameters(DynamicParameters parameters)
+        {
+            return;
+        }
+
+        public override string ToString()
+        {
+            return $"EXEC {GetSqlStatement()} @CaseworkerId = {CaseworkerId.FormatForSql()}, @ClaimantNoteTypeId = {ClaimantNoteTypeId.FormatForSql()}, @FailedToContactOptionTypeId = {FailedToContactOptionTypeId.FormatForSql()}, @StartThreshold = {StartThreshold.FormatForSql()}, @EndThreshold = {EndThreshold.FormatForSql()};";
+        }
+        
+    }
+}

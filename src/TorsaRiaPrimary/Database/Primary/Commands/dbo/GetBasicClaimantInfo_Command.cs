@@ -1,0 +1,46 @@
+using System;
+using System.Data;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+    public class GetBasicClaimantInfo_Command : IDatabaseCommand
+    {
+        public int? ClaimantId { get; }
+
+        public GetBasicClaimantInfo_Command(int? claimantId = default)
+        {
+            ClaimantId = claimantId;
+        }
+
+        public Dapper.DynamicParameters GetParameters()
+        {
+            var parameters = new Dapper.DynamicParameters();
+            parameters.Add("ClaimantId", ClaimantId, DbType.Int32, ParameterDirection.Input, 4);
+            return parameters;
+        }
+
+        public CommandType GetCommandType()
+        {
+            return CommandType.StoredProcedure;
+        }
+
+        public string GetSqlStatement()
+        {
+            return @"[dbo].[GetBasicClaimantInfo]";
+        }
+
+        public bool HasOutParameters()
+        {
+            return true;
+        }
+
+        public void SetOutParameters(Dapper.DynamicParameters parameters)
+        {
+        }
+
+        public override string ToString()
+        {
+            return $@"EXEC {GetSqlStatement()} @ClaimantId = {ClaimantId.FormatForSql<int>()};";
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using System.Data;
+using Dapper;
+using Seriate = TorsaRia.Seriate;
+using TorsaRia.Seriate.Database;
+
+#pragma warning disable
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+{
+	public class Get_CustomTasksClaimsForAdjudicationAllReturned_Command : IDatabaseCommand
+	{
+		public Int32? InsuranceAgencyId { get; }
+		public Int32? HourDifferential { get; }
+		public String TaskIds { get; }
+		
+		public Get_CustomTasksClaimsForAdjudicationAllReturned_Command(Int32? insuranceAgencyId = null, Int32? hourDifferential = null, String taskIds = null)
+		{
+				InsuranceAgencyId = insuranceAgencyId;
+				HourDifferential = hourDifferential;
+				TaskIds = taskIds;
+		}
+
+		public DynamicParameters GetParameters()
+		{
+			var parameters = new DynamicParameters();
+			parameters.Add("InsuranceAgencyId", InsuranceAgencyId, dbType: DbType.Int32, size: 4);
+			parameters.Add("HourDifferential", HourDifferential, dbType: DbType.Int32, size: 4);
+			parameters.Add("TaskIds", TaskIds, dbType: DbType.String, size: 128);
+			return parameters;
+		}
+
+		public CommandType GetCommandType()
+		{
+			return CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement()
+		{
+			return "[dbo].[Get_CustomTasksClaimsForAdjudicationAllReturned]";
+		}
+		
+		public bool HasOutParameters() { return true; }
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+		}
+		
+		public override String ToString()
+		{
+			return $"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @HourDifferential = {HourDifferential.FormatForSql()}, @TaskIds = {TaskIds.FormatForSql()};";
+		}
+	}
+}

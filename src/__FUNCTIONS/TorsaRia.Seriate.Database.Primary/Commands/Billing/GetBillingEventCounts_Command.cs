@@ -1,0 +1,57 @@
+using System;
+
+using Dapper;
+
+namespace TorsaRia.Seriate.Database.Primary.Commands.Billing
+{
+	public class GetBillingEventCounts_Command : IDatabaseCommand
+	{
+
+		public int? InsuranceAgencyId { get; }
+		public DateTime? StartDate { get; }
+		public DateTime? EndDate { get; }
+		public int? CarrierProductId { get; }
+
+		public GetBillingEventCounts_Command(int? insuranceAgencyId = null, DateTime? startDate = null, DateTime? endDate = null, int? carrierProductId = null)
+		{
+			InsuranceAgencyId = insuranceAgencyId;
+			StartDate = startDate;
+			EndDate = endDate;
+			CarrierProductId = carrierProductId;
+		}
+
+		public DynamicParameters GetParameters()
+		{
+			var parameters = new DynamicParameters();
+			parameters.Add("InsuranceAgencyId", InsuranceAgencyId, System.Data.DbType.Int32, size: 4);
+			parameters.Add("StartDate", StartDate, System.Data.DbType.DateTime, size: 8);
+			parameters.Add("EndDate", EndDate, System.Data.DbType.DateTime, size: 8);
+			parameters.Add("CarrierProductId", CarrierProductId, System.Data.DbType.Int32, size: 4);
+			return parameters;
+		}
+
+		public System.Data.CommandType GetCommandType()
+		{
+			return System.Data.CommandType.StoredProcedure;
+		}
+
+		public string GetSqlStatement()
+		{
+			return "[Billing].[GetBillingEventCounts]";
+		}
+
+		public bool HasOutParameters()
+		{
+			return true;
+		}
+
+		public void SetOutParameters(DynamicParameters parameters)
+		{
+		}
+
+		public override string ToString()
+		{
+			return $"EXEC {this.GetSqlStatement()} @InsuranceAgencyId = {this.InsuranceAgencyId.FormatForSql()}, @StartDate = {this.StartDate.FormatForSql()}, @EndDate = {this.EndDate.FormatForSql()}, @CarrierProductId = {this.CarrierProductId.FormatForSql()};";
+		}
+	}
+}

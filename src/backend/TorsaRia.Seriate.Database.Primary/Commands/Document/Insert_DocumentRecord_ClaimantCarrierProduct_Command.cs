@@ -1,0 +1,70 @@
+namespace TorsaRia.Seriate.Database.Primary.Commands.Document
+{
+	using System;
+	using System.Data;
+
+	using Dapper;
+
+	/// <summary>
+	/// Command for inserting a new claimant carrier product associated with a document record.
+	/// </summary>
+	/// <param name="DocumentRecordId">The document record identifier.</param>
+	/// <param name="ClaimantCarrierProductId">The claimant carrier product identifier.</param>
+	public class Insert_DocumentRecord_ClaimantCarrierProduct_Command : IDatabaseCommand
+	{
+		/// <summary>
+		/// Initializes a new instance of the <see cref="Insert_DocumentRecord_ClaimantCarrierProduct_Command"/> class with specified parameters.
+		/// </summary>
+		public Insert_DocumentRecord_ClaimantCarrierProduct_Command(
+            int? documentRecordId = default,
+            int? claimantCarrierProductId = default)
+		{
+			DocumentRecordId = documentRecordId;
+			ClaimantCarrierProductId = claimantCarrierProductId;
+		}
+
+		public int? DocumentRecordId { get; }
+
+		public int? ClaimantCarrierProductId { get; }
+
+		/// <inheritdoc />
+        public DynamicParameters GetParameters()
+		{
+			var parameters = new DynamicParameters();
+
+			parameters.Add(
+				"DocumentRecordId", 
+				DocumentRecordId, 
+				dbType: DbType.Int32, 
+				direction: ParameterDirection.Input, 
+				size: 4);
+
+			parameters.Add(
+				"ClaimantCarrierProductId", 
+				ClaimantCarrierProductId, 
+				dbType: DbType.Int32, 
+				direction: ParameterDirection.Input, 
+				size: 4);
+
+			return parameters;
+		}
+
+		/// <inheritdoc />
+        public CommandType GetCommandType() => CommandType.StoredProcedure;
+
+		/// <inheritdoc />
+        public string GetSqlStatement() => "[Document].[Insert_DocumentRecord_ClaimantCarrierProduct]";
+
+		/// <inheritdoc />
+        public bool HasOutParameters() => true;
+
+		/// <inheritdoc />
+        public void SetOutParameters(DynamicParameters parameters)
+		{
+		}
+
+		/// <inheritdoc />
+        public override string ToString() => 
+            $"EXEC {GetSqlStatement()} @DocumentRecordId = {DocumentRecordId.FormatForSql()}, @ClaimantCarrierProductId = {ClaimantCarrierProductId.FormatForSql()};";
+	}
+}

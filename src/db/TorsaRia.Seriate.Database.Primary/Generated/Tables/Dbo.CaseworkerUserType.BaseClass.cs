@@ -1,0 +1,14 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{
+#pragma warning disable IDE1006, CA1707, CA1711, CS1591, CS8618 
+   /// <summary>Represents a base class for the <c>TorsaRiaAdmin.dbo.CaseworkerUserType</c> table.</summary>
+   public class CaseworkerUserTypeBase
+  {
+      public int Id { get; set; }
+      public string Name { get; set; }
+      public bool IsActive { get; set; }
+      public int InsuranceAgencyId { get; set; }
+
+   }
+}
+#pragma warning restore IDE1006, CA1707, CA1711, CS1591, CS8618 

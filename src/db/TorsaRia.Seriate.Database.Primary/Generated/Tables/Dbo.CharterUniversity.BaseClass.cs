@@ -1,0 +1,12 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{
+#pragma warning disable IDE1006, CA1707, CA1711, CS1591, CS8618 
+   /// <summary>Represents a base class for the <c>TorsaRiaAdmin.dbo.CharterUniversity</c> table.</summary>
+   public class CharterUniversityBase
+  {
+      public int UniversityId { get; set; }
+      public int Ordinal { get; set; }
+
+   }
+}
+#pragma warning restore IDE1006, CA1707, CA1711, CS1591, CS8618 

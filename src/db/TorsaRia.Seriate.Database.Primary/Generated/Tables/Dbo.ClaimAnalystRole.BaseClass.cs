@@ -1,0 +1,12 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo
+{
+#pragma warning disable IDE1006, CA1707, CA1711, CS1591, CS8618 
+   /// <summary>Represents a base class for the <c>TorsaRiaAdmin.dbo.ClaimAnalystRole</c> table.</summary>
+   public class ClaimAnalystRoleBase
+  {
+      public int ClaimAnalystRoleId { get; set; }
+      public string ClaimAnalystRoleDescription { get; set; }
+
+   }
+}
+#pragma warning restore IDE1006, CA1707, CA1711, CS1591, CS8618 

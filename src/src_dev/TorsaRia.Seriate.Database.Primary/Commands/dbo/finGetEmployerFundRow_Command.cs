@@ -1,0 +1,45 @@
+namespace TorsaRia.Seriate.Database.Primary.Commands.dbo {
+	
+	using Dapper;
+	using TorsaRia.Seriate.Database;
+	using System;
+	
+	
+	public class finGetEmployerFundRow_Command : TorsaRia.Seriate.Database.IDatabaseCommand {
+		
+		public finGetEmployerFundRow_Command(System.Nullable<int> employerAccountId = null, System.Nullable<int> fundId = null) {
+			this.EmployerAccountId = employerAccountId;
+			this.FundId = fundId;
+		}
+		
+		public System.Nullable<int> EmployerAccountId { get; }
+		
+		public System.Nullable<int> FundId { get; }
+		
+		public DynamicParameters GetParameters() {
+			var parameters = new DynamicParameters();
+			parameters.Add("EmployerAccountId", this.EmployerAccountId, dbType: System.Data.DbType.Int32, size: 4);
+			parameters.Add("FundId", this.FundId, dbType: System.Data.DbType.Int32, size: 4);
+			return parameters;
+		}
+		
+		public System.Data.CommandType GetCommandType() {
+			return System.Data.CommandType.StoredProcedure;
+		}
+		
+		public string GetSqlStatement() {
+			return "[dbo].[finGetEmployerFundRow]";
+		}
+		
+		public bool HasOutParameters() {
+			return true;
+		}
+		
+		public void SetOutParameters(DynamicParameters parameters) {
+		}
+		
+		public override string ToString() {
+			return $"EXEC {this.GetSqlStatement()} @EmployerAccountId = {this.EmployerAccountId.FormatForSql()}, @FundId = {this.FundId.FormatForSql()};";
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace TorsaRia.Seriate.Database.Primary.Tables.Dbo;
+
+public class _tmpIALetterheadBase
+{
+    public int InsuranceAgencyLetterheadId { get; set; }
+    public int InsuranceAgencyId { get; set; }
+    public string LetterheadFirstLine { get; set; }
+    public string LetterheadSecondLine { get; set; }
+    public string LetterheadThirdLine { get; set; }
+    public string? LetterheadLogoPath { get; set; }
+    public int? LegalEntityId { get; set; }
+}
