@@ -1,7 +1,7 @@
 using System.Data;
 using Dapper;
 
-namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
+namespace TorsaRia.Seriate.Database
 {
 	public interface IDatabaseCommand 
 	{
@@ -16,4 +16,4 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 		void SetOutParameters(Dapper.DynamicParameters parameters);
     } // interface IDatabaseCommand
 
-} // TorsaRia.Seriate.Database.Primary.Commands.dbo
+} // TorsaRia.Seriate.Database
