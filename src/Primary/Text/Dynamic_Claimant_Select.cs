@@ -1,5 +1,4 @@
 using Dapper;
-using TorsaRia.Seriate.Database.Dapper;
 using System.Data;
 using System.Text;
 

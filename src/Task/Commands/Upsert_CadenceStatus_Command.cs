@@ -34,10 +34,10 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Task
         {
             var parameters = new Dapper.DynamicParameters();
 
-            parameters.Add("Label", Label, System.Data.DbType.String, maximumLength: 50);
-            parameters.Add("Description", Description, System.Data.DbType.String, maximumLength: 100);
-            parameters.Add("LookUp", LookUp, System.Data.DbType.String, maximumLength: 10);
-            parameters.Add("SupressOutput", SupressOutput, System.Data.DbType.Boolean, maximumLength: 1);
+            parameters.Add("Label", Label, System.Data.DbType.String, size: 50);
+            parameters.Add("Description", Description, System.Data.DbType.String, size: 100);
+            parameters.Add("LookUp", LookUp, System.Data.DbType.String, size: 10);
+            parameters.Add("SupressOutput", SupressOutput, System.Data.DbType.Boolean, size: 1);
 
             return parameters;
         }

@@ -42,7 +42,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public override string ToString()
         {
-            return $@"EXEC {GetSqlStatement()} @ClaimantId = {Seriate.Database.Primary.Infrastructure.DapperCommandExtensions.FormatForSql(ClaimantId)};";
+            return $@"EXEC {GetSqlStatement()} @ClaimantId = {DapperCommandExtensions.FormatForSql(ClaimantId)};";
         }
     }
 }

@@ -58,7 +58,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public override string ToString()
         {
-            return $@"EXEC {GetSqlStatement()} @InsuranceAgencyId = {Seriate.Database.Primary.Infrastructure.DapperCommandExtensions.FormatForSql(InsuranceAgencyId)}, @BenefitSpecialistCaseworkerId = {Seriate.Database.Primary.Infrastructure.DapperCommandExtensions.FormatForSql(BenefitSpecialistCaseworkerId)}, @Date = {Seriate.Database.Primary.Infrastructure.DapperCommandExtensions.FormatForSql(Date)};";
+            return $@"EXEC {GetSqlStatement()} @InsuranceAgencyId = {DapperCommandExtensions.FormatForSql(InsuranceAgencyId)}, @BenefitSpecialistCaseworkerId = {DapperCommandExtensions.FormatForSql(BenefitSpecialistCaseworkerId)}, @Date = {DapperCommandExtensions.FormatForSql(Date)};";
         }
     }
 }

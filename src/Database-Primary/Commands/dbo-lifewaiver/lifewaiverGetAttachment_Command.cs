@@ -42,7 +42,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public override string ToString()
         {
-            return $@"EXEC {GetSqlStatement()} @NoteId = {Seriate.Database.Primary.Infrastructure.DapperCommandExtensions.FormatForSql(NoteId)};";
+            return $@"EXEC {GetSqlStatement()} @NoteId = {DapperCommandExtensions.FormatForSql(NoteId)};";
         }
     }
 }

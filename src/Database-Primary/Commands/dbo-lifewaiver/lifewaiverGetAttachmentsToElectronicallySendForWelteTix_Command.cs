@@ -50,7 +50,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public override string ToString()
         {
-            return $@"EXEC {GetSqlStatement()} @InsuranceAgencyId = {Seriate.Database.Primary.Infrastructure.DapperCommandExtensions.FormatForSql(InsuranceAgencyId)}, @Month = {Seriate.Database.Primary.Infrastructure.DapperCommandExtensions.FormatForSql(Month)};";
+            return $@"EXEC {GetSqlStatement()} @InsuranceAgencyId = {DapperCommandExtensions.FormatForSql(InsuranceAgencyId)}, @Month = {DapperCommandExtensions.FormatForSql(Month)};";
         }
     }
 }

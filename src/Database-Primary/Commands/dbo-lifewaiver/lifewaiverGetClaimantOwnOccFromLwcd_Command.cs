@@ -42,7 +42,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public override string ToString()
         {
-            return $@"EXEC {GetSqlStatement()} @LoginAccountId = {Seriate.Database.Primary.Infrastructure.DapperCommandExtensions.FormatForSql(LoginAccountId)};";
+            return $@"EXEC {GetSqlStatement()} @LoginAccountId = {DapperCommandExtensions.FormatForSql(LoginAccountId)};";
         }
     }
 }

@@ -42,7 +42,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public override string ToString()
         {
-            return $@"EXEC {GetSqlStatement()} @InsuranceAgencyId = {Seriate.Database.Primary.Infrastructure.DapperCommandExtensions.FormatForSql(InsuranceAgencyId)};";
+            return $@"EXEC {GetSqlStatement()} @InsuranceAgencyId = {DapperCommandExtensions.FormatForSql(InsuranceAgencyId)};";
         }
     }
 }

@@ -52,19 +52,19 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Task
         {
             var parameters = new Dapper.DynamicParameters();
 
-            parameters.Add("ClaimantLetterQueueId", ClaimantLetterQueueId, System.Data.DbType.Int64, maximumLength: 8);
-            parameters.Add("ClaimantId", ClaimantId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("CarrierProductId", CarrierProductId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("LifeWaiverTaskId", LifeWaiverTaskId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("Miscellaneous", Miscellaneous, System.Data.DbType.String, maximumLength: 200);
-            parameters.Add("CreatedDateTime", CreatedDateTime, System.Data.DbType.DateTime, maximumLength: 8);
-            parameters.Add("ProcessStatusId", ProcessStatusId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("StatusUpdatedDateTime", StatusUpdatedDateTime, System.Data.DbType.DateTime, maximumLength: 8);
-            parameters.Add("ScheduledDateTime", ScheduledDateTime, System.Data.DbType.DateTime, maximumLength: 8);
-            parameters.Add("ClaimantCarrierProductId", ClaimantCarrierProductId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("LifeWaiverLetterId", LifeWaiverLetterId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("RegionFormLetterId", RegionFormLetterId, System.Data.DbType.Int32, maximumLength: 4);
+            parameters.Add("ClaimantLetterQueueId", ClaimantLetterQueueId, System.Data.DbType.Int64, size: 8);
+            parameters.Add("ClaimantId", ClaimantId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("CarrierProductId", CarrierProductId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("LifeWaiverTaskId", LifeWaiverTaskId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("Miscellaneous", Miscellaneous, System.Data.DbType.String, size: 200);
+            parameters.Add("CreatedDateTime", CreatedDateTime, System.Data.DbType.DateTime, size: 8);
+            parameters.Add("ProcessStatusId", ProcessStatusId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("StatusUpdatedDateTime", StatusUpdatedDateTime, System.Data.DbType.DateTime, size: 8);
+            parameters.Add("ScheduledDateTime", ScheduledDateTime, System.Data.DbType.DateTime, size: 8);
+            parameters.Add("ClaimantCarrierProductId", ClaimantCarrierProductId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("LifeWaiverLetterId", LifeWaiverLetterId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("RegionFormLetterId", RegionFormLetterId, System.Data.DbType.Int32, size: 4);
 
             return parameters;
         }

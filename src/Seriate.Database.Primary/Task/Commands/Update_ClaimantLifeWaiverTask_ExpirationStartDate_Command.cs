@@ -30,8 +30,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Task
         {
             var parameters = new Dapper.DynamicParameters();
 
-            parameters.Add("ClaimantLifeWaiverTaskId", ClaimantLifeWaiverTaskId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("ExpirationStartDate", ExpirationStartDate, System.Data.DbType.DateTime, maximumLength: 8);
+            parameters.Add("ClaimantLifeWaiverTaskId", ClaimantLifeWaiverTaskId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("ExpirationStartDate", ExpirationStartDate, System.Data.DbType.DateTime, size: 8);
 
             return parameters;
         }

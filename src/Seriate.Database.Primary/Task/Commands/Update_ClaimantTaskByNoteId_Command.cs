@@ -38,12 +38,12 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Task
         {
             var parameters = new Dapper.DynamicParameters();
 
-            parameters.Add("ClaimantNoteId", ClaimantNoteId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("LifeWaiverTaskStatusId", LifeWaiverTaskStatusId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("Reviewed", Reviewed, System.Data.DbType.Boolean, maximumLength: 1);
-            parameters.Add("UpdatedByCaseworkerId", UpdatedByCaseworkerId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("UpdatedDateTime", UpdatedDateTime, System.Data.DbType.DateTime, maximumLength: 8);
-            parameters.Add("InsuranceAgencyTaskExpirationId", InsuranceAgencyTaskExpirationId, System.Data.DbType.Int32, maximumLength: 4);
+            parameters.Add("ClaimantNoteId", ClaimantNoteId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("LifeWaiverTaskStatusId", LifeWaiverTaskStatusId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("Reviewed", Reviewed, System.Data.DbType.Boolean, size: 1);
+            parameters.Add("UpdatedByCaseworkerId", UpdatedByCaseworkerId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("UpdatedDateTime", UpdatedDateTime, System.Data.DbType.DateTime, size: 8);
+            parameters.Add("InsuranceAgencyTaskExpirationId", InsuranceAgencyTaskExpirationId, System.Data.DbType.Int32, size: 4);
 
             return parameters;
         }

@@ -40,13 +40,13 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Task
         {
             var parameters = new Dapper.DynamicParameters();
 
-            parameters.Add("ClaimantLifeWaiverTaskId", ClaimantLifeWaiverTaskId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("LifeWaiverTaskId", LifeWaiverTaskId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("ClaimantNoteId", ClaimantNoteId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("UpdatedByCaseworkerId", UpdatedByCaseworkerId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("TaskStatusId", TaskStatusId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("InsuranceAgencyTaskExpirationId", InsuranceAgencyTaskExpirationId, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("DocumentId", DocumentId, System.Data.DbType.Int32, maximumLength: 4);
+            parameters.Add("ClaimantLifeWaiverTaskId", ClaimantLifeWaiverTaskId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("LifeWaiverTaskId", LifeWaiverTaskId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("ClaimantNoteId", ClaimantNoteId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("UpdatedByCaseworkerId", UpdatedByCaseworkerId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("TaskStatusId", TaskStatusId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("InsuranceAgencyTaskExpirationId", InsuranceAgencyTaskExpirationId, System.Data.DbType.Int32, size: 4);
+            parameters.Add("DocumentId", DocumentId, System.Data.DbType.Int32, size: 4);
 
             return parameters;
         }

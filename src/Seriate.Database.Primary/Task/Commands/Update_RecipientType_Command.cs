@@ -30,8 +30,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Task
         {
             var parameters = new Dapper.DynamicParameters();
 
-            parameters.Add("Id", Id, System.Data.DbType.Int32, maximumLength: 4);
-            parameters.Add("Label", Label, System.Data.DbType.String, maximumLength: 50);
+            parameters.Add("Id", Id, System.Data.DbType.Int32, size: 4);
+            parameters.Add("Label", Label, System.Data.DbType.String, size: 50);
 
             return parameters;
         }

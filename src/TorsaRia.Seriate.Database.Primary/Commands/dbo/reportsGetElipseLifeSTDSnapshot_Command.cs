@@ -18,10 +18,9 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public DynamicParameters GetParameters()
         {
-            return new DynamicParameters
-            {
-                { "InsuranceAgencyID", InsuranceAgencyID, DbType.Int32, null, 4}
-            };
+            var parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyID", InsuranceAgencyID, DbType.Int32, null, 4);
+            return parameters;
         }
 
         public CommandType GetCommandType()

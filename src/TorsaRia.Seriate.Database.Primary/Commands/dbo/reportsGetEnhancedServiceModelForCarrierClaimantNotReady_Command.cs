@@ -30,14 +30,13 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public DynamicParameters GetParameters()
         {
-            return new DynamicParameters
-            {
-                { "InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4}, 
-                { "ClaimantNoteTypeId", ClaimantNoteTypeId, DbType.Int32, null, 4}, 
-                { "CareerSearchPrepDoneOptionId", CareerSearchPrepDoneOptionId, DbType.Int32, null, 4}, 
-                { "ClaimantNotReadyForPrePlacementOptionId", ClaimantNotReadyForPrePlacementOptionId, DbType.Int32, null, 4}, 
-                { "DaysNotReady", DaysNotReady, DbType.Int32, null, 4}
-            };
+            var parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4);
+            parameters.Add("ClaimantNoteTypeId", ClaimantNoteTypeId, DbType.Int32, null, 4);
+            parameters.Add("CareerSearchPrepDoneOptionId", CareerSearchPrepDoneOptionId, DbType.Int32, null, 4);
+            parameters.Add("ClaimantNotReadyForPrePlacementOptionId", ClaimantNotReadyForPrePlacementOptionId, DbType.Int32, null, 4);
+            parameters.Add("DaysNotReady", DaysNotReady, DbType.Int32, null, 4);
+            return parameters;
         }
 
         public CommandType GetCommandType()

@@ -27,13 +27,12 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public DynamicParameters GetParameters()
         {
-            return new DynamicParameters
-            {
-                { "InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4}, 
-                { "ClaimantNoteTypeId", ClaimantNoteTypeId, DbType.Int32, null, 4}, 
-                { "FailedToContactOptionTypeId", FailedToContactOptionTypeId, DbType.Int32, null, 4}, 
-                { "DaysToContact", DaysToContact, DbType.Int32, null, 4}
-            };
+            var parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4);
+            parameters.Add("ClaimantNoteTypeId", ClaimantNoteTypeId, DbType.Int32, null, 4);
+            parameters.Add("FailedToContactOptionTypeId", FailedToContactOptionTypeId, DbType.Int32, null, 4);
+            parameters.Add("DaysToContact", DaysToContact, DbType.Int32, null, 4);
+            return parameters;
         }
 
         public CommandType GetCommandType()

@@ -18,10 +18,9 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public DynamicParameters GetParameters()
         {
-            return new DynamicParameters
-            {
-                { "InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4}
-            };
+            var parameters = new DynamicParameters();
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4);
+            return parameters;
         }
 
         public CommandType GetCommandType()

@@ -22,9 +22,9 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
-            parameters.Add("RunTypeId", RunTypeId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
-            parameters.Add("FinishedNotes", FinishedNotes, DbType.String, ParameterDirection.Input, dbLength: 1000);
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, ParameterDirection.Input, size: 4);
+            parameters.Add("RunTypeId", RunTypeId, DbType.Int32, ParameterDirection.Input, size: 4);
+            parameters.Add("FinishedNotes", FinishedNotes, DbType.String, ParameterDirection.Input, size: 1000);
             return parameters;
         }
         public CommandType GetCommandType()

@@ -28,11 +28,11 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
-            parameters.Add("RunTypeId", RunTypeId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
-            parameters.Add("QueuedDate", QueuedDate, DbType.DateTime, ParameterDirection.Input, dbLength: 8);
-            parameters.Add("QueuedNotes", QueuedNotes, DbType.String, ParameterDirection.Input, dbLength: 1000);
-            parameters.Add("QueuedByCaseworkerId", QueuedByCaseworkerId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, ParameterDirection.Input, size: 4);
+            parameters.Add("RunTypeId", RunTypeId, DbType.Int32, ParameterDirection.Input, size: 4);
+            parameters.Add("QueuedDate", QueuedDate, DbType.DateTime, ParameterDirection.Input, size: 8);
+            parameters.Add("QueuedNotes", QueuedNotes, DbType.String, ParameterDirection.Input, size: 1000);
+            parameters.Add("QueuedByCaseworkerId", QueuedByCaseworkerId, DbType.Int32, ParameterDirection.Input, size: 4);
             return parameters;
         }
         public CommandType GetCommandType()

@@ -22,9 +22,9 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
-            parameters.Add("SettingName", SettingName, DbType.String, ParameterDirection.Input, dbLength: 200);
-            parameters.Add("SettingValue", SettingValue, DbType.String, ParameterDirection.Input, dbLength: 4000);
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, ParameterDirection.Input, size: 4);
+            parameters.Add("SettingName", SettingName, DbType.String, ParameterDirection.Input, size: 200);
+            parameters.Add("SettingValue", SettingValue, DbType.String, ParameterDirection.Input, size: 4000);
             return parameters;
         }
         public CommandType GetCommandType()

@@ -25,10 +25,10 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("insuranceAgencyId", insuranceAgencyId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
-            parameters.Add("claimId", claimId, DbType.String, ParameterDirection.Input, dbLength: 60);
-            parameters.Add("carrierProductId", carrierProductId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
-            parameters.Add("closureReason", closureReason, DbType.String, ParameterDirection.Input, dbLength: 200);
+            parameters.Add("insuranceAgencyId", insuranceAgencyId, DbType.Int32, ParameterDirection.Input, size: 4);
+            parameters.Add("claimId", claimId, DbType.String, ParameterDirection.Input, size: 60);
+            parameters.Add("carrierProductId", carrierProductId, DbType.Int32, ParameterDirection.Input, size: 4);
+            parameters.Add("closureReason", closureReason, DbType.String, ParameterDirection.Input, size: 200);
             return parameters;
         }
         public CommandType GetCommandType()

@@ -19,8 +19,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("ClaimantId", ClaimantId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
-            parameters.Add("successTrueCombo", successTrueCombo, DbType.Boolean, ParameterDirection.Input, dbLength: 1);
+            parameters.Add("ClaimantId", ClaimantId, DbType.Int32, ParameterDirection.Input, size: 4);
+            parameters.Add("successTrueCombo", successTrueCombo, DbType.Boolean, ParameterDirection.Input, size: 1);
             return parameters;
         }
         public CommandType GetCommandType()

@@ -19,8 +19,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("FaxId", FaxId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
-            parameters.Add("FaxPageCount", FaxPageCount, DbType.Int32, ParameterDirection.Input, dbLength: 4);
+            parameters.Add("FaxId", FaxId, DbType.Int32, ParameterDirection.Input, size: 4);
+            parameters.Add("FaxPageCount", FaxPageCount, DbType.Int32, ParameterDirection.Input, size: 4);
             return parameters;
         }
         public CommandType GetCommandType()

@@ -16,7 +16,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("AttachmentId", AttachmentId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
+            parameters.Add("AttachmentId", AttachmentId, DbType.Int32, ParameterDirection.Input, size: 4);
             return parameters;
         }
         public CommandType GetCommandType()

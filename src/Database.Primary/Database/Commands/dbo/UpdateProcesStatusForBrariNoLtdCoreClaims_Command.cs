@@ -19,8 +19,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("RecordId", RecordId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
-            parameters.Add("ProcessStatusId", ProcessStatusId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
+            parameters.Add("RecordId", RecordId, DbType.Int32, ParameterDirection.Input, size: 4);
+            parameters.Add("ProcessStatusId", ProcessStatusId, DbType.Int32, ParameterDirection.Input, size: 4);
             return parameters;
         }
         public CommandType GetCommandType()

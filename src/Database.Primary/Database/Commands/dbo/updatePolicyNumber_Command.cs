@@ -22,9 +22,9 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, ParameterDirection.Input, dbLength: 4);
-            parameters.Add("OldPolicyNumber", OldPolicyNumber, DbType.String, ParameterDirection.Input, dbLength: 50);
-            parameters.Add("NewPolicyNumber", NewPolicyNumber, DbType.String, ParameterDirection.Input, dbLength: 50);
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, ParameterDirection.Input, size: 4);
+            parameters.Add("OldPolicyNumber", OldPolicyNumber, DbType.String, ParameterDirection.Input, size: 50);
+            parameters.Add("NewPolicyNumber", NewPolicyNumber, DbType.String, ParameterDirection.Input, size: 50);
             return parameters;
         }
         public CommandType GetCommandType()

@@ -1,6 +1,6 @@
 namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 {
-    public class adminCreateUniversity_Command : TorsaRia.Seriate.Database.Primary.IDatabaseCommand
+    public class adminCreateUniversity_Command : TorsaRia.Seriate.Database.IDatabaseCommand
     {
         public string           Name                    { get; }
         public string           City                    { get; }

@@ -1,6 +1,6 @@
 namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 {
-    public class adminDeactivateClaimantField_Command : TorsaRia.Seriate.Database.Primary.IDatabaseCommand
+    public class adminDeactivateClaimantField_Command : TorsaRia.Seriate.Database.IDatabaseCommand
     {
         public int?             ClaimantFieldId         { get; }
 

@@ -1,6 +1,6 @@
 namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 {
-    public class adminDeactivateCompany_Command : TorsaRia.Seriate.Database.Primary.IDatabaseCommand
+    public class adminDeactivateCompany_Command : TorsaRia.Seriate.Database.IDatabaseCommand
     {
         public int?             CompanyId               { get; }
         public int?             CompanyStatusId         { get; }

@@ -1,6 +1,6 @@
 namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 {
-    public class adminDeactivateInsuranceAgency_Command : TorsaRia.Seriate.Database.Primary.IDatabaseCommand
+    public class adminDeactivateInsuranceAgency_Command : TorsaRia.Seriate.Database.IDatabaseCommand
     {
         public int?             InsuranceAgencyId       { get; }
         public bool?            IsActive                { get; }

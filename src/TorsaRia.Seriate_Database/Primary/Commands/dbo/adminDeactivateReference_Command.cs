@@ -1,6 +1,6 @@
 namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 {
-    public class adminDeactivateReference_Command : TorsaRia.Seriate.Database.Primary.IDatabaseCommand
+    public class adminDeactivateReference_Command : TorsaRia.Seriate.Database.IDatabaseCommand
     {
         public int?             ReferenceId             { get; }
         public int?             Deleted                 { get; }

@@ -1,6 +1,6 @@
 namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 {
-    public class adminDeactivateServiceProvider_Command : TorsaRia.Seriate.Database.Primary.IDatabaseCommand
+    public class adminDeactivateServiceProvider_Command : TorsaRia.Seriate.Database.IDatabaseCommand
     {
         public int?             ServiceProviderId       { get; }
         public int?             CompanyStatusId         { get; }

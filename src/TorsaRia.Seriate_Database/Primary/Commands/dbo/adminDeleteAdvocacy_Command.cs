@@ -1,6 +1,6 @@
 namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 {
-    public class adminDeleteAdvocacy_Command : TorsaRia.Seriate.Database.Primary.IDatabaseCommand
+    public class adminDeleteAdvocacy_Command : TorsaRia.Seriate.Database.IDatabaseCommand
     {
         public int?             AdvocacyPartnerId       { get; }
 

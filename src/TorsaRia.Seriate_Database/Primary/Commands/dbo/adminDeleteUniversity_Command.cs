@@ -1,6 +1,6 @@
 namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 {
-    public class adminDeleteUniversity_Command : TorsaRia.Seriate.Database.Primary.IDatabaseCommand
+    public class adminDeleteUniversity_Command : TorsaRia.Seriate.Database.IDatabaseCommand
     {
         public int?             UniversityId            { get; }
 
