@@ -46,7 +46,6 @@ var update = new Dynamic_Claimant_Update(new[] { new ColumnValue("Phase", 2), ne
 var updated = connection.Execute(update);
 Console.WriteLine($"Update: {updated} record(s) affected; the stand-in received:");
 Console.WriteLine(receivedSql);
-Console.WriteLine(update);
 
 // One column's new value for Dynamic_Claimant_Update: its ToString is the assignment in the SET list.
 internal record ColumnValue(string Name, object Value) : IUpdateColumnValue

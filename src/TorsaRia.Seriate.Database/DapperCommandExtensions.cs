@@ -48,7 +48,7 @@ namespace TorsaRia.Seriate.Database
         /// <summary>
         /// A string, byte array or other reference as a T-SQL literal (see FormatForSql(object)).
         /// </summary>
-        public static string FormatForSql<T>(this T value) where T : class?
+        public static string FormatForSql<T>(this T? value) where T : class?
         {
             return FormatForSql((object?)value);
         }

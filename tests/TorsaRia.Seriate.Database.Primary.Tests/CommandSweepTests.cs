@@ -1,7 +1,5 @@
-using System.Diagnostics;
 using System.Reflection;
 using Dapper;
-using Xunit.Abstractions;
 
 namespace TorsaRia.Seriate.Database.Primary.Tests
 {
@@ -15,17 +13,9 @@ namespace TorsaRia.Seriate.Database.Primary.Tests
     {
         private const string TextNamespace = "TorsaRia.Seriate.Database.Primary.Text";
 
-        private readonly ITestOutputHelper output;
-
-        public CommandSweepTests(ITestOutputHelper output)
-        {
-            this.output = output;
-        }
-
         [Fact]
         public void EveryCommandSendsItsConstructorArgumentsAndNothingElse()
         {
-            var watch = Stopwatch.StartNew();
             var commandTypes = typeof(IDatabaseCommand).Assembly.GetTypes()
                 .Where(t => t.IsClass && !t.IsAbstract && !t.ContainsGenericParameters
                     && typeof(IDatabaseCommand).IsAssignableFrom(t)
@@ -47,7 +37,6 @@ namespace TorsaRia.Seriate.Database.Primary.Tests
                 }
             }
 
-            output.WriteLine($"Swept {commandTypes.Count} commands in {watch.ElapsedMilliseconds} ms.");
             Assert.True(commandTypes.Count > 4000, $"Only {commandTypes.Count} commands found to sweep.");
             Assert.True(failures.Count == 0,
                 $"{failures.Count} slips in the commands; the first ones:\n" + string.Join("\n", failures.Take(20)));
@@ -97,17 +86,13 @@ namespace TorsaRia.Seriate.Database.Primary.Tests
             if (t == typeof(string)) return $"text {n}";
             if (t == typeof(int)) return 1000 + n;
             if (t == typeof(long)) return 5_000_000_000L + n;
-            if (t == typeof(short)) return (short)(100 + n);
             if (t == typeof(byte)) return (byte)n;
             if (t == typeof(decimal)) return n + 0.25m;
             if (t == typeof(double)) return n + 0.5d;
             if (t == typeof(float)) return n + 0.75f;
             if (t == typeof(bool)) return n % 2 == 1;
             if (t == typeof(DateTime)) return new DateTime(2020, 1, 1, 8, 30, 15).AddDays(n);
-            if (t == typeof(DateTimeOffset)) return new DateTimeOffset(2020, 1, 1, 8, 30, 15, TimeSpan.Zero).AddDays(n);
             if (t == typeof(TimeSpan)) return new TimeSpan(1, n % 60, 30);
-            if (t == typeof(Guid)) return new Guid(n, 0, 0, new byte[8]);
-            if (t == typeof(char)) return (char)('A' + n);
             if (t == typeof(byte[])) return new byte[] { 0xAB, (byte)n };
             if (t == typeof(object)) return $"<id>{n}</id>";
             throw new NotSupportedException($"no value for an argument of type {type}");

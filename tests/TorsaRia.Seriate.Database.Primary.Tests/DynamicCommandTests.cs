@@ -25,7 +25,7 @@ namespace TorsaRia.Seriate.Database.Primary.Tests
         }
 
         [Fact]
-        public void Select_of_chosen_columns_names_them_with_brackets_and_filters_by_the_key()
+        public void Select_NamesTheChosenColumnsInBrackets_AndFiltersByTheKey()
         {
             var command = new Dynamic_Claimant_Select(new[] { "A", "B]x" }, 42);
 
@@ -45,7 +45,7 @@ namespace TorsaRia.Seriate.Database.Primary.Tests
         }
 
         [Fact]
-        public void Update_of_chosen_columns_reaches_the_server_with_its_set_list_and_parameters()
+        public void Update_ReachesTheServerWithItsSetListAndParameters()
         {
             var type = CommandType.TableDirect;
             var text = "";
@@ -71,7 +71,7 @@ namespace TorsaRia.Seriate.Database.Primary.Tests
         }
 
         [Fact]
-        public void Procedures_named_at_run_time_give_their_name_and_parameters()
+        public void ProceduresNamedAtRunTime_GiveTheirNameAndParameters()
         {
             var formFields = new Get_DynamicFormFieldValues_Command("my]schema", "get]values", "abc");
 
