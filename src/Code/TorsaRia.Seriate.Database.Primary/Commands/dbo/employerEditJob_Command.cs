@@ -142,7 +142,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 			parameters.Add(name: "ImportJobId", value: ImportJobId, dbType: DbType.Int32, size: 4);
 			parameters.Add(name: "SourceJobId", value: SourceJobId, dbType: DbType.String, size: 510);
 			parameters.Add(name: "Title", value: Title, dbType: DbType.String, size: 255);
-			parameters.Add(name: "Description", value: Description, dbType: DbType.String, size: 16);
+			parameters.Add(name: "Description", value: Description, dbType: DbType.String, size: -1);
 			parameters.Add(name: "CompanyId", value: CompanyId, dbType: DbType.Int32, size: 4);
 			parameters.Add(name: "ONetCode", value: ONetCode, dbType: DbType.String, size: 50);
 			parameters.Add(name: "BasePayMin", value: BasePayMin, dbType: DbType.Currency, size: 8);
@@ -178,7 +178,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 			parameters.Add(name: "StartDate", value: StartDate, dbType: DbType.DateTime, size: 8);
 			parameters.Add(name: "EndDate", value: EndDate, dbType: DbType.DateTime, size: 8);
 			parameters.Add(name: "EnableRightMatch", value: EnableRightMatch, dbType: DbType.Boolean, size: 1);
-			parameters.Add(name: "RightMatchScore", value: RightMatchScore, dbType: DbType.UInt16, size: 1);
+			parameters.Add(name: "RightMatchScore", value: RightMatchScore, dbType: DbType.Byte, size: 1);
 			parameters.Add(name: "JobType", value: JobType, dbType: DbType.String, size: 3);
 			return parameters;
 		}
