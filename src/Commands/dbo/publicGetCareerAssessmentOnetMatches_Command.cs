@@ -29,7 +29,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         {
             var parameters = new Dapper.DynamicParameters();
             parameters.Add("LoginAccountId", LoginAccountId, System.Data.DbType.Int32, size: 4);
-            parameters.Add("AssessmentScorePercentile", AssessmentScorePercentile, System.Data.DbType.UInt16, size: 1);
+            parameters.Add("AssessmentScorePercentile", AssessmentScorePercentile, System.Data.DbType.Byte, size: 1);
             parameters.Add("AssessmentCompletedStatus", AssessmentCompletedStatus, System.Data.DbType.Int32, size: 4);
             return parameters;
         }
