@@ -147,7 +147,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add("SourceJobId", SourceJobId, dbType: DbType.String, direction: ParameterDirection.Input, size: 510);
             parameters.Add("CreatorPersonId", CreatorPersonId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
             parameters.Add("Title", Title, dbType: DbType.String, direction: ParameterDirection.Input, size: 255);
-            parameters.Add("Description", Description, dbType: DbType.String, direction: ParameterDirection.Input, size: 16);
+            parameters.Add("Description", Description, dbType: DbType.String, direction: ParameterDirection.Input, size: -1);
             parameters.Add("CompanyId", CompanyId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
             parameters.Add("ONetCode", ONetCode, dbType: DbType.String, direction: ParameterDirection.Input, size: 50);
             parameters.Add("BasePayMin", BasePayMin, dbType: DbType.Currency, direction: ParameterDirection.Input, size: 8);
@@ -183,7 +183,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add("StartDate", StartDate, dbType: DbType.DateTime, direction: ParameterDirection.Input, size: 8);
             parameters.Add("EndDate", EndDate, dbType: DbType.DateTime, direction: ParameterDirection.Input, size: 8);
             parameters.Add("EnableRightMatch", EnableRightMatch, dbType: DbType.Boolean, direction: ParameterDirection.Input, size: 1);
-            parameters.Add("RightMatchScore", RightMatchScore, dbType: DbType.UInt16, direction: ParameterDirection.Input, size: 1);
+            parameters.Add("RightMatchScore", RightMatchScore, dbType: DbType.Byte, direction: ParameterDirection.Input, size: 1);
             parameters.Add("JobType", JobType, dbType: DbType.String, direction: ParameterDirection.Input, size: 3);
 
             return parameters;
