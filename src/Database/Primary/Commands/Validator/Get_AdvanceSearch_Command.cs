@@ -34,7 +34,7 @@ public class Get_AdvanceSearch_Command : IDatabaseCommand
     {
         Dapper.DynamicParameters parameters = new Dapper.DynamicParameters();
         parameters.Add("InsuranceAgencyId", InsuranceAgencyId, System.Data.DbType.Int32, size: 4);
-        parameters.Add("StatusId", StatusId, System.Data.DbType.UInt16, size: 1);
+        parameters.Add("StatusId", StatusId, System.Data.DbType.Byte, size: 1);
         parameters.Add("SSN", SSN, System.Data.DbType.String, size: 11);
         parameters.Add("EncryptedSSN", EncryptedSSN, System.Data.DbType.String, size: 512);
         parameters.Add("CreationDateBegin", CreationDateBegin, System.Data.DbType.Date, size: 3);
