@@ -197,7 +197,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add("SourceJobId", SourceJobId, DbType.String, null, 510);
             parameters.Add("CreatorPersonId", CreatorPersonId, DbType.Int32, null, 4);
             parameters.Add("Title", Title, DbType.String, null, 255);
-            parameters.Add("Description", Description, DbType.String, null, 16);
+            parameters.Add("Description", Description, DbType.String, null, -1);
             parameters.Add("CompanyId", CompanyId, DbType.Int32, null, 4);
             parameters.Add("ONetCode", ONetCode, DbType.String, null, 50);
             parameters.Add("BasePayMin", BasePayMin, DbType.Currency, null, 8);
@@ -233,7 +233,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add("StartDate", StartDate, DbType.DateTime, null, 8);
             parameters.Add("EndDate", EndDate, DbType.DateTime, null, 8);
             parameters.Add("EnableRightMatch", EnableRightMatch, DbType.Boolean, null, 1);
-            parameters.Add("RightMatchScore", RightMatchScore, DbType.UInt16, null, 1);
+            parameters.Add("RightMatchScore", RightMatchScore, DbType.Byte, null, 1);
             parameters.Add("JobType", JobType, DbType.String, null, 3);
             parameters.Add("Id", Id, DbType.Int64, ParameterDirection.Output, 8);
 
