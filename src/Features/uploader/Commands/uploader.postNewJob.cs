@@ -344,7 +344,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             dynamicParameters.Add(@"SourceJobId", SourceJobId,(DbType?)DbType.String,(ParameterDirection?)ParameterDirection.Input,510);
             dynamicParameters.Add(@"CreatorPersonId", CreatorPersonId,(DbType?)DbType.Int32,(ParameterDirection?)ParameterDirection.Input,4);
             dynamicParameters.Add(@"Title", Title,(DbType?)DbType.String,(ParameterDirection?)ParameterDirection.Input,255);
-            dynamicParameters.Add(@"Description", Description,(DbType?)DbType.String,(ParameterDirection?)ParameterDirection.Input,16);
+            dynamicParameters.Add(@"Description", Description,(DbType?)DbType.String,(ParameterDirection?)ParameterDirection.Input,-1);
             dynamicParameters.Add(@"CompanyId", CompanyId,(DbType?)DbType.Int32,(ParameterDirection?)ParameterDirection.Input,4);
             dynamicParameters.Add(@"ONetCode", ONetCode,(DbType?)DbType.String,(ParameterDirection?)ParameterDirection.Input,50);
             dynamicParameters.Add(@"BasePayMin", BasePayMin,(DbType?)DbType.Currency,(ParameterDirection?)ParameterDirection.Input,8);
@@ -380,7 +380,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             dynamicParameters.Add(@"StartDate", StartDate,(DbType?)DbType.DateTime,(ParameterDirection?)ParameterDirection.Input,8);
             dynamicParameters.Add(@"EndDate", EndDate,(DbType?)DbType.DateTime,(ParameterDirection?)ParameterDirection.Input,8);
             dynamicParameters.Add(@"EnableRightMatch", EnableRightMatch,(DbType?)DbType.Boolean,(ParameterDirection?)ParameterDirection.Input,1);
-            dynamicParameters.Add(@"RightMatchScore", RightMatchScore,(DbType?)DbType.UInt16,(ParameterDirection?)ParameterDirection.Input,1);
+            dynamicParameters.Add(@"RightMatchScore", RightMatchScore,(DbType?)DbType.Byte,(ParameterDirection?)ParameterDirection.Input,1);
             dynamicParameters.Add(@"JobType", JobType,(DbType?)DbType.String,(ParameterDirection?)ParameterDirection.Input,3);
             dynamicParameters.Add(@"ExclusionCompanyId", ExclusionCompanyId,(DbType?)DbType.Int32,(ParameterDirection?)ParameterDirection.Input,4);
             dynamicParameters.Add(@"JobFeedSourceId", JobFeedSourceId,(DbType?)DbType.Int32,(ParameterDirection?)ParameterDirection.Input,4);
