@@ -59,7 +59,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add("Phone", Phone, DbType.String, null, 10);
             parameters.Add("Fax", Fax, DbType.String, null, 10);
             parameters.Add("Email", Email, DbType.String, null, 100);
-            parameters.Add("CompanyStatusId", CompanyStatusId, DbType.UInt16, null, 1);
+            parameters.Add("CompanyStatusId", CompanyStatusId, DbType.Byte, null, 1);
             parameters.Add("ServicesOffered", ServicesOffered, DbType.String, null, -1);
             parameters.Add("ForJobSeekers", ForJobSeekers, DbType.Boolean, null, 1);
             parameters.Add("ForEmployers", ForEmployers, DbType.Boolean, null, 1);
