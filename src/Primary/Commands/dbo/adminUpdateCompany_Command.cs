@@ -81,7 +81,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add(
                 "CompanyStatusId",
                 CompanyStatusId,
-                DbType.UInt16,
+                DbType.Byte,
                 size: 1);
                 
             
@@ -123,7 +123,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add(
                 "ImportSourceTypeId",
                 ImportSourceTypeId,
-                DbType.UInt16,
+                DbType.Byte,
                 size: 1);
                 
             
