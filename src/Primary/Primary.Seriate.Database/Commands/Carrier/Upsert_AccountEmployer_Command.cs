@@ -84,7 +84,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Carrier
 		    parameters.Add("CompanyId", this.CompanyId, DbType.Int32, null, 4);
 		    parameters.Add("Active", this.Active, DbType.Boolean, null, 1);
 		    parameters.Add("AllowCareerCenterTracking", this.AllowCareerCenterTracking, DbType.Boolean, null, 1);
-		    parameters.Add("EmployerAccountId", this.EmployerAccountId, DbType.Int32, ParameterDirection.Output, 4);
+		    parameters.Add("EmployerAccountId", this.EmployerAccountId, DbType.Int32, ParameterDirection.InputOutput, 4);
 
 			return parameters;
 		}
