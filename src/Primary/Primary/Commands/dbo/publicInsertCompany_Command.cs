@@ -42,10 +42,10 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add("CompanyId", CompanyId, DbType.Int32, ParameterDirection.Output, 4);
             parameters.Add("CompanyName", CompanyName, DbType.String, default, 255);
             parameters.Add("OriginalCompanyName", OriginalCompanyName, DbType.String, default, 255);
-            parameters.Add("CompanyStatusId", CompanyStatusId, DbType.UInt16, default, 1);
+            parameters.Add("CompanyStatusId", CompanyStatusId, DbType.Byte, default, 1);
             parameters.Add("IsStaffingFirm", IsStaffingFirm, DbType.Boolean, default, 1);
             parameters.Add("JobUrlBreaksFrame", JobUrlBreaksFrame, DbType.Boolean, default, 1);
-            parameters.Add("ImportSourceTypeId", ImportSourceTypeId, DbType.UInt16, default, 1);
+            parameters.Add("ImportSourceTypeId", ImportSourceTypeId, DbType.Byte, default, 1);
             parameters.Add("CreatedDate", CreatedDate, DbType.DateTime, default, 8);
             return parameters;
         }
