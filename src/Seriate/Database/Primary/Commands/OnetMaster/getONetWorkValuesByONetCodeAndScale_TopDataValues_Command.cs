@@ -56,7 +56,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.OnetMaster
             var parameters = new DynamicParameters();
             parameters.Add(name: "SOCCode", value: SOCCode, dbType: DbType.String, size: 20);
             parameters.Add(name: "ScaleId", value: ScaleId, dbType: DbType.String, size: 6);
-            parameters.Add(name: "RequiredDataValue", value: RequiredDataValue, dbType: DbType.Object, size: 4);
+            parameters.Add(name: "RequiredDataValue", value: RequiredDataValue, dbType: DbType.Single, size: 4);
             parameters.Add(name: "ReturnCount", value: ReturnCount, dbType: DbType.Int32, size: 4);
             return parameters;
         }
