@@ -70,7 +70,7 @@ var dynamicParameters = new DynamicParameters();
 dynamicParameters.Add("CompanyId", this.CompanyId, System.Data.DbType.Int32, size: 4);
 dynamicParameters.Add("CompanyName", this.CompanyName, System.Data.DbType.String, size: 255);
 dynamicParameters.Add("OriginalCompanyName", this.OriginalCompanyName, System.Data.DbType.String, size: 255);
-dynamicParameters.Add("CompanyStatusId", this.CompanyStatusId, System.Data.DbType.UInt16, size: 1);
+dynamicParameters.Add("CompanyStatusId", this.CompanyStatusId, System.Data.DbType.Byte, size: 1);
 dynamicParameters.Add("Address1", this.Address1, System.Data.DbType.String, size: 200);
 dynamicParameters.Add("Address2", this.Address2, System.Data.DbType.String, size: 200);
 dynamicParameters.Add("City", this.City, System.Data.DbType.String, size: 100);
