@@ -40,8 +40,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             parameters.Add("@JDMasterTimeRangeID", JDMasterTimeRangeID, dbType: DbType.Int32, size: 4);
             parameters.Add("@JDMasterID", JDMasterID, dbType: DbType.Int32, size: 4);
             parameters.Add("@Label", Label, dbType: DbType.String, size: 200);
-            parameters.Add("@MinValue", MinValue, dbType: DbType.Object, size: 5);
-            parameters.Add("@MaxValue", MaxValue, dbType: DbType.Object, size: 5);
+            parameters.Add("@MinValue", MinValue, dbType: DbType.Decimal, size: 5);
+            parameters.Add("@MaxValue", MaxValue, dbType: DbType.Decimal, size: 5);
             parameters.Add("@Section", Section, dbType: DbType.Int32, size: 4);
             parameters.Add("@SequenceNo", SequenceNo, dbType: DbType.Int32, size: 4);
             parameters.Add("@Enabled", Enabled, dbType: DbType.Boolean, size: 1);
