@@ -150,7 +150,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 			parameters.Add("PasswordLastChangedDate", PasswordLastChangedDate, DbType.DateTime, ParameterDirection.Input, 8);
 			parameters.Add("FailedAttempts", FailedAttempts, DbType.Int32, ParameterDirection.Input, 4);
 			parameters.Add("Locked", Locked, DbType.Boolean, ParameterDirection.Input, 1);
-			parameters.Add("ApiKey", ApiKey, DbType.Binary, ParameterDirection.Input, 1);
+			parameters.Add("ApiKey", ApiKey, DbType.Binary, ParameterDirection.Input, 32);
 			parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, ParameterDirection.Input, 4);
 			parameters.Add("Upn", Upn, DbType.String, ParameterDirection.Input, 100);
 			parameters.Add("ConsentToDigitalDelivery", ConsentToDigitalDelivery, DbType.Boolean, ParameterDirection.Input, 1);
