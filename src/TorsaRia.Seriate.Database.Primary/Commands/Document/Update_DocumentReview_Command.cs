@@ -53,7 +53,7 @@ var parameters = new DynamicParameters();
 parameters.Add("DocumentReviewId", value: DocumentReviewId, dbType: System.Data.DbType.Int32, size: 4);
 parameters.Add("IPAddress", value: IPAddress, dbType: System.Data.DbType.String, size: 50);
 parameters.Add("ApprovalStatus", value: ApprovalStatus, dbType: System.Data.DbType.Int32, size: 4);
-parameters.Add("Comments", value: Comments, dbType: System.Data.DbType.String, size: 16);
+parameters.Add("Comments", value: Comments, dbType: System.Data.DbType.String, size: -1);
 parameters.Add("Signature", value: Signature, dbType: System.Data.DbType.String, size: 50);
 parameters.Add("AcceptDate", value: AcceptDate, dbType: System.Data.DbType.DateTime, size: 4);
 return parameters;
