@@ -182,8 +182,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             parameters.Add("SenderAddress", SenderAddress, DbType.String, ParameterDirection.Input, 2000);
             parameters.Add("InsideAddress", InsideAddress, DbType.String, ParameterDirection.Input, 2000);
             parameters.Add("Salutation", Salutation, DbType.String, ParameterDirection.Input, 2000);
-            parameters.Add("BodyTop", BodyTop, DbType.String, ParameterDirection.Input, 16);
-            parameters.Add("BodyBottom", BodyBottom, DbType.String, ParameterDirection.Input, 16);
+            parameters.Add("BodyTop", BodyTop, DbType.String, ParameterDirection.Input, -1);
+            parameters.Add("BodyBottom", BodyBottom, DbType.String, ParameterDirection.Input, -1);
             parameters.Add("Closing", Closing, DbType.String, ParameterDirection.Input, 2000);
             parameters.Add("Enabled", Enabled, DbType.Boolean, ParameterDirection.Input, 1);
             parameters.Add("Reference", Reference, DbType.String, ParameterDirection.Input, 2000);
