@@ -52,9 +52,9 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
 
             parameters.Add("LifeWaiverLetterLayoutId", LifeWaiverLetterLayoutId, DbType.Int32, size: 4);
             parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, size: 4);
-            parameters.Add("HtmlBlock", HtmlBlock, DbType.String, size: 16);
-            parameters.Add("HeaderHtml", HeaderHtml, DbType.String, size: 16);
-            parameters.Add("FooterHtml", FooterHtml, DbType.String, size: 16);
+            parameters.Add("HtmlBlock", HtmlBlock, DbType.String, size: -1);
+            parameters.Add("HeaderHtml", HeaderHtml, DbType.String, size: -1);
+            parameters.Add("FooterHtml", FooterHtml, DbType.String, size: -1);
             parameters.Add("HeaderOnFirstPage", HeaderOnFirstPage, DbType.Boolean, size: 1);
             parameters.Add("FooterOnFirstPage", FooterOnFirstPage, DbType.Boolean, size: 1);
             parameters.Add("LeftMargin", LeftMargin, DbType.Int32, size: 4);
@@ -62,7 +62,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             parameters.Add("TopMargin", TopMargin, DbType.Int32, size: 4);
             parameters.Add("BottomMargin", BottomMargin, DbType.Int32, size: 4);
             parameters.Add("Miscellaneous", Miscellaneous, DbType.String, size: 100);
-            parameters.Add("AddressBlock", AddressBlock, DbType.String, size: 16);
+            parameters.Add("AddressBlock", AddressBlock, DbType.String, size: -1);
             parameters.Add("LegalEntityId", LegalEntityId, DbType.Int32, size: 4);
             parameters.Add("LanguageId", LanguageId, DbType.Int32, size: 4);
             parameters.Add("HeaderOnFirstPageOnly", HeaderOnFirstPageOnly, DbType.Boolean, size: 1);
