@@ -101,7 +101,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             parameters.Add("FieldId", FieldId, dbType: DbType.Int32, size: 4);
             parameters.Add("CriteriaId", CriteriaId, dbType: DbType.Int32, size: 4);
             parameters.Add("SupressOutput", SupressOutput, dbType: DbType.Boolean, size: 1);
-            parameters.Add("CustomCarrierDocumentFieldId", CustomCarrierDocumentFieldId, dbType: DbType.Int32, direction: ParameterDirection.Output, size: 4);
+            parameters.Add("CustomCarrierDocumentFieldId", CustomCarrierDocumentFieldId, dbType: DbType.Int32, direction: ParameterDirection.InputOutput, size: 4);
 
             return parameters;
         }
