@@ -30,7 +30,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Feed
 			DynamicParameters parameters = new DynamicParameters();
 			parameters.Add("Id", Id, DbType.Int32, null, 4);
 			parameters.Add("Action", Action, DbType.String, null, 10);
-			parameters.Add("Content", Content, DbType.String, null, 16);
+			parameters.Add("Content", Content, DbType.String, null, null);
 
 			return parameters;
 		}
