@@ -20,7 +20,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Form
             var parameters = new DynamicParameters();
             parameters.Add("Label", Label, DbType.String, ParameterDirection.Input, 400);
             parameters.Add("LookUp", LookUp, DbType.String, ParameterDirection.Input, 50);
-            parameters.Add("Content", Content, DbType.String, ParameterDirection.Input, 16); 
+            parameters.Add("Content", Content, DbType.String, ParameterDirection.Input); 
 
             return parameters;
         }
