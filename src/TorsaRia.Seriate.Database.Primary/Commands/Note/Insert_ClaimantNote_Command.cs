@@ -24,7 +24,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Note
             var args = new DynamicParameters();
             args.Add(name: "LoginAccountId", value: this.LoginAccountId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
             args.Add(name: "CarrierProductId", value: this.CarrierProductId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
-            args.Add(name: "Note", value: this.Note, dbType: DbType.String, direction: ParameterDirection.Input, size: 16);
+            args.Add(name: "Note", value: this.Note, dbType: DbType.String, direction: ParameterDirection.Input, size: null);
             return args;
         }
 
