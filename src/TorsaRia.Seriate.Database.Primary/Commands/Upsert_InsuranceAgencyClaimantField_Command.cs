@@ -62,7 +62,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             var parameters = new DynamicParameters();
             parameters.Add("InsuranceAgencyId", InsuranceAgencyId, System.Data.DbType.Int32, null, 4, null, null);
             parameters.Add("ClaimantFieldId", ClaimantFieldId, System.Data.DbType.Int32, null, 4, null, null);
-            parameters.Add("SortNumber", _SortNumber, System.Data.DbType.UInt16, null, 1, null, null);
+            parameters.Add("SortNumber", _SortNumber, System.Data.DbType.Byte, null, 1, null, null);
             parameters.Add("DisplayTitle", DisplayTitle, System.Data.DbType.String, null, 510, null, null);
             parameters.Add("ForNewClaimant", _ForNewClaimant, System.Data.DbType.Boolean, null, 1, null, null);
             parameters.Add("TabId", TabId, System.Data.DbType.Int32, null, 4, null, null);
