@@ -51,8 +51,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Validator
             parameters.Add("AssignedCaseworkerId", AssignedCaseworkerId, System.Data.DbType.Int32, null, 4, null, null);
             parameters.Add("KofaxImportFileId", KofaxImportFileId, System.Data.DbType.Int64, null, 8, null, null);
             parameters.Add("IsActive", IsActive, System.Data.DbType.Boolean, null, 1, null, null);
-            parameters.Add("ValidatorRecordStatusId", ValidatorRecordStatusId, System.Data.DbType.UInt16, null, 1, null, null);
-            parameters.Add("ValidatorRecordCategoryId", ValidatorRecordCategoryId, System.Data.DbType.UInt16, null, 1, null, null);
+            parameters.Add("ValidatorRecordStatusId", ValidatorRecordStatusId, System.Data.DbType.Byte, null, 1, null, null);
+            parameters.Add("ValidatorRecordCategoryId", ValidatorRecordCategoryId, System.Data.DbType.Byte, null, 1, null, null);
             parameters.Add("ValidatorRecordCategoryReasonId", ValidatorRecordCategoryReasonId, System.Data.DbType.Int32, null, 4, null, null);
             parameters.Add("CarrierProductId", CarrierProductId, System.Data.DbType.Int32, null, 4, null, null);
             parameters.Add("InsuranceAgencyId", InsuranceAgencyId, System.Data.DbType.Int32, null, 4, null, null);
