@@ -26,7 +26,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
 			var parameters = new DynamicParameters();
-            parameters.Add(name: "Html", value: Html, dbType: DbType.String, direction: ParameterDirection.Input, size: 16, scale: null, precision: null);
+            parameters.Add(name: "Html", value: Html, dbType: DbType.String, direction: ParameterDirection.Input, size: null, scale: null, precision: null);
             parameters.Add(name: "LookUp", value: LookUp, dbType: DbType.String, direction: ParameterDirection.Input, size: 16, scale: null, precision: null);
             parameters.Add(name: "InsuranceAgencyId", value: InsuranceAgencyId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4, scale: null, precision: null);
             parameters.Add(name: "SuppressOutput", value: SuppressOutput, dbType: DbType.Boolean, direction: ParameterDirection.Input, size: 1, scale: null, precision: null);
