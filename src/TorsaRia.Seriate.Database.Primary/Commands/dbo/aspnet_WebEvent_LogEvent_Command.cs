@@ -147,7 +147,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
                 Details,
                 dbType: DbType.String,
                 direction: ParameterDirection.Input,
-                size: 16
+                size: null
             );
             return parameters;
         }
