@@ -179,7 +179,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add("ImportJobId", this.ImportJobId, System.Data.DbType.Int32, size: 4);
             parameters.Add("SourceJobId", this.SourceJobId, System.Data.DbType.String, size: 510);
             parameters.Add("Title", this.Title, System.Data.DbType.String, size: 255);
-            parameters.Add("Description", this.Description, System.Data.DbType.String, size: 16);
+            parameters.Add("Description", this.Description, System.Data.DbType.String, size: -1);
             parameters.Add("CompanyId", this.CompanyId, System.Data.DbType.Int32, size: 4);
             parameters.Add("ONetCode", this.ONetCode, System.Data.DbType.String, size: 50);
             parameters.Add("BasePayMin", this.BasePayMin, System.Data.DbType.Currency, size: 8);
@@ -215,7 +215,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add("StartDate", this.StartDate, System.Data.DbType.DateTime, size: 8);
             parameters.Add("EndDate", this.EndDate, System.Data.DbType.DateTime, size: 8);
             parameters.Add("EnableRightMatch", this.EnableRightMatch, System.Data.DbType.Boolean, size: 1);
-            parameters.Add("RightMatchScore", this.RightMatchScore, System.Data.DbType.UInt16, size: 1);
+            parameters.Add("RightMatchScore", this.RightMatchScore, System.Data.DbType.Byte, size: 1);
             parameters.Add("JobType", this.JobType, System.Data.DbType.String, size: 3);
             return parameters;
         }
