@@ -25,8 +25,8 @@ public class employerSaveEmployerImage_Command : IDatabaseCommand
 		parameters.Add("CompanyId", CompanyId, DbType.Int32, default, 4);
 		parameters.Add("ImagePath", ImagePath, DbType.String, default, 100);
 		parameters.Add("MimeType", MimeType, DbType.String, default, 50);
-		parameters.Add("Height", Height, DbType.UInt16, default, 1);
-		parameters.Add("Width", Width, DbType.UInt16, default, 1);
+		parameters.Add("Height", Height, DbType.Byte, default, 1);
+		parameters.Add("Width", Width, DbType.Byte, default, 1);
 		return parameters;
 	}
 	public CommandType GetCommandType() => CommandType.StoredProcedure;
