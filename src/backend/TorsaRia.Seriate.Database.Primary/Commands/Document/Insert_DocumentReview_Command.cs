@@ -66,7 +66,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
                 value: Comments,
                 dbType: DbType.String,
                 direction: ParameterDirection.Input,
-                size: 16);
+                size: -1);
 
 			parameters.Add(
                 name: "Signature",
