@@ -238,8 +238,8 @@ public class Insert_LifeWaiverLetterTemplate_Command : IDatabaseCommand
         parameters.Add("SenderAddress", SenderAddress, DbType.String, ParameterDirection.Input, 2000, null, null);
         parameters.Add("InsideAddress", InsideAddress, DbType.String, ParameterDirection.Input, 2000, null, null);
         parameters.Add("Salutation", Salutation, DbType.String, ParameterDirection.Input, 2000, null, null);
-        parameters.Add("BodyTop", BodyTop, DbType.String, ParameterDirection.Input, 16, null, null);
-        parameters.Add("BodyBottom", BodyBottom, DbType.String, ParameterDirection.Input, 16, null, null);
+        parameters.Add("BodyTop", BodyTop, DbType.String, ParameterDirection.Input, null, null, null);
+        parameters.Add("BodyBottom", BodyBottom, DbType.String, ParameterDirection.Input, null, null, null);
         parameters.Add("Closing", Closing, DbType.String, ParameterDirection.Input, 2000, null, null);
         parameters.Add("Enabled", Enabled, DbType.Boolean, ParameterDirection.Input, 1, null, null);
         parameters.Add("Reference", Reference, DbType.String, ParameterDirection.Input, 2000, null, null);
