@@ -63,7 +63,7 @@ public class adminCreateServiceProvider_Command : IDatabaseCommand
 		DynamicParameters parameters = new DynamicParameters();
 
 		parameters.Add("ProviderName", ProviderName, DbType.String, null, 255, null, null);
-		parameters.Add("CompanyStatusId", CompanyStatusId, DbType.UInt16, null, 1, null, null);
+		parameters.Add("CompanyStatusId", CompanyStatusId, DbType.Byte, null, 1, null, null);
 		parameters.Add("Address1", Address1, DbType.String, null, 255, null, null);
 		parameters.Add("Address2", Address2, DbType.String, null, 255, null, null);
 		parameters.Add("City", City, DbType.String, null, 100, null, null);
