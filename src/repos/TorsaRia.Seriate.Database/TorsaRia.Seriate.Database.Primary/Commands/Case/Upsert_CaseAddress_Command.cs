@@ -106,7 +106,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Case
    			parameters.Add("ProvinceCode", ProvinceCode, DbType.String, size:3);
    			parameters.Add("LegalAddress", LegalAddress, DbType.Boolean, size:1);
    			parameters.Add("CountryCode", CountryCode, DbType.String, size:2);
-   			parameters.Add("CaseAddressId", CaseAddressId, DbType.Int32, ParameterDirection.Output, size:4);
+   			parameters.Add("CaseAddressId", CaseAddressId, DbType.Int32, ParameterDirection.InputOutput, size:4);
 			return parameters;
 		}
 
