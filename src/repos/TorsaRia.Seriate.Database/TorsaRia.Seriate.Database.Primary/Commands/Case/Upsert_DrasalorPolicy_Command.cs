@@ -75,7 +75,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Case
    			parameters.Add("SitusStateCode", SitusStateCode, DbType.String, size:15);
    			parameters.Add("ControlNumber", ControlNumber, DbType.String, size:10);
    			parameters.Add("PolicyHolderEffectiveDate", PolicyHolderEffectiveDate, DbType.DateTime, size:8);
-   			parameters.Add("DrasalorPolicyId", DrasalorPolicyId, DbType.Int32, ParameterDirection.Output, size:4);
+   			parameters.Add("DrasalorPolicyId", DrasalorPolicyId, DbType.Int32, ParameterDirection.InputOutput, size:4);
 			return parameters;
 		}
 
