@@ -31,7 +31,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             var parameters = new DynamicParameters();
             parameters.Add("jobId", jobId, DbType.Int64, size: 8);
             parameters.Add("companyId", companyId, DbType.Int32, size: 4);
-            parameters.Add("feedbackTypeId", feedbackTypeId, DbType.UInt16, size: 1);
+            parameters.Add("feedbackTypeId", feedbackTypeId, DbType.Byte, size: 1);
             parameters.Add("visitorId", visitorId, DbType.Int32, size: 4);
             parameters.Add("loginAccountId", loginAccountId, DbType.Int32, size: 4);
             return parameters;

@@ -48,9 +48,9 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo {
             parameters.Add("OccupationFamilyId", this.OccupationFamilyId, DbType.String, size: 100);
             parameters.Add("OccupationId", this.OccupationId, DbType.String, size: 100);
             parameters.Add("CurrentlyEmployed", this.CurrentlyEmployed, DbType.Boolean, size: 1);
-            parameters.Add("StartMonth", this.StartMonth, DbType.UInt16, size: 1);
+            parameters.Add("StartMonth", this.StartMonth, DbType.Byte, size: 1);
             parameters.Add("StartYear", this.StartYear, DbType.Int32, size: 4);
-            parameters.Add("EndMonth", this.EndMonth, DbType.UInt16, size: 1);
+            parameters.Add("EndMonth", this.EndMonth, DbType.Byte, size: 1);
             parameters.Add("EndYear", this.EndYear, DbType.Int32, size: 4);
             parameters.Add("Description", this.Description, DbType.String, size: 1000);
 

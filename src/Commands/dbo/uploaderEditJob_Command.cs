@@ -184,7 +184,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 			parameters.Add("StartDate", StartDate, DbType.DateTime, ParameterDirection.Input, 8);
 			parameters.Add("EndDate", EndDate, DbType.DateTime, ParameterDirection.Input, 8);
 			parameters.Add("EnableRightMatch", EnableRightMatch, DbType.Boolean, ParameterDirection.Input, 1);
-			parameters.Add("RightMatchScore", RightMatchScore, DbType.UInt16, ParameterDirection.Input, 1);
+			parameters.Add("RightMatchScore", RightMatchScore, DbType.Byte, ParameterDirection.Input, 1);
 			parameters.Add("JobType", JobType, DbType.String, ParameterDirection.Input, 3);
 			parameters.Add("ExclusionCompanyId", ExclusionCompanyId, DbType.Int32, ParameterDirection.Input, 4);
 			parameters.Add("JobFeedSourceId", JobFeedSourceId, DbType.Int32, ParameterDirection.Input, 4);

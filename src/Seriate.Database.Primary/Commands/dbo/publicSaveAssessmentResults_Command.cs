@@ -26,7 +26,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             var parameters = new DynamicParameters();
             parameters.Add("AssessmentResultId", AssessmentResultId, System.Data.DbType.Int32, direction: ParameterDirection.Input, size: 4, precision: null, scale: null);
             parameters.Add("AssessmentCategoryId", AssessmentCategoryId, System.Data.DbType.Int32, direction: ParameterDirection.Input, size: 4, precision: null, scale: null);
-            parameters.Add("Percentile", Percentile, System.Data.DbType.UInt16, direction: ParameterDirection.Input, size: 1, precision: null, scale: null);
+            parameters.Add("Percentile", Percentile, System.Data.DbType.Byte, direction: ParameterDirection.Input, size: 1, precision: null, scale: null);
             return parameters;
         }
 

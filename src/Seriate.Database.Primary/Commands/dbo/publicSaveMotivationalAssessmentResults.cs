@@ -66,7 +66,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands
                 dynamicParameters.Add(
                     "Percentile",
                     Percentile,
-                    System.Data.DbType.UInt16,
+                    System.Data.DbType.Byte,
                     default,
                     1,
                     default,

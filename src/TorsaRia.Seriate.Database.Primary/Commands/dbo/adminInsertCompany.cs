@@ -60,13 +60,13 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
       parameters.Add("CompanyId", this.CompanyId, DbType.Int32, ParameterDirection.Output, size: 4);
       parameters.Add("CompanyName", this.CompanyName, DbType.String, size: 255);
       parameters.Add("OriginalCompanyName", this.OriginalCompanyName, DbType.String, size: 255);
-      parameters.Add("CompanyStatusId", this.CompanyStatusId, DbType.UInt16, size: 1);
+      parameters.Add("CompanyStatusId", this.CompanyStatusId, DbType.Byte, size: 1);
       parameters.Add("CareerCenterUrl", this.CareerCenterUrl, DbType.String, size: 500);
       parameters.Add("IsStaffingFirm", this.IsStaffingFirm, DbType.Boolean, size: 1);
       parameters.Add("JobUrlBreaksFrame", this.JobUrlBreaksFrame, DbType.Boolean, size: 1);
       parameters.Add("IndustryId", this.IndustryId, DbType.Int32, size: 4);
       parameters.Add("SourceId", this.SourceId, DbType.Int32, size: 4);
-      parameters.Add("ImportSourceTypeId", this.ImportSourceTypeId, DbType.UInt16, size: 1);
+      parameters.Add("ImportSourceTypeId", this.ImportSourceTypeId, DbType.Byte, size: 1);
       parameters.Add("CreatedDate", this.CreatedDate, DbType.DateTime, size: 8);
       parameters.Add("UpdatedDate", this.UpdatedDate, DbType.DateTime, size: 8);
       parameters.Add("ApprovedBy", this.ApprovedBy, DbType.String, size: 255);

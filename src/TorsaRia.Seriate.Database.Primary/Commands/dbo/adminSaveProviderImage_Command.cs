@@ -28,8 +28,8 @@ public class adminSaveProviderImage_Command: IDatabaseCommand
         p.Add("ServiceProviderId", ServiceProviderId, dbType: DbType.Int32, size: 4);
         p.Add("ImagePath", ImagePath, dbType: DbType.String, size: 100);
         p.Add("MimeType", MimeType, dbType: DbType.String, size: 50);
-        p.Add("Height", Height, dbType: DbType.UInt16, size: 1);
-        p.Add("Width", Width, dbType: DbType.UInt16, size: 1);
+        p.Add("Height", Height, dbType: DbType.Byte, size: 1);
+        p.Add("Width", Width, dbType: DbType.Byte, size: 1);
         return p;
     }
 

@@ -72,7 +72,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add("JobId", JobId, System.Data.DbType.Int64, default, 8, default, default);
             parameters.Add("SourceImportKey", SourceImportKey, System.Data.DbType.String, default, 200, default, default);
             parameters.Add("SourceJobId", SourceJobId, System.Data.DbType.String, default, 510, default, default);
-            parameters.Add("ImportSourceTypeId", ImportSourceTypeId, System.Data.DbType.UInt16, default, 1, default, default);
+            parameters.Add("ImportSourceTypeId", ImportSourceTypeId, System.Data.DbType.Byte, default, 1, default, default);
             parameters.Add("Title", Title, System.Data.DbType.String, default, 510, default, default);
             parameters.Add("CompanyId", CompanyId, System.Data.DbType.Int32, default, 4, default, default);
             parameters.Add("Description", Description, System.Data.DbType.String, default, 16, default, default);

@@ -53,7 +53,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 			parameters.Add("LoginAccountId", this.LoginAccountId, DbType.Int32, null, 4);
 			parameters.Add("PriorToDate", this.PriorToDate, DbType.DateTime, null, 8);
 			parameters.Add("PackageId", this.PackageId, DbType.String, null, 50);
-			parameters.Add("Percentile", this.Percentile, DbType.UInt16, null, 1);
+			parameters.Add("Percentile", this.Percentile, DbType.Byte, null, 1);
 			parameters.Add("PeriodInDays", this.PeriodInDays, DbType.Int32, null, 4);
 			return parameters;
 		}

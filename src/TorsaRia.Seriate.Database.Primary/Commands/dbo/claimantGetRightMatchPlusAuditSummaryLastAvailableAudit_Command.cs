@@ -46,7 +46,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 			var parameters = new DynamicParameters();
 			parameters.Add("LoginAccountId", this.LoginAccountId, DbType.Int32, null, 4);
 			parameters.Add("PackageId", this.PackageId, DbType.String, null, 50);
-			parameters.Add("Percentile", this.Percentile, DbType.UInt16, null, 1);
+			parameters.Add("Percentile", this.Percentile, DbType.Byte, null, 1);
 			parameters.Add("PeriodInDays", this.PeriodInDays, DbType.Int32, null, 4);
 			return parameters;
 		}

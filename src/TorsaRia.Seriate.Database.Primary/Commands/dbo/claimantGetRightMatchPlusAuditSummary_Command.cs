@@ -54,7 +54,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 			parameters.Add("StartDate", this.StartDate, DbType.DateTime, null, 8);
 			parameters.Add("EndDate", this.EndDate, DbType.DateTime, null, 8);
 			parameters.Add("PackageId", this.PackageId, DbType.String, null, 50);
-			parameters.Add("Percentile", this.Percentile, DbType.UInt16, null, 1);
+			parameters.Add("Percentile", this.Percentile, DbType.Byte, null, 1);
 			return parameters;
 		}
 

@@ -63,7 +63,7 @@ public class adminCreateCompany_Command : IDatabaseCommand
         var parameters = new DynamicParameters();
         parameters.Add("CompanyName", CompanyName, DbType.String, size: 255);
         parameters.Add("OriginalCompanyName", OriginalCompanyName, DbType.String, size: 255);
-        parameters.Add("CompanyStatusId", CompanyStatusId, DbType.UInt16, size: 1);
+        parameters.Add("CompanyStatusId", CompanyStatusId, DbType.Byte, size: 1);
         parameters.Add("Address1", Address1, DbType.String, size: 200);
         parameters.Add("Address2", Address2, DbType.String, size: 200);
         parameters.Add("City", City, DbType.String, size: 100);
