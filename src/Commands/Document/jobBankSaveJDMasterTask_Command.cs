@@ -51,7 +51,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             parameters.Add("JDMasterTaskID", JDMasterTaskID, DbType.Int32, null, 4);
             parameters.Add("JDMasterID", JDMasterID, DbType.Int32, null, 4);
             parameters.Add("TaskName", TaskName, DbType.String, null, 200);
-            parameters.Add("Value", Value, DbType.Object, null, 5);
+            parameters.Add("Value", Value, DbType.Decimal, null, 5);
             parameters.Add("Comments", Comments, DbType.String, null, -1);
             parameters.Add("Section", Section, DbType.Int32, null, 4);
             parameters.Add("SequenceNo", SequenceNo, DbType.Int32, null, 4);

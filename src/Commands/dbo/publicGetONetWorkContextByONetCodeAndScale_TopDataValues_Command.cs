@@ -26,7 +26,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
             parameters.Add("SOCCode", SOCCode, DbType.String, size: 20);
             parameters.Add("ScaleId", ScaleId, DbType.String, size: 6);
-            parameters.Add("RequiredDataValue", RequiredDataValue, DbType.Object, size: 4);
+            parameters.Add("RequiredDataValue", RequiredDataValue, DbType.Single, size: 4);
             parameters.Add("ReturnCount", ReturnCount, DbType.Int32, size: 4);
 
             return parameters;

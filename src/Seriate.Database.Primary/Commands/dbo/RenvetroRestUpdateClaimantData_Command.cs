@@ -108,7 +108,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo {
             parameters.Add( "OtherPhone",OtherPhone,DbType.String,null,100 );
             parameters.Add( "BenefitBeginDate",BenefitBeginDate,DbType.DateTime,null,8 );
             parameters.Add( "DateOfDisability",DateOfDisability,DbType.DateTime,null,8 );
-            parameters.Add( "WaiverFaceAmount",WaiverFaceAmount,DbType.Object,null,5 );
+            parameters.Add( "WaiverFaceAmount",WaiverFaceAmount,DbType.Decimal,null,5 );
             parameters.Add( "WaiverTermDate",WaiverTermDate,DbType.DateTime,null,8 );
             parameters.Add( "ClaimDateReceived",ClaimDateReceived,DbType.DateTime,null,8 );
             parameters.Add( "DateLastWorked",DateLastWorked,DbType.DateTime,null,8 );

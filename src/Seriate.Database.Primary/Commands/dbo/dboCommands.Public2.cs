@@ -380,7 +380,7 @@ return $@"EXEC {GetSqlStatement()} @PrimaryScaleId = {PrimaryScaleId.FormatForSq
 			var parameters = new DynamicParameters();
 			parameters.Add("@SOCCode", SOCCode, DbType.String, ParameterDirection.Input, 20);
 			parameters.Add("@ScaleId", ScaleId, DbType.String, ParameterDirection.Input, 6);
-			parameters.Add("@RequiredDataValue", RequiredDataValue, DbType.Object, ParameterDirection.Input, 4);
+			parameters.Add("@RequiredDataValue", RequiredDataValue, DbType.Single, ParameterDirection.Input, 4);
 			parameters.Add("@ReturnCount", ReturnCount, DbType.Int32, ParameterDirection.Input, 4);
 			return parameters;
 		}

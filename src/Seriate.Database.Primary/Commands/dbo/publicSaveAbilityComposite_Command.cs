@@ -37,8 +37,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add("LoginAccountId", LoginAccountId, System.Data.DbType.Int32, direction: ParameterDirection.Input, size: 4, precision: null, scale: null);
             parameters.Add("ElementID", ElementID, System.Data.DbType.String, direction: ParameterDirection.Input, size: 40, precision: null, scale: null);
             parameters.Add("ElementName", ElementName, System.Data.DbType.String, direction: ParameterDirection.Input, size: 300, precision: null, scale: null);
-            parameters.Add("DataValue", DataValue, System.Data.DbType.Object, direction: ParameterDirection.Input, size: 4, precision: null, scale: null);
-            parameters.Add("ImportanceDataValue", ImportanceDataValue, System.Data.DbType.Object, direction: ParameterDirection.Input, size: 4, precision: null, scale: null);
+            parameters.Add("DataValue", DataValue, System.Data.DbType.Single, direction: ParameterDirection.Input, size: 4, precision: null, scale: null);
+            parameters.Add("ImportanceDataValue", ImportanceDataValue, System.Data.DbType.Single, direction: ParameterDirection.Input, size: 4, precision: null, scale: null);
             return parameters;
         }
 

@@ -34,8 +34,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
             parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, size: 4);
             parameters.Add("ElementID", ElementID, DbType.String, size: 40);
-            parameters.Add("OldDataValue", OldDataValue, DbType.Object, size: 4);
-            parameters.Add("NewDataValue", NewDataValue, DbType.Object, size: 4);
+            parameters.Add("OldDataValue", OldDataValue, DbType.Single, size: 4);
+            parameters.Add("NewDataValue", NewDataValue, DbType.Single, size: 4);
             parameters.Add("OldSystemUpdated", OldSystemUpdated, DbType.Boolean, size: 1);
             parameters.Add("NewSystemUpdated", NewSystemUpdated, DbType.Boolean, size: 1);
             parameters.Add("CreatedDate", CreatedDate, DbType.DateTime, size: 8);

@@ -70,7 +70,7 @@ public class jobBankSaveJDDocumentTask_Command : IDatabaseCommand
         parameters.Add("JDDocumentTaskID", this.JDDocumentTaskID, DbType.Int32, size: 4);
         parameters.Add("JDDocumentID", this.JDDocumentID, DbType.Int32, size: 4);
         parameters.Add("TaskName", this.TaskName, DbType.String, size: 200);
-        parameters.Add("Value", this.Value, DbType.Object, size: 5);
+        parameters.Add("Value", this.Value, DbType.Decimal, size: 5);
         parameters.Add("Comments", this.Comments, DbType.String, size: -1);
         parameters.Add("Section", this.Section, DbType.Int32, size: 4);
         parameters.Add("SequenceNo", this.SequenceNo, DbType.Int32, size: 4);

@@ -32,7 +32,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
             parameters.Add("SOCCode", value: SOCCode, dbType: System.Data.DbType.String, direction: System.Data.ParameterDirection.Input, size: 20);
             parameters.Add("ScaleId", value: ScaleId, dbType: System.Data.DbType.String, direction: System.Data.ParameterDirection.Input, size: 6);
-            parameters.Add("RequiredDataValue", value: RequiredDataValue, dbType: System.Data.DbType.Object, direction: System.Data.ParameterDirection.Input, size: 4);
+            parameters.Add("RequiredDataValue", value: RequiredDataValue, dbType: System.Data.DbType.Single, direction: System.Data.ParameterDirection.Input, size: 4);
             parameters.Add("ReturnCount", value: ReturnCount, dbType: System.Data.DbType.Int32, direction: System.Data.ParameterDirection.Input, size: 4);
 
             return parameters;

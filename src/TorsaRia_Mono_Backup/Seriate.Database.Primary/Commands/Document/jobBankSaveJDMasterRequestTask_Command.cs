@@ -50,7 +50,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             __result.Add("JDMasterRequestTaskID", JDMasterRequestTaskID, DbType.Int32, null, 4, null, null);
             __result.Add("JDMasterRequestID", JDMasterRequestID, DbType.Int32, null, 4, null, null);
             __result.Add("TaskName", TaskName, DbType.String, null, 200, null, null);
-            __result.Add("Value", Value, DbType.Object, null, 5, null, null);
+            __result.Add("Value", Value, DbType.Decimal, null, 5, null, null);
             __result.Add("Comments", Comments, DbType.String, null, -1, null, null);
             __result.Add("Section", Section, DbType.Int32, null, 4, null, null);
             __result.Add("SequenceNo", SequenceNo, DbType.Int32, null, 4, null, null);

@@ -34,8 +34,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             __result.Add("JDMasterRequestTimeRangeID", JDMasterRequestTimeRangeID, DbType.Int32, null, 4, null, null);
             __result.Add("JDMasterRequestID", JDMasterRequestID, DbType.Int32, null, 4, null, null);
             __result.Add("Label", Label, DbType.String, null, 200, null, null);
-            __result.Add("MinValue", MinValue, DbType.Object, null, 5, null, null);
-            __result.Add("MaxValue", MaxValue, DbType.Object, null, 5, null, null);
+            __result.Add("MinValue", MinValue, DbType.Decimal, null, 5, null, null);
+            __result.Add("MaxValue", MaxValue, DbType.Decimal, null, 5, null, null);
             __result.Add("Section", Section, DbType.Int32, null, 4, null, null);
             __result.Add("SequenceNo", SequenceNo, DbType.Int32, null, 4, null, null);
             __result.Add("Enabled", Enabled, DbType.Boolean, null, 1, null, null);

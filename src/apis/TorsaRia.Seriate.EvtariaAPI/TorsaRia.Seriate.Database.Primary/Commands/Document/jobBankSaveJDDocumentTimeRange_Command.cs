@@ -33,8 +33,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             parameters.Add("JDDocumentTimeRangeID", JDDocumentTimeRangeID, DbType.Int32, size: 4);
             parameters.Add("JDDocumentID", JDDocumentID, DbType.Int32, size: 4);
             parameters.Add("Label", Label, DbType.String, size: 200);
-            parameters.Add("MinValue", MinValue, DbType.Object, size: 5);
-            parameters.Add("MaxValue", MaxValue, DbType.Object, size: 5);
+            parameters.Add("MinValue", MinValue, DbType.Decimal, size: 5);
+            parameters.Add("MaxValue", MaxValue, DbType.Decimal, size: 5);
             parameters.Add("Section", Section, DbType.Int32, size: 4);
             parameters.Add("SequenceNo", SequenceNo, DbType.Int32, size: 4);
             parameters.Add("Enabled", Enabled, DbType.Boolean, size: 1);
