@@ -148,7 +148,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 			parameters.Add("ImportJobId", ImportJobId, DbType.Int32, ParameterDirection.Input, 4);
 			parameters.Add("SourceJobId", SourceJobId, DbType.String, ParameterDirection.Input, 510);
 			parameters.Add("Title", Title, DbType.String, ParameterDirection.Input, 255);
-			parameters.Add("Description", Description, DbType.String, ParameterDirection.Input, 16);
+			parameters.Add("Description", Description, DbType.String, ParameterDirection.Input, -1);
 			parameters.Add("CompanyId", CompanyId, DbType.Int32, ParameterDirection.Input, 4);
 			parameters.Add("ONetCode", ONetCode, DbType.String, ParameterDirection.Input, 50);
 			parameters.Add("BasePayMin", BasePayMin, DbType.Currency, ParameterDirection.Input, 8);

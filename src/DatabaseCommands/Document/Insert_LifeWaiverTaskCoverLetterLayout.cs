@@ -55,9 +55,9 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
 		{
 			var parameters = new DynamicParameters();
 			parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4);
-			parameters.Add("HtmlBlock", HtmlBlock, DbType.String, null, 16);
-			parameters.Add("HeaderHtml", HeaderHtml, DbType.String, null, 16);
-			parameters.Add("FooterHtml", FooterHtml, DbType.String, null, 16);
+			parameters.Add("HtmlBlock", HtmlBlock, DbType.String, null, -1);
+			parameters.Add("HeaderHtml", HeaderHtml, DbType.String, null, -1);
+			parameters.Add("FooterHtml", FooterHtml, DbType.String, null, -1);
 			parameters.Add("HeaderOnFirstPage", HeaderOnFirstPage, DbType.Boolean, null, 1);
 			parameters.Add("FooterOnFirstPage", FooterOnFirstPage, DbType.Boolean, null, 1);
 			parameters.Add("LeftMargin", LeftMargin, DbType.Int32, null, 4);
@@ -65,7 +65,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
 			parameters.Add("TopMargin", TopMargin, DbType.Int32, null, 4);
 			parameters.Add("BottomMargin", BottomMargin, DbType.Int32, null, 4);
 			parameters.Add("Miscellaneous", Miscellaneous, DbType.String, null, 100);
-			parameters.Add("AddressBlock", AddressBlock, DbType.String, null, 16);
+			parameters.Add("AddressBlock", AddressBlock, DbType.String, null, -1);
 			parameters.Add("LegalEntityId", LegalEntityId, DbType.Int32, null, 4);
 			parameters.Add("LanguageId", LanguageId, DbType.Int32, null, 4);
 			parameters.Add("HeaderOnFirstPageOnly", HeaderOnFirstPageOnly, DbType.Boolean, null, 1);

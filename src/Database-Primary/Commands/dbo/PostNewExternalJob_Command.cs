@@ -72,7 +72,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo {
             parameters.Add("SourceJobId", this.SourceJobId, DbType.String, ParameterDirection.Input, 510);
             parameters.Add("CreatorPersonId", this.CreatorPersonId, DbType.Int32, ParameterDirection.Input, 4);
             parameters.Add("Title", this.Title, DbType.String, ParameterDirection.Input, 255);
-            parameters.Add("Description", this.Description, DbType.String, ParameterDirection.Input, 16);
+            parameters.Add("Description", this.Description, DbType.String, ParameterDirection.Input, -1);
             parameters.Add("CompanyId", this.CompanyId, DbType.Int32, ParameterDirection.Input, 4);
             parameters.Add("ONetCode", this.ONetCode, DbType.String, ParameterDirection.Input, 50);
             parameters.Add("BasePayMin", this.BasePayMin, DbType.Currency, ParameterDirection.Input, 8);

@@ -25,7 +25,7 @@ public class idxInsertNearZip_Command : IDatabaseCommand
 	{
 		var parameters = new DynamicParameters();
 		parameters.Add("zipcode", zipcode, dbType: DbType.String, direction: ParameterDirection.Input, size: 5);
-		parameters.Add("nearzips", nearzips, dbType: DbType.String, direction: ParameterDirection.Input, size: 16);
+		parameters.Add("nearzips", nearzips, dbType: DbType.String, direction: ParameterDirection.Input, size: -1);
 		parameters.Add("radius", radius, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
 		return parameters;
 	}

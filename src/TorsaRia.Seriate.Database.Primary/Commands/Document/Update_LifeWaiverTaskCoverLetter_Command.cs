@@ -47,11 +47,11 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             parameters.Add("LifeWaiverTaskCoverLetterId", LifeWaiverTaskCoverLetterId, DbType.Int32, size: 4);
             parameters.Add("LifeWaiverTaskId", LifeWaiverTaskId, DbType.Int32, size: 4);
             parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, size: 4);
-            parameters.Add("BodyText", BodyText, DbType.String, size: 16);
+            parameters.Add("BodyText", BodyText, DbType.String, size: -1);
             parameters.Add("ChangeOfAddress", ChangeOfAddress, DbType.String, size: 4000);
             parameters.Add("Closing", Closing, DbType.String, size: 4000);
             parameters.Add("Salutation", Salutation, DbType.String, size: 4000);
-            parameters.Add("Miscellaneous", Miscellaneous, DbType.String, size: 16);
+            parameters.Add("Miscellaneous", Miscellaneous, DbType.String, size: -1);
             parameters.Add("LetterTemplateStatusId", LetterTemplateStatusId, DbType.Int32, size: 4);
             parameters.Add("CoverLetterName", CoverLetterName, DbType.String, size: 510);
             parameters.Add("Version", Version, DbType.String, size: 200);

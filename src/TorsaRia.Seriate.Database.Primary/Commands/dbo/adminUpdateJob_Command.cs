@@ -75,7 +75,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add("ImportSourceTypeId", ImportSourceTypeId, System.Data.DbType.Byte, default, 1, default, default);
             parameters.Add("Title", Title, System.Data.DbType.String, default, 510, default, default);
             parameters.Add("CompanyId", CompanyId, System.Data.DbType.Int32, default, 4, default, default);
-            parameters.Add("Description", Description, System.Data.DbType.String, default, 16, default, default);
+            parameters.Add("Description", Description, System.Data.DbType.String, default, -1, default, default);
             parameters.Add("City", City, System.Data.DbType.String, default, 160, default, default);
             parameters.Add("State", State, System.Data.DbType.String, default, 80, default, default);
             parameters.Add("Zip", Zip, System.Data.DbType.String, default, 20, default, default);
@@ -92,7 +92,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
             parameters.Add("IsSourcedFromJobBoard", IsSourcedFromJobBoard, System.Data.DbType.Boolean, default, 1, default, default);
             parameters.Add("JobCachedUrl", JobCachedUrl, System.Data.DbType.String, default, 500, default, default);
             parameters.Add("ApplyUrl", ApplyUrl, System.Data.DbType.String, default, 750, default, default);
-            parameters.Add("CacheDescription", CacheDescription, System.Data.DbType.String, default, 16, default, default);
+            parameters.Add("CacheDescription", CacheDescription, System.Data.DbType.String, default, -1, default, default);
             parameters.Add("CacheBaseUrl", CacheBaseUrl, System.Data.DbType.String, default, 255, default, default);
             parameters.Add("JobBoardName", JobBoardName, System.Data.DbType.String, default, 255, default, default);
             parameters.Add("JobBoardUrl", JobBoardUrl, System.Data.DbType.String, default, 1500, default, default);
