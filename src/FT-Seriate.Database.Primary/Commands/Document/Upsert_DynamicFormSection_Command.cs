@@ -42,7 +42,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
 			parameters.Add("CssClass", CssClass, DbType.String, direction: ParameterDirection.Input, size: 64);
 			parameters.Add("Miscellaneous", Miscellaneous, DbType.String, direction: ParameterDirection.Input, size: 128);
 			parameters.Add("SupressOutput", SupressOutput, DbType.Boolean, direction: ParameterDirection.Input, size: 1);
-			parameters.Add("DynamicFormSectionId", DynamicFormSectionId, DbType.Int32, direction: ParameterDirection.Output, size: 4);
+			parameters.Add("DynamicFormSectionId", DynamicFormSectionId, DbType.Int32, direction: ParameterDirection.InputOutput, size: 4);
 			return parameters;
 		}
 

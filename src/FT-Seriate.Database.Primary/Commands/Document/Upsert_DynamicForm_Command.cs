@@ -46,7 +46,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
 			parameters.Add("KofaxFormClassificationId", KofaxFormClassificationId, DbType.Int32, direction: ParameterDirection.Input, size: 4);
 			parameters.Add("ImagingMethodId", ImagingMethodId, DbType.Int32, direction: ParameterDirection.Input, size: 4);
 			parameters.Add("SupressOutput", SupressOutput, DbType.Boolean, direction: ParameterDirection.Input, size: 1);
-			parameters.Add("DynamicFormId", DynamicFormId, DbType.Int32, direction: ParameterDirection.Output, size: 4);
+			parameters.Add("DynamicFormId", DynamicFormId, DbType.Int32, direction: ParameterDirection.InputOutput, size: 4);
 			return parameters;
 		}
 

@@ -46,7 +46,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Case
 			dynamicParameters.Add("SpecialProvisionDescription", SpecialProvisionDescription, DbType.String, null, 250);
 			dynamicParameters.Add("EffectiveDate", EffectiveDate, DbType.DateTime, null, 8);
 			dynamicParameters.Add("TermedDate", TermedDate, DbType.DateTime, null, 8);
-			dynamicParameters.Add("SpecialProvisionId", SpecialProvisionId, DbType.Int32, ParameterDirection.Output, 4);
+			dynamicParameters.Add("SpecialProvisionId", SpecialProvisionId, DbType.Int32, ParameterDirection.InputOutput, 4);
 
             return dynamicParameters;
         }

@@ -50,7 +50,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Case
 			dynamicParameters.Add("ProvisionDescription", ProvisionDescription, DbType.String, null, 75);
 			dynamicParameters.Add("EffectiveDate", EffectiveDate, DbType.DateTime, null, 8);
 			dynamicParameters.Add("TermedDate", TermedDate, DbType.DateTime, null, 8);
-			dynamicParameters.Add("ValueAddedProvisionId", ValueAddedProvisionId, DbType.Int32, ParameterDirection.Output, 4);
+			dynamicParameters.Add("ValueAddedProvisionId", ValueAddedProvisionId, DbType.Int32, ParameterDirection.InputOutput, 4);
 
             return dynamicParameters;
         }

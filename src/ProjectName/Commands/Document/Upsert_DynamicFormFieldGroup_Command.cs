@@ -49,7 +49,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             parameters.Add("Miscellaneous", Miscellaneous, DbType.String, size: 128);
                         
             parameters.Add("SupressOutput", SupressOutput, DbType.Boolean, size: 1);
-            parameters.Add("DynamicFormFieldGroupId", DynamicFormFieldGroupId, DbType.Int32, ParameterDirection.Output, 4);
+            parameters.Add("DynamicFormFieldGroupId", DynamicFormFieldGroupId, DbType.Int32, ParameterDirection.InputOutput, 4);
             
             return parameters;
         }

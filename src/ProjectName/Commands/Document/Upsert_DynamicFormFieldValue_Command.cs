@@ -69,7 +69,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             parameters.Add("Miscellaneous", Miscellaneous, DbType.String, size: 64);
                         
             parameters.Add("SupressOutput", SupressOutput, DbType.Boolean, size: 1);
-            parameters.Add("DynamicFormFieldValueId", DynamicFormFieldValueId, DbType.Int32, ParameterDirection.Output, 4);
+            parameters.Add("DynamicFormFieldValueId", DynamicFormFieldValueId, DbType.Int32, ParameterDirection.InputOutput, 4);
             
             return parameters;
         }

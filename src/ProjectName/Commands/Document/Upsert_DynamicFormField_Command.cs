@@ -94,7 +94,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             parameters.Add("DynamicFormPartialId", DynamicFormPartialId, DbType.Int32, size: 4);
                         
             parameters.Add("SupressOutput", SupressOutput, DbType.Boolean, size: 1);
-            parameters.Add("DynamicFormFieldId", DynamicFormFieldId, DbType.Int32, ParameterDirection.Output, 4);
+            parameters.Add("DynamicFormFieldId", DynamicFormFieldId, DbType.Int32, ParameterDirection.InputOutput, 4);
             
             return parameters;
         }

@@ -131,7 +131,7 @@ public class Upsert_CaseCoverage_Command : IDatabaseCommand
     parameters.Add("TermedDate",                  TermedDate,                  DbType.DateTime, size: 8);
     parameters.Add("InsuranceAgencyGroupCovergeId", InsuranceAgencyGroupCovergeId, DbType.Int32,    size: 4);
 
-    parameters.Add("CaseCoverageId", value: CaseCoverageId, dbType: DbType.Int32, direction: ParameterDirection.Output,
+    parameters.Add("CaseCoverageId", value: CaseCoverageId, dbType: DbType.Int32, direction: ParameterDirection.InputOutput,
                    size: 4);
 
     return parameters;

@@ -94,7 +94,7 @@ public class Upsert_CaseDetails_Command : IDatabaseCommand
     parameters.Add("CaseName",         CaseName,         DbType.String,   size: 60);
     parameters.Add("EmployerAccountId", EmployerAccountId, DbType.Int32,    size: 4);
 
-    parameters.Add("CaseId", value: CaseId, dbType: DbType.Int32, direction: ParameterDirection.Output, size: 4);
+    parameters.Add("CaseId", value: CaseId, dbType: DbType.Int32, direction: ParameterDirection.InputOutput, size: 4);
 
     return parameters;
   }

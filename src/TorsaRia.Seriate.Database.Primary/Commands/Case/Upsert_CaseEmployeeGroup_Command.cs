@@ -76,7 +76,7 @@ public class Upsert_CaseEmployeeGroup_Command : IDatabaseCommand
     parameters.Add("EffectiveDate",       EffectiveDate,       DbType.DateTime, size: 8);
     parameters.Add("TermedDate",          TermedDate,          DbType.DateTime, size: 8);
 
-    parameters.Add("EmployeeGroupId", value: EmployeeGroupId, dbType: DbType.Int32, direction: ParameterDirection.Output,
+    parameters.Add("EmployeeGroupId", value: EmployeeGroupId, dbType: DbType.Int32, direction: ParameterDirection.InputOutput,
                    size: 4);
 
     return parameters;

@@ -76,7 +76,7 @@ public class Upsert_CaseLossUnit_Command : IDatabaseCommand
     parameters.Add("EffectiveDate",   EffectiveDate,   DbType.DateTime, size: 8);
     parameters.Add("TermedDate",      TermedDate,      DbType.DateTime, size: 8);
 
-    parameters.Add("LossUnitId", value: LossUnitId, dbType: DbType.Int32, direction: ParameterDirection.Output,
+    parameters.Add("LossUnitId", value: LossUnitId, dbType: DbType.Int32, direction: ParameterDirection.InputOutput,
                    size: 4);
 
     return parameters;

@@ -50,7 +50,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Document
             parameters.Add("IsWeightField", IsWeightField, dbType: DbType.Boolean, size: 1);
             parameters.Add("IsLeftRightSensitive", IsLeftRightSensitive, dbType: DbType.Boolean, size: 1);
             parameters.Add("SupressOutput", SupressOutput, dbType: DbType.Boolean, size: 1);
-            parameters.Add("Id", Id, dbType: DbType.Int32, size: 4, direction: ParameterDirection.Output);
+            parameters.Add("Id", Id, dbType: DbType.Int32, size: 4, direction: ParameterDirection.InputOutput);
 
             return parameters;
         }

@@ -33,7 +33,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Groups
             parameters.Add("GroupName", GroupName, dbType: DbType.String, direction: System.Data.ParameterDirection.Input, size: 100);
             parameters.Add("GroupTypeId", GroupTypeId, dbType: DbType.Int32, direction: System.Data.ParameterDirection.Input, size: 4);
             parameters.Add("InsuranceAgencyId", InsuranceAgencyId, dbType: DbType.Int32, direction: System.Data.ParameterDirection.Input, size: 4);
-            parameters.Add("SecurityGroupId", SecurityGroupId, dbType: DbType.Int32, direction: System.Data.ParameterDirection.Output, size: 4);
+            parameters.Add("SecurityGroupId", SecurityGroupId, dbType: DbType.Int32, direction: System.Data.ParameterDirection.InputOutput, size: 4);
 
             return parameters;
         }

@@ -31,7 +31,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Task
             parameters.Add("ExpirationDays", this.ExpirationDays, DbType.Int32, null, 4);
             parameters.Add("IsDefault", this.IsDefault, DbType.Boolean, null, 1);
             parameters.Add("SupressOutput", this.SupressOutput, DbType.Boolean, null, 1);
-            parameters.Add("InsuranceAgencyTaskExpirationId", this.InsuranceAgencyTaskExpirationId, DbType.Int32, ParameterDirection.Output, 4);
+            parameters.Add("InsuranceAgencyTaskExpirationId", this.InsuranceAgencyTaskExpirationId, DbType.Int32, ParameterDirection.InputOutput, 4);
             
             return parameters;
         }

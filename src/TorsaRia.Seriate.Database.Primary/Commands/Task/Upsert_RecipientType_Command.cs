@@ -22,7 +22,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Task
             DynamicParameters parameters = new DynamicParameters();
             parameters.Add("Label", this.Label, DbType.String, null, 50);
             parameters.Add("SupressOutput", this.SupressOutput, DbType.Boolean, null, 1);
-            parameters.Add("Id", this.Id, DbType.Int32, ParameterDirection.Output, 4);
+            parameters.Add("Id", this.Id, DbType.Int32, ParameterDirection.InputOutput, 4);
             
             return parameters;
         }

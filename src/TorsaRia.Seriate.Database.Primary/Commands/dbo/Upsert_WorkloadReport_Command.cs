@@ -38,7 +38,7 @@ public class Upsert_WorkloadReport_Command : IDatabaseCommand
         parameters.Add("Position", Position, DbType.Int32, null, 4, null);
         parameters.Add("IsActive", IsActive, DbType.Boolean, null, 1, null);
         parameters.Add("SupressOutput", SupressOutput, DbType.Boolean, null, 1, null);
-        parameters.Add("WorkLoadReportId", WorkLoadReportId, DbType.Int32, ParameterDirection.Output, 4);
+        parameters.Add("WorkLoadReportId", WorkLoadReportId, DbType.Int32, ParameterDirection.InputOutput, 4);
         return parameters;
     }
     public CommandType GetCommandType() => CommandType.StoredProcedure;

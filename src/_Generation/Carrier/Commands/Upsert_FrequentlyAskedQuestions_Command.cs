@@ -77,7 +77,7 @@ public class Upsert_FrequentlyAskedQuestions_Command : IDatabaseCommand
       declaration.Add( "Id"
          , Id
          , DbType.Int32
-         , direction: ParameterDirection.Output
+         , direction: ParameterDirection.InputOutput
          , size: 4
       );
        

@@ -69,7 +69,7 @@ public class Upsert_InsuranceAgencyGroupCoverage_Command : IDatabaseCommand
       declaration.Add( "InsuranceAgencyGroupCoverageId"
          , InsuranceAgencyGroupCoverageId
          , DbType.Int32
-         , direction: ParameterDirection.Output
+         , direction: ParameterDirection.InputOutput
          , size: 4
       );
        

@@ -41,7 +41,7 @@ public class Upsert_RegionFieldGroup_Command : IDatabaseCommand
         parameters.Add("ApplicationId", this.ApplicationId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
         parameters.Add("InsuranceAgencyId", this.InsuranceAgencyId, dbType: DbType.Int32, direction: ParameterDirection.Input, size: 4);
         parameters.Add("SupressOutput", this.SupressOutput, dbType: DbType.Boolean, direction: ParameterDirection.Input, size: 1);
-        parameters.Add("Id", this.Id, dbType: DbType.Int32, direction: ParameterDirection.Output, size: 4);
+        parameters.Add("Id", this.Id, dbType: DbType.Int32, direction: ParameterDirection.InputOutput, size: 4);
         return parameters;
     }
 

@@ -87,7 +87,7 @@ public class Upsert_EmployeeGroupPlan_Command : IDatabaseCommand
         parameters.Add("TermedDate", this.TermedDate, DbType.DateTime, ParameterDirection.Input, 8, null, null);
         parameters.Add("LossUnitId", this.LossUnitId, DbType.Int32, ParameterDirection.Input, 4, null, null);
         parameters.Add("EmployeeGroupId", this.EmployeeGroupId, DbType.Int32, ParameterDirection.Input, 4, null, null);
-        parameters.Add("EmployeeGroupPlanId", this.EmployeeGroupPlanId, DbType.Int32, ParameterDirection.Output, 4, null, null);
+        parameters.Add("EmployeeGroupPlanId", this.EmployeeGroupPlanId, DbType.Int32, ParameterDirection.InputOutput, 4, null, null);
         return parameters;
     }
 

@@ -43,7 +43,7 @@ public class Upsert_FundingMethodPlan_Command : IDatabaseCommand
         parameters.Add("PlanNumber", this.PlanNumber, DbType.String, ParameterDirection.Input, 2, null, null);
         parameters.Add("EffectiveDate", this.EffectiveDate, DbType.DateTime, ParameterDirection.Input, 8, null, null);
         parameters.Add("TermedDate", this.TermedDate, DbType.DateTime, ParameterDirection.Input, 8, null, null);
-        parameters.Add("FundingMethodPlanId", this.FundingMethodPlanId, DbType.Int32, ParameterDirection.Output, 4, null, null);
+        parameters.Add("FundingMethodPlanId", this.FundingMethodPlanId, DbType.Int32, ParameterDirection.InputOutput, 4, null, null);
         return parameters;
     }
 

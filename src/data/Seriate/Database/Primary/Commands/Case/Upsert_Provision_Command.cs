@@ -73,7 +73,7 @@ public class Upsert_Provision_Command : IDatabaseCommand
         parameters.Add("SelectionNumber", this.SelectionNumber, DbType.Int32, ParameterDirection.Input, 4, null, null);
         parameters.Add("EffectiveDate", this.EffectiveDate, DbType.DateTime, ParameterDirection.Input, 8, null, null);
         parameters.Add("TermedDate", this.TermedDate, DbType.DateTime, ParameterDirection.Input, 8, null, null);
-        parameters.Add("ProvisionId", this.ProvisionId, DbType.Int32, ParameterDirection.Output, 4, null, null);
+        parameters.Add("ProvisionId", this.ProvisionId, DbType.Int32, ParameterDirection.InputOutput, 4, null, null);
         return parameters;
     }
 

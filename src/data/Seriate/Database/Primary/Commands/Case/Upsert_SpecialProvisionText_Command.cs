@@ -48,7 +48,7 @@ public class Upsert_SpecialProvisionText_Command : IDatabaseCommand
         parameters.Add("LineNumber", this.LineNumber, DbType.String, ParameterDirection.Input, 4, null, null);
         parameters.Add("SpecialProvisionText", this.SpecialProvisionText, DbType.String, ParameterDirection.Input, 250, null, null);
         parameters.Add("EffectiveDate", this.EffectiveDate, DbType.DateTime, ParameterDirection.Input, 8, null, null);
-        parameters.Add("SpecialProvisionTextId", this.SpecialProvisionTextId, DbType.Int32, ParameterDirection.Output, 4, null, null);
+        parameters.Add("SpecialProvisionTextId", this.SpecialProvisionTextId, DbType.Int32, ParameterDirection.InputOutput, 4, null, null);
         return parameters;
     }
 
