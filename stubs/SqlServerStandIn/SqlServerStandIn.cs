@@ -2,9 +2,11 @@
 // Every command executed on a StandInSqlConnection is handed to the function its creator gave it,
 // which plays the server's procedures: it reads the command's text, type and parameters, may set the
 // Value of Output / InputOutput / ReturnValue parameters, and returns an int (records affected),
-// a DataTable (rows) or null. Only the members that Dapper calls do anything.
+// a DataTable (rows) or null. Only the members that Dapper calls do anything. The parameters are SqlClient's
+// own SqlParameter, so a DbType that SQL Server's client cannot map fails here as it would there.
 using System.Collections;
 using System.Data;
+using Microsoft.Data.SqlClient;
 
 namespace SqlServerStandIn
 {
@@ -55,7 +57,7 @@ namespace SqlServerStandIn
         public IDbTransaction? Transaction { get; set; }
         public UpdateRowSource UpdatedRowSource { get; set; }
 
-        public IDbDataParameter CreateParameter() => new StandInParameter();
+        public IDbDataParameter CreateParameter() => new SqlParameter();
         public int ExecuteNonQuery() => _server(this) as int? ?? -1;
         public IDataReader ExecuteReader() => ExecuteReader(CommandBehavior.Default);
         public IDataReader ExecuteReader(CommandBehavior behavior) => (_server(this) as DataTable ?? new DataTable()).CreateDataReader();
@@ -63,23 +65,6 @@ namespace SqlServerStandIn
         public void Prepare() { }
         public void Cancel() { }
         public void Dispose() { }
-    }
-
-    /// <summary>
-    /// A command's parameter: what Dapper sets, and the Value the function may set back.
-    /// </summary>
-    public class StandInParameter : IDbDataParameter
-    {
-        public DbType DbType { get; set; }
-        public ParameterDirection Direction { get; set; } = ParameterDirection.Input;
-        public bool IsNullable => true;
-        public string ParameterName { get; set; } = "";
-        public string SourceColumn { get; set; } = "";
-        public DataRowVersion SourceVersion { get; set; }
-        public object? Value { get; set; }
-        public byte Precision { get; set; }
-        public byte Scale { get; set; }
-        public int Size { get; set; }
     }
 
     /// <summary>

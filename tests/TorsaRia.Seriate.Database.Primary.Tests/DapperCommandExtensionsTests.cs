@@ -50,6 +50,20 @@ namespace TorsaRia.Seriate.Database.Primary.Tests
         }
 
         [Fact]
+        public void Execute_SendsATinyintAsAByte_WhichSqlServersClientMaps()
+        {
+            object? companyStatusId = null;
+            using var connection = new StandInSqlConnection(command =>
+            {
+                companyStatusId = Parameter(command, "CompanyStatusId").Value;
+                return 1;
+            });
+
+            Assert.Equal(1, connection.Execute(new adminEditCompany_Command(companyId: 5, companyStatusId: 2)));
+            Assert.Equal((byte)2, companyStatusId);
+        }
+
+        [Fact]
         public void QueryAndQueryFirstOrDefault_MapTheProceduresRowsOntoTheTableRowClass()
         {
             using var connection = new StandInSqlConnection(command =>
@@ -123,6 +137,17 @@ namespace TorsaRia.Seriate.Database.Primary.Tests
             {
                 CultureInfo.CurrentCulture = culture;
             }
+        }
+
+        [Fact]
+        public void ToString_WritesAPasswordAsStars_AndAMissingOneAsNull()
+        {
+            var withPassword = new acctUpdateUser_Command(loginAccountId: 7, login: "jdoe", password: "Tr0ub4dor&3").ToString();
+            var withoutPassword = new acctUpdateUser_Command(loginAccountId: 7, login: "jdoe").ToString();
+
+            Assert.Contains("@Password = N'********',", withPassword);
+            Assert.DoesNotContain("Tr0ub4dor&3", withPassword);
+            Assert.Contains("@Password = NULL,", withoutPassword);
         }
 
         [Fact]
