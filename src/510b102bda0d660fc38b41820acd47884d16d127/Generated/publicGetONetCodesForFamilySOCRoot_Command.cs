@@ -18,7 +18,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("FamilySOCRoot", (object)this.FamilySOCRoot, DbType.String, size: 20);
+            parameters.Add("FamilySOCRoot", this.FamilySOCRoot, DbType.String, size: 20);
             return parameters;
         }
         

@@ -21,7 +21,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("Keyword", (object)this.Keyword, DbType.String, size: 510);
+            parameters.Add("Keyword", this.Keyword, DbType.String, size: 510);
             parameters.Add("IncludeAlternateTitles", this.IncludeAlternateTitles, DbType.Boolean, size: 1);
             return parameters;
         }

@@ -21,8 +21,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("ElementId", (object)this.ElementId, DbType.String, size: 40);
-            parameters.Add("ScaleId", (object)this.ScaleId, DbType.String, size: 6);
+            parameters.Add("ElementId", this.ElementId, DbType.String, size: 40);
+            parameters.Add("ScaleId", this.ScaleId, DbType.String, size: 6);
             return parameters;
         }
         

@@ -21,8 +21,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("StartsWith", (object)this.StartsWith, DbType.String, size: 40);
-            parameters.Add("ScaleId", (object)this.ScaleId, DbType.String, size: 6);
+            parameters.Add("StartsWith", this.StartsWith, DbType.String, size: 40);
+            parameters.Add("ScaleId", this.ScaleId, DbType.String, size: 6);
             return parameters;
         }
         

@@ -18,7 +18,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("ElementId", (object)this.ElementId, DbType.String, size: 40);
+            parameters.Add("ElementId", this.ElementId, DbType.String, size: 40);
             return parameters;
         }
         

@@ -18,7 +18,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("StartsWith", (object)this.StartsWith, DbType.String, size: 40);
+            parameters.Add("StartsWith", this.StartsWith, DbType.String, size: 40);
             return parameters;
         }
         

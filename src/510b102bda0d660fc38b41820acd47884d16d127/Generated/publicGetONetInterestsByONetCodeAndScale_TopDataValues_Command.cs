@@ -27,10 +27,10 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("SOCCode", (object)this.SOCCode, DbType.String, size: 20);
-            parameters.Add("ScaleId", (object)this.ScaleId, DbType.String, size: 6);
-            parameters.Add("RequiredDataValue", (object)this.RequiredDataValue, DbType.Single, size: 4);
-            parameters.Add("ReturnCount", (object)this.ReturnCount, DbType.Int32, size: 4);
+            parameters.Add("SOCCode", this.SOCCode, DbType.String, size: 20);
+            parameters.Add("ScaleId", this.ScaleId, DbType.String, size: 6);
+            parameters.Add("RequiredDataValue", this.RequiredDataValue, DbType.Single, size: 4);
+            parameters.Add("ReturnCount", this.ReturnCount, DbType.Int32, size: 4);
             return parameters;
         }
         

@@ -24,9 +24,9 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("FamilySOCCode", (object)this.FamilySOCCode, DbType.String, size: 20);
-            parameters.Add("ExcludeSOCCode", (object)this.ExcludeSOCCode, DbType.String, size: 20);
-            parameters.Add("ReturnCount", (object)this.ReturnCount, DbType.Int32, size: 4);
+            parameters.Add("FamilySOCCode", this.FamilySOCCode, DbType.String, size: 20);
+            parameters.Add("ExcludeSOCCode", this.ExcludeSOCCode, DbType.String, size: 20);
+            parameters.Add("ReturnCount", this.ReturnCount, DbType.Int32, size: 4);
             return parameters;
         }
         

@@ -18,7 +18,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("SOCCode", (object)this.SOCCode, DbType.String, size: 20);
+            parameters.Add("SOCCode", this.SOCCode, DbType.String, size: 20);
             return parameters;
         }
         

@@ -25,10 +25,10 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Claimant
         public DynamicParameters GetParameters()
         {
             DynamicParameters dynamicParameters = new DynamicParameters();
-            dynamicParameters.Add("Id", Id, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("ClaimSetId", ClaimSetId, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("PersonId", PersonId, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("IsActive", IsActive, new DbType?(DbType.Boolean), default(ParameterDirection?), new int?(1), default(byte?), default(byte?));
+            dynamicParameters.Add("Id", Id, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("ClaimSetId", ClaimSetId, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("PersonId", PersonId, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("IsActive", IsActive, DbType.Boolean, null, 1, null, null);
             return dynamicParameters;
         }
 

@@ -32,12 +32,12 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Claimant
         public DynamicParameters GetParameters()
         {
             DynamicParameters dynamicParameters = new DynamicParameters();
-            dynamicParameters.Add("Id", Id, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("DateOfEvent", DateOfEvent, new DbType?(DbType.Date), default(ParameterDirection?), new int?(3), default(byte?), default(byte?));
-            dynamicParameters.Add("CauseOfEvent", CauseOfEvent, new DbType?(DbType.String), default(ParameterDirection?), new int?(200), default(byte?), default(byte?));
-            dynamicParameters.Add("MannerOfEvent", MannerOfEvent, new DbType?(DbType.String), default(ParameterDirection?), new int?(200), default(byte?), default(byte?));
-            dynamicParameters.Add("CountryOfEvent", CountryOfEvent, new DbType?(DbType.String), default(ParameterDirection?), new int?(200), default(byte?), default(byte?));
-            dynamicParameters.Add("InsuredRelationship", InsuredRelationship, new DbType?(DbType.String), default(ParameterDirection?), new int?(200), default(byte?), default(byte?));
+            dynamicParameters.Add("Id", Id, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("DateOfEvent", DateOfEvent, DbType.Date, null, 3, null, null);
+            dynamicParameters.Add("CauseOfEvent", CauseOfEvent, DbType.String, null, 200, null, null);
+            dynamicParameters.Add("MannerOfEvent", MannerOfEvent, DbType.String, null, 200, null, null);
+            dynamicParameters.Add("CountryOfEvent", CountryOfEvent, DbType.String, null, 200, null, null);
+            dynamicParameters.Add("InsuredRelationship", InsuredRelationship, DbType.String, null, 200, null, null);
             return dynamicParameters;
         }
 

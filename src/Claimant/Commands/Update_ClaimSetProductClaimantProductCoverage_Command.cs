@@ -28,11 +28,11 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Claimant
         public DynamicParameters GetParameters()
         {
             DynamicParameters dynamicParameters = new DynamicParameters();
-            dynamicParameters.Add("Id", Id, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("ClaimSetProductClaimantProductId", ClaimSetProductClaimantProductId, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("Enabled", Enabled, new DbType?(DbType.Boolean), default(ParameterDirection?), new int?(1), default(byte?), default(byte?));
-            dynamicParameters.Add("ClaimSetProductCoverageId", ClaimSetProductCoverageId, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("ReferenceNumber", ReferenceNumber, new DbType?(DbType.String), default(ParameterDirection?), new int?(50), default(byte?), default(byte?));
+            dynamicParameters.Add("Id", Id, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("ClaimSetProductClaimantProductId", ClaimSetProductClaimantProductId, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("Enabled", Enabled, DbType.Boolean, null, 1, null, null);
+            dynamicParameters.Add("ClaimSetProductCoverageId", ClaimSetProductCoverageId, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("ReferenceNumber", ReferenceNumber, DbType.String, null, 50, null, null);
             return dynamicParameters;
         }
 

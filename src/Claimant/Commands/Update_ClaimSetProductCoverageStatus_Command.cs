@@ -19,8 +19,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Claimant
         public DynamicParameters GetParameters()
         {
             DynamicParameters dynamicParameters = new DynamicParameters();
-            dynamicParameters.Add("ClaimSetProductCoverageId", ClaimSetProductCoverageId, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("StatusId", StatusId, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
+            dynamicParameters.Add("ClaimSetProductCoverageId", ClaimSetProductCoverageId, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("StatusId", StatusId, DbType.Int32, null, 4, null, null);
             return dynamicParameters;
         }
 

@@ -31,12 +31,12 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Claimant
         public DynamicParameters GetParameters()
         {
             DynamicParameters dynamicParameters = new DynamicParameters();
-            dynamicParameters.Add("Id", Id, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("ClaimSetProductId", ClaimSetProductId, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("ClaimantCoverageTypeId", ClaimantCoverageTypeId, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("StatusId", StatusId, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("Enabled", Enabled, new DbType?(DbType.Boolean), default(ParameterDirection?), new int?(1), default(byte?), default(byte?));
-            dynamicParameters.Add("ReferenceNumber", ReferenceNumber, new DbType?(DbType.String), default(ParameterDirection?), new int?(50), default(byte?), default(byte?));
+            dynamicParameters.Add("Id", Id, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("ClaimSetProductId", ClaimSetProductId, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("ClaimantCoverageTypeId", ClaimantCoverageTypeId, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("StatusId", StatusId, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("Enabled", Enabled, DbType.Boolean, null, 1, null, null);
+            dynamicParameters.Add("ReferenceNumber", ReferenceNumber, DbType.String, null, 50, null, null);
             return dynamicParameters;
         }
 

@@ -19,8 +19,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Claimant
         public DynamicParameters GetParameters()
         {
             DynamicParameters dynamicParameters = new DynamicParameters();
-            dynamicParameters.Add("ClaimSetProductId", ClaimSetProductId, new DbType?(DbType.Int32), default(ParameterDirection?), new int?(4), default(byte?), default(byte?));
-            dynamicParameters.Add("referenceNumber", referenceNumber, new DbType?(DbType.String), default(ParameterDirection?), new int?(100), default(byte?), default(byte?));
+            dynamicParameters.Add("ClaimSetProductId", ClaimSetProductId, DbType.Int32, null, 4, null, null);
+            dynamicParameters.Add("referenceNumber", referenceNumber, DbType.String, null, 100, null, null);
             return dynamicParameters;
         }
 

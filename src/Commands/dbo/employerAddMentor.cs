@@ -26,10 +26,10 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, default(ParameterDirection?), size: 4);
-            parameters.Add("Profile", Profile, DbType.String, default(ParameterDirection?), size: 1000);
-            parameters.Add("Advice", Advice, DbType.String, default(ParameterDirection?), size: 1000);
-            parameters.Add("Statement", Statement, DbType.String, default(ParameterDirection?), size: 1000);
+            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, null, size: 4);
+            parameters.Add("Profile", Profile, DbType.String, null, size: 1000);
+            parameters.Add("Advice", Advice, DbType.String, null, size: 1000);
+            parameters.Add("Statement", Statement, DbType.String, null, size: 1000);
             return parameters;
         }
 

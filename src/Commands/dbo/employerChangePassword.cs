@@ -22,8 +22,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, default(ParameterDirection?), size: 4);
-            parameters.Add("Password", Password, DbType.String, default(ParameterDirection?), size: 50);
+            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, null, size: 4);
+            parameters.Add("Password", Password, DbType.String, null, size: 50);
             return parameters;
         }
 

@@ -23,9 +23,9 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("String1", String1, DbType.String, default(ParameterDirection?), 255);
-            parameters.Add("String2", String2, DbType.String, default(ParameterDirection?), 255);
-            parameters.Add("String3", String3, DbType.String, default(ParameterDirection?), 255);
+            parameters.Add("String1", String1, DbType.String, null, 255);
+            parameters.Add("String2", String2, DbType.String, null, 255);
+            parameters.Add("String3", String3, DbType.String, null, 255);
             return parameters;
         }
 

@@ -19,7 +19,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("nonce", nonce, DbType.String, default(ParameterDirection?), 32);
+            parameters.Add("nonce", nonce, DbType.String, null, 32);
             return parameters;
         }
 

@@ -19,7 +19,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("nonce", nonce, DbType.String, default(ParameterDirection?), 64);
+            parameters.Add("nonce", nonce, DbType.String, null, 64);
             return parameters;
         }
 

@@ -16,7 +16,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("visitorId", visitorId, DbType.Int64, default(ParameterDirection?), 8);
+            parameters.Add("visitorId", visitorId, DbType.Int64, null, 8);
             return parameters;
         }
 

@@ -21,7 +21,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("Host", Host, DbType.String, default(ParameterDirection?), 510);
+            parameters.Add("Host", Host, DbType.String, null, 510);
             parameters.Add("EID", EID, DbType.Binary, ParameterDirection.Output, 256);
             return parameters;
         }

@@ -21,8 +21,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("Host", Host, DbType.String, default(ParameterDirection?), 510);
-            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("Host", Host, DbType.String, null, 510);
+            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, null, 4);
             return parameters;
         }
 

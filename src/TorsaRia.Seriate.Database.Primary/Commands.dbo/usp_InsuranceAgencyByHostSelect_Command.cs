@@ -19,7 +19,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("Host", Host, DbType.String, default(ParameterDirection?), 510);
+            parameters.Add("Host", Host, DbType.String, null, 510);
             return parameters;
         }
 

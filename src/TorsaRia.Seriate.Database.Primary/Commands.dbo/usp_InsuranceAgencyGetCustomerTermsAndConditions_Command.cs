@@ -19,7 +19,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4);
             return parameters;
         }
 

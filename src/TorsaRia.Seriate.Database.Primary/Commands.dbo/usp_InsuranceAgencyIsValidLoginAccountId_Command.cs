@@ -23,8 +23,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, default(ParameterDirection?), 4);
-            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4);
+            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, null, 4);
             parameters.Add("IsValid", IsValid, DbType.Boolean, ParameterDirection.Output, 1);
             return parameters;
         }

@@ -21,8 +21,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("DestinationTable", DestinationTable, DbType.String, default(ParameterDirection?), 36);
-            parameters.Add("InputFileType", InputFileType, DbType.String, default(ParameterDirection?), 36);
+            parameters.Add("DestinationTable", DestinationTable, DbType.String, null, 36);
+            parameters.Add("InputFileType", InputFileType, DbType.String, null, 36);
             return parameters;
         }
 

@@ -21,8 +21,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             DynamicParameters parameters = new DynamicParameters();
-            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, default(ParameterDirection?), 4);
-            parameters.Add("distance", distance, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("InsuranceAgencyId", InsuranceAgencyId, DbType.Int32, null, 4);
+            parameters.Add("distance", distance, DbType.Int32, null, 4);
             return parameters;
         }
 

@@ -30,11 +30,11 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, default(ParameterDirection?), size: 4);
-            parameters.Add("FirstName", FirstName, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("LastName", LastName, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("Active", Active, DbType.Boolean, default(ParameterDirection?), size: 1);
-            parameters.Add("Credentials", Credentials, DbType.String, default(ParameterDirection?), size: 50);
+            parameters.Add("LoginAccountId", LoginAccountId, DbType.Int32, null, size: 4);
+            parameters.Add("FirstName", FirstName, DbType.String, null, size: 50);
+            parameters.Add("LastName", LastName, DbType.String, null, size: 50);
+            parameters.Add("Active", Active, DbType.Boolean, null, size: 1);
+            parameters.Add("Credentials", Credentials, DbType.String, null, size: 50);
             parameters.Add("EAVAdminId", EAVAdminId, DbType.Int32, ParameterDirection.Output, size: 4);
             return parameters;
         }

@@ -24,9 +24,9 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("EAVAdminId", EAVAdminId, DbType.Int32, default(ParameterDirection?), size: 4);
-            parameters.Add("FirstName", FirstName, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("LastName", LastName, DbType.String, default(ParameterDirection?), size: 50);
+            parameters.Add("EAVAdminId", EAVAdminId, DbType.Int32, null, size: 4);
+            parameters.Add("FirstName", FirstName, DbType.String, null, size: 50);
+            parameters.Add("LastName", LastName, DbType.String, null, size: 50);
             return parameters;
         }
 

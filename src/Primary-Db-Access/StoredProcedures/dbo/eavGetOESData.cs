@@ -20,7 +20,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("OESCode", OESCode, DbType.String, default(ParameterDirection?), size: 255);
+            parameters.Add("OESCode", OESCode, DbType.String, null, size: 255);
             return parameters;
         }
 

@@ -46,20 +46,20 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("EmployerAccountId", EmployerAccountId, DbType.Int32, default(ParameterDirection?), size: 4);
-            parameters.Add("Login", Login, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("Password", Password, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("PasswordSalt", PasswordSalt, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("ContactEmail", ContactEmail, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("FirstName", FirstName, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("LastName", LastName, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("ContactPhone", ContactPhone, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("Role", Role, DbType.Int32, default(ParameterDirection?), size: 4);
-            parameters.Add("Address1", Address1, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("Address2", Address2, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("City", City, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("State", State, DbType.String, default(ParameterDirection?), size: 50);
-            parameters.Add("Zip", Zip, DbType.String, default(ParameterDirection?), size: 50);
+            parameters.Add("EmployerAccountId", EmployerAccountId, DbType.Int32, null, size: 4);
+            parameters.Add("Login", Login, DbType.String, null, size: 50);
+            parameters.Add("Password", Password, DbType.String, null, size: 50);
+            parameters.Add("PasswordSalt", PasswordSalt, DbType.String, null, size: 50);
+            parameters.Add("ContactEmail", ContactEmail, DbType.String, null, size: 50);
+            parameters.Add("FirstName", FirstName, DbType.String, null, size: 50);
+            parameters.Add("LastName", LastName, DbType.String, null, size: 50);
+            parameters.Add("ContactPhone", ContactPhone, DbType.String, null, size: 50);
+            parameters.Add("Role", Role, DbType.Int32, null, size: 4);
+            parameters.Add("Address1", Address1, DbType.String, null, size: 50);
+            parameters.Add("Address2", Address2, DbType.String, null, size: 50);
+            parameters.Add("City", City, DbType.String, null, size: 50);
+            parameters.Add("State", State, DbType.String, null, size: 50);
+            parameters.Add("Zip", Zip, DbType.String, null, size: 50);
             return parameters;
         }
 

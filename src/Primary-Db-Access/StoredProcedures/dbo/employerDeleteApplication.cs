@@ -20,7 +20,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("JobApplicationId", JobApplicationId, DbType.Int32, default(ParameterDirection?), size: 4);
+            parameters.Add("JobApplicationId", JobApplicationId, DbType.Int32, null, size: 4);
             return parameters;
         }
 

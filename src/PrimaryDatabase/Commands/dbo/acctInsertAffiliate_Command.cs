@@ -37,15 +37,15 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("AffToken", AffToken, System.Data.DbType.String, default(ParameterDirection?), 20);
-            parameters.Add("OwnerPersonId", OwnerPersonId, System.Data.DbType.Int32, default(ParameterDirection?), 4);
-            parameters.Add("AffStyleId", AffStyleId, System.Data.DbType.Int32, default(ParameterDirection?), 4);
-            parameters.Add("AffPaymentTypeId", AffPaymentTypeId, System.Data.DbType.Int32, default(ParameterDirection?), 4);
-            parameters.Add("CPCFlatRate", CPCFlatRate, System.Data.DbType.Decimal, default(ParameterDirection?), 9);
-            parameters.Add("CPCRevShareCommision", CPCRevShareCommision, System.Data.DbType.Decimal, default(ParameterDirection?), 9);
-            parameters.Add("MainUrl", MainUrl, System.Data.DbType.String, default(ParameterDirection?), 200);
-            parameters.Add("LastUpdatedBy", LastUpdatedBy, System.Data.DbType.String, default(ParameterDirection?), 50);
-            parameters.Add("Active", Active, System.Data.DbType.Boolean, default(ParameterDirection?), 1);
+            parameters.Add("AffToken", AffToken, System.Data.DbType.String, null, 20);
+            parameters.Add("OwnerPersonId", OwnerPersonId, System.Data.DbType.Int32, null, 4);
+            parameters.Add("AffStyleId", AffStyleId, System.Data.DbType.Int32, null, 4);
+            parameters.Add("AffPaymentTypeId", AffPaymentTypeId, System.Data.DbType.Int32, null, 4);
+            parameters.Add("CPCFlatRate", CPCFlatRate, System.Data.DbType.Decimal, null, 9);
+            parameters.Add("CPCRevShareCommision", CPCRevShareCommision, System.Data.DbType.Decimal, null, 9);
+            parameters.Add("MainUrl", MainUrl, System.Data.DbType.String, null, 200);
+            parameters.Add("LastUpdatedBy", LastUpdatedBy, System.Data.DbType.String, null, 50);
+            parameters.Add("Active", Active, System.Data.DbType.Boolean, null, 1);
             parameters.Add("AffId", AffId, System.Data.DbType.Int32, ParameterDirection.Output, 4);
             parameters.Add("ApiKey", ApiKey, System.Data.DbType.String, ParameterDirection.Output, 50);
 

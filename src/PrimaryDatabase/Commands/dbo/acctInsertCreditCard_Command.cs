@@ -49,22 +49,22 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("EmployerId", EmployerId, System.Data.DbType.Int32, default(ParameterDirection?), 4);
-            parameters.Add("CardName", CardName, System.Data.DbType.String, default(ParameterDirection?), 100);
-            parameters.Add("CardNumber", CardNumber, System.Data.DbType.String, default(ParameterDirection?), 100);
-            parameters.Add("CardExpDateMonth", CardExpDateMonth, System.Data.DbType.Int32, default(ParameterDirection?), 4);
-            parameters.Add("CardExpDateYear", CardExpDateYear, System.Data.DbType.Int32, default(ParameterDirection?), 4);
-            parameters.Add("CardSecurityCode", CardSecurityCode, System.Data.DbType.String, default(ParameterDirection?), 4);
-            parameters.Add("FirstName", FirstName, System.Data.DbType.String, default(ParameterDirection?), 100);
-            parameters.Add("LastName", LastName, System.Data.DbType.String, default(ParameterDirection?), 100);
-            parameters.Add("Email", Email, System.Data.DbType.String, default(ParameterDirection?), 100);
-            parameters.Add("Address1", Address1, System.Data.DbType.String, default(ParameterDirection?), 200);
-            parameters.Add("Address2", Address2, System.Data.DbType.String, default(ParameterDirection?), 200);
-            parameters.Add("Address3", Address3, System.Data.DbType.String, default(ParameterDirection?), 200);
-            parameters.Add("city", city, System.Data.DbType.String, default(ParameterDirection?), 100);
-            parameters.Add("State", State, System.Data.DbType.String, default(ParameterDirection?), 100);
-            parameters.Add("Postal", Postal, System.Data.DbType.String, default(ParameterDirection?), 100);
-            parameters.Add("PhoneNumber", PhoneNumber, System.Data.DbType.String, default(ParameterDirection?), 20);
+            parameters.Add("EmployerId", EmployerId, System.Data.DbType.Int32, null, 4);
+            parameters.Add("CardName", CardName, System.Data.DbType.String, null, 100);
+            parameters.Add("CardNumber", CardNumber, System.Data.DbType.String, null, 100);
+            parameters.Add("CardExpDateMonth", CardExpDateMonth, System.Data.DbType.Int32, null, 4);
+            parameters.Add("CardExpDateYear", CardExpDateYear, System.Data.DbType.Int32, null, 4);
+            parameters.Add("CardSecurityCode", CardSecurityCode, System.Data.DbType.String, null, 4);
+            parameters.Add("FirstName", FirstName, System.Data.DbType.String, null, 100);
+            parameters.Add("LastName", LastName, System.Data.DbType.String, null, 100);
+            parameters.Add("Email", Email, System.Data.DbType.String, null, 100);
+            parameters.Add("Address1", Address1, System.Data.DbType.String, null, 200);
+            parameters.Add("Address2", Address2, System.Data.DbType.String, null, 200);
+            parameters.Add("Address3", Address3, System.Data.DbType.String, null, 200);
+            parameters.Add("city", city, System.Data.DbType.String, null, 100);
+            parameters.Add("State", State, System.Data.DbType.String, null, 100);
+            parameters.Add("Postal", Postal, System.Data.DbType.String, null, 100);
+            parameters.Add("PhoneNumber", PhoneNumber, System.Data.DbType.String, null, 20);
             parameters.Add("CardInfoId", CardInfoId, System.Data.DbType.Int32, ParameterDirection.Output, 4);
 
             return parameters;

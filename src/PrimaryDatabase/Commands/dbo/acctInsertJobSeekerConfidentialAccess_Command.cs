@@ -19,8 +19,8 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         public DynamicParameters GetParameters()
         {
             var parameters = new DynamicParameters();
-            parameters.Add("JobSeekerAccountId", JobSeekerAccountId, System.Data.DbType.Int32, default(ParameterDirection?), 4);
-            parameters.Add("CompanyId", CompanyId, System.Data.DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("JobSeekerAccountId", JobSeekerAccountId, System.Data.DbType.Int32, null, 4);
+            parameters.Add("CompanyId", CompanyId, System.Data.DbType.Int32, null, 4);
 
             return parameters;
         }

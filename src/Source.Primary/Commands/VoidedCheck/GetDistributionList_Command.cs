@@ -19,7 +19,7 @@ namespace TorsaRia.Syvoza.Database.Primary.Commands.VoidedCheck
 		public DynamicParameters GetParameters()
 		{
 			var parameters = new DynamicParameters();
-			parameters.Add("UserId", UserId, DbType.String, default(ParameterDirection?), 64, default(byte?), default(byte?));
+			parameters.Add("UserId", UserId, DbType.String, null, 64, null, null);
 			return parameters;
 		}
 

@@ -19,7 +19,7 @@ namespace TorsaRia.Syvoza.Database.Primary.Commands.VoidedCheck
 		public DynamicParameters GetParameters()
 		{
 			var parameters = new DynamicParameters();
-			parameters.Add("VoidedCheckId", VoidedCheckId, DbType.Int32, default(ParameterDirection?), 4, default(byte?), default(byte?));
+			parameters.Add("VoidedCheckId", VoidedCheckId, DbType.Int32, null, 4, null, null);
 			return parameters;
 		}
 

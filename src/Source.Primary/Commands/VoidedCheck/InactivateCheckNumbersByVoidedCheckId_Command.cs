@@ -19,7 +19,7 @@ namespace TorsaRia.Syvoza.Database.Primary.Commands.VoidedCheck
 		public DynamicParameters GetParameters()
 		{
 			var parameters = new DynamicParameters();
-			parameters.Add("VoidedCheckId", VoidedCheckId, DbType.Int64, default(ParameterDirection?), 8, default(byte?), default(byte?));
+			parameters.Add("VoidedCheckId", VoidedCheckId, DbType.Int64, null, 8, null, null);
 			return parameters;
 		}
 

@@ -34,9 +34,9 @@ namespace TorsaRia.Syvoza.Database.Primary.Commands.VoidedCheck
 		public DynamicParameters GetParameters()
 		{
 			var parameters = new DynamicParameters();
-			parameters.Add("VoidedCheckId", VoidedCheckId, DbType.Int32, default(ParameterDirection?), 4, default(byte?), default(byte?));
-			parameters.Add("CheckNumber", CheckNumber, DbType.String, default(ParameterDirection?), 100, default(byte?), default(byte?));
-			parameters.Add("PaidDate", PaidDate, DbType.DateTime, default(ParameterDirection?), 8, default(byte?), default(byte?));
+			parameters.Add("VoidedCheckId", VoidedCheckId, DbType.Int32, null, 4, null, null);
+			parameters.Add("CheckNumber", CheckNumber, DbType.String, null, 100, null, null);
+			parameters.Add("PaidDate", PaidDate, DbType.DateTime, null, 8, null, null);
 			return parameters;
 		}
 

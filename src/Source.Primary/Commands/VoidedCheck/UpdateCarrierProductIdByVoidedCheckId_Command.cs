@@ -26,8 +26,8 @@ namespace TorsaRia.Syvoza.Database.Primary.Commands.VoidedCheck
 		public DynamicParameters GetParameters()
 		{
 			var parameters = new DynamicParameters();
-			parameters.Add("VoidedCheckId", VoidedCheckId, DbType.Int32, default(ParameterDirection?), 4, default(byte?), default(byte?));
-			parameters.Add("CarrierProductId", CarrierProductId, DbType.Int32, default(ParameterDirection?), 4, default(byte?), default(byte?));
+			parameters.Add("VoidedCheckId", VoidedCheckId, DbType.Int32, null, 4, null, null);
+			parameters.Add("CarrierProductId", CarrierProductId, DbType.Int32, null, 4, null, null);
 			return parameters;
 		}
 

@@ -26,8 +26,8 @@ namespace TorsaRia.Syvoza.Database.Primary.Commands.VoidedCheck
 		public DynamicParameters GetParameters()
 		{
 			var parameters = new DynamicParameters();
-			parameters.Add("ImportStageDataId", ImportStageDataId, DbType.Int32, default(ParameterDirection?), 4, default(byte?), default(byte?));
-			parameters.Add("ProcessCode", ProcessCode, DbType.Int32, default(ParameterDirection?), 4, default(byte?), default(byte?));
+			parameters.Add("ImportStageDataId", ImportStageDataId, DbType.Int32, null, 4, null, null);
+			parameters.Add("ProcessCode", ProcessCode, DbType.Int32, null, 4, null, null);
 			return parameters;
 		}
 

@@ -138,41 +138,41 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Acct
         {
             var parameters = new DynamicParameters();
             
-            parameters.Add("LoginAccountId", this.LoginAccountId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("LoginAccountId", this.LoginAccountId, DbType.Int32, null, 4);
             
-            parameters.Add("Login", this.Login, DbType.String, default(ParameterDirection?), 50);
+            parameters.Add("Login", this.Login, DbType.String, null, 50);
             
-            parameters.Add("Password", this.Password, DbType.String, default(ParameterDirection?), 50);
+            parameters.Add("Password", this.Password, DbType.String, null, 50);
             
-            parameters.Add("passwordSalt", this.passwordSalt, DbType.String, default(ParameterDirection?), 50);
+            parameters.Add("passwordSalt", this.passwordSalt, DbType.String, null, 50);
             
-            parameters.Add("EmailAddress", this.EmailAddress, DbType.String, default(ParameterDirection?), 50);
+            parameters.Add("EmailAddress", this.EmailAddress, DbType.String, null, 50);
             
-            parameters.Add("Address1", this.Address1, DbType.String, default(ParameterDirection?), 200);
+            parameters.Add("Address1", this.Address1, DbType.String, null, 200);
             
-            parameters.Add("Address2", this.Address2, DbType.String, default(ParameterDirection?), 200);
+            parameters.Add("Address2", this.Address2, DbType.String, null, 200);
             
-            parameters.Add("Address3", this.Address3, DbType.String, default(ParameterDirection?), 200);
+            parameters.Add("Address3", this.Address3, DbType.String, null, 200);
             
-            parameters.Add("City", this.City, DbType.String, default(ParameterDirection?), 100);
+            parameters.Add("City", this.City, DbType.String, null, 100);
             
-            parameters.Add("State", this.State, DbType.String, default(ParameterDirection?), 50);
+            parameters.Add("State", this.State, DbType.String, null, 50);
             
-            parameters.Add("ZipCode", this.ZipCode, DbType.String, default(ParameterDirection?), 5);
+            parameters.Add("ZipCode", this.ZipCode, DbType.String, null, 5);
             
-            parameters.Add("FirstName", this.FirstName, DbType.String, default(ParameterDirection?), 50);
+            parameters.Add("FirstName", this.FirstName, DbType.String, null, 50);
             
-            parameters.Add("MiddleInitial", this.MiddleInitial, DbType.String, default(ParameterDirection?), 50);
+            parameters.Add("MiddleInitial", this.MiddleInitial, DbType.String, null, 50);
             
-            parameters.Add("LastName", this.LastName, DbType.String, default(ParameterDirection?), 50);
+            parameters.Add("LastName", this.LastName, DbType.String, null, 50);
             
-            parameters.Add("ContactPhone", this.ContactPhone, DbType.String, default(ParameterDirection?), 50);
+            parameters.Add("ContactPhone", this.ContactPhone, DbType.String, null, 50);
             
-            parameters.Add("RoleName", this.RoleName, DbType.String, default(ParameterDirection?), 50);
+            parameters.Add("RoleName", this.RoleName, DbType.String, null, 50);
             
-            parameters.Add("AccountStatusId", this.AccountStatusId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("AccountStatusId", this.AccountStatusId, DbType.Int32, null, 4);
             
-            parameters.Add("EncryptionLevelId", this.EncryptionLevelId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("EncryptionLevelId", this.EncryptionLevelId, DbType.Int32, null, 4);
             
             parameters.Add("OutputSuccess", this.OutputSuccess, dbType: DbType.Boolean, direction: ParameterDirection.Output, size: 1);
             

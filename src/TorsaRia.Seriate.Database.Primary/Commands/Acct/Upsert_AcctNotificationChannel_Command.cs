@@ -36,11 +36,11 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Acct
         {
             var parameters = new DynamicParameters();
             
-            parameters.Add("Label", this.Label, DbType.String, default(ParameterDirection?), 150);
+            parameters.Add("Label", this.Label, DbType.String, null, 150);
             
-            parameters.Add("Description", this.Description, DbType.String, default(ParameterDirection?), 400);
+            parameters.Add("Description", this.Description, DbType.String, null, 400);
             
-            parameters.Add("SupressOutput", this.SupressOutput, DbType.Boolean, default(ParameterDirection?), 1);
+            parameters.Add("SupressOutput", this.SupressOutput, DbType.Boolean, null, 1);
             
             return parameters;
         }

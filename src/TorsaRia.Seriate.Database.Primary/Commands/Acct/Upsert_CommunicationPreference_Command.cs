@@ -48,15 +48,15 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Acct
         {
             var parameters = new DynamicParameters();
             
-            parameters.Add("ApplicationId", this.ApplicationId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("ApplicationId", this.ApplicationId, DbType.Int32, null, 4);
             
-            parameters.Add("LoginAccountId", this.LoginAccountId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("LoginAccountId", this.LoginAccountId, DbType.Int32, null, 4);
             
-            parameters.Add("CommunicationTypeId", this.CommunicationTypeId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("CommunicationTypeId", this.CommunicationTypeId, DbType.Int32, null, 4);
             
-            parameters.Add("CommunicationChannelId", this.CommunicationChannelId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("CommunicationChannelId", this.CommunicationChannelId, DbType.Int32, null, 4);
             
-            parameters.Add("Enabled", this.Enabled, DbType.Boolean, default(ParameterDirection?), 1);
+            parameters.Add("Enabled", this.Enabled, DbType.Boolean, null, 1);
             
             return parameters;
         }

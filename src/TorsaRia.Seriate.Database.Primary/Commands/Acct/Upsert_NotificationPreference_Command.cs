@@ -54,17 +54,17 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Acct
         {
             var parameters = new DynamicParameters();
             
-            parameters.Add("LoginAccountId", this.LoginAccountId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("LoginAccountId", this.LoginAccountId, DbType.Int32, null, 4);
             
-            parameters.Add("ApplicationId", this.ApplicationId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("ApplicationId", this.ApplicationId, DbType.Int32, null, 4);
             
-            parameters.Add("NotificationTypeId", this.NotificationTypeId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("NotificationTypeId", this.NotificationTypeId, DbType.Int32, null, 4);
             
-            parameters.Add("Enabled", this.Enabled, DbType.Boolean, default(ParameterDirection?), 1);
+            parameters.Add("Enabled", this.Enabled, DbType.Boolean, null, 1);
             
-            parameters.Add("NotificationChannelId", this.NotificationChannelId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("NotificationChannelId", this.NotificationChannelId, DbType.Int32, null, 4);
             
-            parameters.Add("SupressOutput", this.SupressOutput, DbType.Boolean, default(ParameterDirection?), 1);
+            parameters.Add("SupressOutput", this.SupressOutput, DbType.Boolean, null, 1);
             
             return parameters;
         }

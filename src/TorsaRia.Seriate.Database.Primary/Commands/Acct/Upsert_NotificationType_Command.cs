@@ -42,13 +42,13 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Acct
         {
             var parameters = new DynamicParameters();
             
-            parameters.Add("Id", this.Id, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("Id", this.Id, DbType.Int32, null, 4);
             
-            parameters.Add("Label", this.Label, DbType.String, default(ParameterDirection?), 200);
+            parameters.Add("Label", this.Label, DbType.String, null, 200);
             
-            parameters.Add("TemplateLookup", this.TemplateLookup, DbType.String, default(ParameterDirection?), 200);
+            parameters.Add("TemplateLookup", this.TemplateLookup, DbType.String, null, 200);
             
-            parameters.Add("SupressOutput", this.SupressOutput, DbType.Boolean, default(ParameterDirection?), 1);
+            parameters.Add("SupressOutput", this.SupressOutput, DbType.Boolean, null, 1);
             
             return parameters;
         }

@@ -30,9 +30,9 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Acct
         {
             var parameters = new DynamicParameters();
             
-            parameters.Add("OrganizationId", this.OrganizationId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("OrganizationId", this.OrganizationId, DbType.Int32, null, 4);
             
-            parameters.Add("LoginAccountId", this.LoginAccountId, DbType.Int32, default(ParameterDirection?), 4);
+            parameters.Add("LoginAccountId", this.LoginAccountId, DbType.Int32, null, 4);
             
             return parameters;
         }

@@ -39,11 +39,11 @@ public class lwmanagerReportsGetCaseworkerMailTasksClaimantDetailLTD_Command : I
   public DynamicParameters GetParameters()
   {
     DynamicParameters dynamicParameters = new DynamicParameters();
-    dynamicParameters.Add("InsuranceAgencyId", (object) this.InsuranceAgencyId, new DbType?(DbType.Int32), new ParameterDirection?(), new int?(4), new byte?(), new byte?());
-    dynamicParameters.Add("FromDate", (object) this.FromDate, new DbType?(DbType.DateTime), new ParameterDirection?(), new int?(8), new byte?(), new byte?());
-    dynamicParameters.Add("ToDate", (object) this.ToDate, new DbType?(DbType.DateTime), new ParameterDirection?(), new int?(8), new byte?(), new byte?());
-    dynamicParameters.Add("InitialContinuation", (object) this.InitialContinuation, new DbType?(DbType.Int32), new ParameterDirection?(), new int?(4), new byte?(), new byte?());
-    dynamicParameters.Add("CaseworkerGroupId", (object) this.CaseworkerGroupId, new DbType?(DbType.Int32), new ParameterDirection?(), new int?(4), new byte?(), new byte?());
+    dynamicParameters.Add("InsuranceAgencyId", this.InsuranceAgencyId, DbType.Int32, null, 4, null, null);
+    dynamicParameters.Add("FromDate", this.FromDate, DbType.DateTime, null, 8, null, null);
+    dynamicParameters.Add("ToDate", this.ToDate, DbType.DateTime, null, 8, null, null);
+    dynamicParameters.Add("InitialContinuation", this.InitialContinuation, DbType.Int32, null, 4, null, null);
+    dynamicParameters.Add("CaseworkerGroupId", this.CaseworkerGroupId, DbType.Int32, null, 4, null, null);
     return dynamicParameters;
   }
 
