@@ -4,7 +4,7 @@ using Dapper;
 namespace TorsaRia.Seriate.Database.Primary.Tests
 {
     /// <summary>
-    /// One sweep over every procedure command of the library (namespace ...Primary.Text is left to its own issue):
+    /// One sweep over every procedure command of the library (the commands of namespace ...Primary.Text build their SQL at run time and have tests of their own):
     /// each constructor is fed distinct values, and GetParameters must send each argument under its name
     /// (without case) with its value and nothing else; ToString must hold GetSqlStatement(); and
     /// SetOutParameters(GetParameters()) must not throw.
