@@ -54,6 +54,14 @@ namespace TorsaRia.Seriate.Database
         }
 
         /// <summary>
+        /// A password as a T-SQL literal for the commands' ToString, which ends in logs: N'********', or NULL when there is none.
+        /// </summary>
+        public static string FormatPasswordForSql(this string? password)
+        {
+            return FormatForSql(password == null ? null : "********");
+        }
+
+        /// <summary>
         /// Runs the command and returns the records affected; output parameters land on the command.
         /// </summary>
         public static int Execute(this IDbConnection connection, IDatabaseCommand command, IDbTransaction? transaction = null)

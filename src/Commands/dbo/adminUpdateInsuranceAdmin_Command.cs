@@ -87,7 +87,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public override string ToString()
         {
-            return $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql<int>()}, @Login = {Login.FormatForSql<string>()}, @Password = {(Password == null ? null : "********").FormatForSql<string>()}, @EmailAddress = {EmailAddress.FormatForSql<string>()}, @AccountStatusId = {AccountStatusId.FormatForSql<int>()}, @FirstName = {FirstName.FormatForSql<string>()}, @MiddleInitial = {MiddleInitial.FormatForSql<string>()}, @LastName = {LastName.FormatForSql<string>()}, @ContactPhone = {ContactPhone.FormatForSql<string>()}, @Address1 = {Address1.FormatForSql<string>()}, @Address2 = {Address2.FormatForSql<string>()}, @City = {City.FormatForSql<string>()}, @State = {State.FormatForSql<string>()}, @Country = {Country.FormatForSql<string>()}, @ZipCode = {ZipCode.FormatForSql<string>()};";
+            return $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql<int>()}, @Login = {Login.FormatForSql<string>()}, @Password = {Password.FormatPasswordForSql()}, @EmailAddress = {EmailAddress.FormatForSql<string>()}, @AccountStatusId = {AccountStatusId.FormatForSql<int>()}, @FirstName = {FirstName.FormatForSql<string>()}, @MiddleInitial = {MiddleInitial.FormatForSql<string>()}, @LastName = {LastName.FormatForSql<string>()}, @ContactPhone = {ContactPhone.FormatForSql<string>()}, @Address1 = {Address1.FormatForSql<string>()}, @Address2 = {Address2.FormatForSql<string>()}, @City = {City.FormatForSql<string>()}, @State = {State.FormatForSql<string>()}, @Country = {Country.FormatForSql<string>()}, @ZipCode = {ZipCode.FormatForSql<string>()};";
         }
     }
 }

@@ -38,6 +38,6 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         }
 
         public override string ToString()
-            => $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()}, @Password = {(Password == null ? null : "********").FormatForSql()};";
+            => $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()}, @Password = {Password.FormatPasswordForSql()};";
     }
 }

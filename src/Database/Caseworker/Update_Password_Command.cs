@@ -114,7 +114,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Caseworker
         /// </returns>
         public override string ToString()
         {
-            return $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()}, @Password = {(Password == null ? null : "********").FormatForSql()}, @PasswordSalt = {PasswordSalt.FormatForSql()}, @AccountStatusId = {AccountStatusId.FormatForSql()}, @EncryptionLevelId = {EncryptionLevelId.FormatForSql()};";
+            return $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()}, @Password = {Password.FormatPasswordForSql()}, @PasswordSalt = {PasswordSalt.FormatForSql()}, @AccountStatusId = {AccountStatusId.FormatForSql()}, @EncryptionLevelId = {EncryptionLevelId.FormatForSql()};";
         }
     }
 }

@@ -53,7 +53,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         }
 
         public override string ToString() {
-			return $"EXEC {GetSqlStatement()} @AssessmentOrderId = {AssessmentOrderId.FormatForSql()}, @ReceiptId = {ReceiptId.FormatForSql()}, @Message = {Message.FormatForSql()}, @UserName = {UserName.FormatForSql()}, @Password = {(Password == null ? null : "********").FormatForSql()}, @AssessmentUrl = {AssessmentUrl.FormatForSql()}, @assessmentStatusId = {assessmentStatusId.FormatForSql()};";
+			return $"EXEC {GetSqlStatement()} @AssessmentOrderId = {AssessmentOrderId.FormatForSql()}, @ReceiptId = {ReceiptId.FormatForSql()}, @Message = {Message.FormatForSql()}, @UserName = {UserName.FormatForSql()}, @Password = {Password.FormatPasswordForSql()}, @AssessmentUrl = {AssessmentUrl.FormatForSql()}, @assessmentStatusId = {assessmentStatusId.FormatForSql()};";
         }
     }
 }

@@ -73,7 +73,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.Acct
 
         public override string ToString()
         {
-            return $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()}, @AccountStatusId = {AccountStatusId.FormatForSql()}, @Password = {(Password == null ? null : "********").FormatForSql()}, @PasswordLastChangedDate = {PasswordLastChangedDate.FormatForSql()}, @PasswordSalt = {PasswordSalt.FormatForSql()}, @EncryptionLevelId = {EncryptionLevelId.FormatForSql()}, @EmailAddress = {EmailAddress.FormatForSql()}, @ConsentToDigitalDelivery = {ConsentToDigitalDelivery.FormatForSql()}, @ConsentToDigitalDeliveryDate = {ConsentToDigitalDeliveryDate.FormatForSql()}, @OneTimePassCode = {OneTimePassCode.FormatForSql()}, @OneTimePassCodeExpirationDate = {OneTimePassCodeExpirationDate.FormatForSql()};";
+            return $"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()}, @AccountStatusId = {AccountStatusId.FormatForSql()}, @Password = {Password.FormatPasswordForSql()}, @PasswordLastChangedDate = {PasswordLastChangedDate.FormatForSql()}, @PasswordSalt = {PasswordSalt.FormatForSql()}, @EncryptionLevelId = {EncryptionLevelId.FormatForSql()}, @EmailAddress = {EmailAddress.FormatForSql()}, @ConsentToDigitalDelivery = {ConsentToDigitalDelivery.FormatForSql()}, @ConsentToDigitalDeliveryDate = {ConsentToDigitalDeliveryDate.FormatForSql()}, @OneTimePassCode = {OneTimePassCode.FormatForSql()}, @OneTimePassCodeExpirationDate = {OneTimePassCodeExpirationDate.FormatForSql()};";
         }
     }
 }

@@ -123,7 +123,7 @@ public class adminCreateInsuranceAdmin_Command : IDatabaseCommand
 		return $"EXEC {GetSqlStatement()} " +
 		$"@InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, " +
 		$"@Login = {Login.FormatForSql()}, " +
-		$"@Password = {(Password == null ? null : "********").FormatForSql()}, " +
+		$"@Password = {Password.FormatPasswordForSql()}, " +
 		$"@PasswordSalt = {PasswordSalt.FormatForSql()}, " +
 		$"@EmailAddress = {EmailAddress.FormatForSql()}, " +
 		$"@AccountStatusId = {AccountStatusId.FormatForSql()}, " +

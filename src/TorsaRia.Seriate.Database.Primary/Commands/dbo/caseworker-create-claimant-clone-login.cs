@@ -63,7 +63,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
         }
         public override string ToString()
         {
-            return $@"EXEC {GetSqlStatement()} @ClaimantLoginAccountId = {ClaimantLoginAccountId.FormatForSql()}, @Login = {Login.FormatForSql()}, @Password = {(Password == null ? null : "********").FormatForSql()}, @EmailAddress = {EmailAddress.FormatForSql()}, @AccountStatus = {AccountStatus.FormatForSql()}, @UserRole = {UserRole.FormatForSql()}, @ClaimId = {ClaimId.FormatForSql()}, @CreatedByLoginAccountId = {CreatedByLoginAccountId.FormatForSql()}, @CloneLoginAccountId = {CloneLoginAccountId.FormatForSql()};";
+            return $@"EXEC {GetSqlStatement()} @ClaimantLoginAccountId = {ClaimantLoginAccountId.FormatForSql()}, @Login = {Login.FormatForSql()}, @Password = {Password.FormatPasswordForSql()}, @EmailAddress = {EmailAddress.FormatForSql()}, @AccountStatus = {AccountStatus.FormatForSql()}, @UserRole = {UserRole.FormatForSql()}, @ClaimId = {ClaimId.FormatForSql()}, @CreatedByLoginAccountId = {CreatedByLoginAccountId.FormatForSql()}, @CloneLoginAccountId = {CloneLoginAccountId.FormatForSql()};";
         }
     }
 }

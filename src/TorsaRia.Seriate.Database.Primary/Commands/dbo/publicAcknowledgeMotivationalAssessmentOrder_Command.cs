@@ -80,7 +80,7 @@ public class publicAcknowledgeMotivationalAssessmentOrder_Command : IDatabaseCom
 /// </summary>
 	public override string ToString()
 	{
-		return $"EXEC {GetSqlStatement()} @AssessmentOrderId = {this.AssessmentOrderId.FormatForSql()}, @ReceiptId = {this.ReceiptId.FormatForSql()}, @Message = {this.Message.FormatForSql()}, @UserName = {this.UserName.FormatForSql()}, @Password = {(this.Password == null ? null : "********").FormatForSql()}, @AssessmentUrl = {this.AssessmentUrl.FormatForSql()};";
+		return $"EXEC {GetSqlStatement()} @AssessmentOrderId = {this.AssessmentOrderId.FormatForSql()}, @ReceiptId = {this.ReceiptId.FormatForSql()}, @Message = {this.Message.FormatForSql()}, @UserName = {this.UserName.FormatForSql()}, @Password = {this.Password.FormatPasswordForSql()}, @AssessmentUrl = {this.AssessmentUrl.FormatForSql()};";
 	}
 }
 

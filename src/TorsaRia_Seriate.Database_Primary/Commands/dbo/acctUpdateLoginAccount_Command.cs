@@ -63,7 +63,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public override string ToString()
         {
-            return $"EXEC {GetSqlStatement()} @Login = {this.Login.FormatForSql()}, @Password = {(this.Password == null ? null : "********").FormatForSql()}, @EmailAddress = {this.EmailAddress.FormatForSql()}, @AccountStatusId = {this.AccountStatusId.FormatForSql()}, @AccountLoginId = {this.AccountLoginId.FormatForSql()}, @EncryptionLevelId = {this.EncryptionLevelId.FormatForSql()};";
+            return $"EXEC {GetSqlStatement()} @Login = {this.Login.FormatForSql()}, @Password = {this.Password.FormatPasswordForSql()}, @EmailAddress = {this.EmailAddress.FormatForSql()}, @AccountStatusId = {this.AccountStatusId.FormatForSql()}, @AccountLoginId = {this.AccountLoginId.FormatForSql()}, @EncryptionLevelId = {this.EncryptionLevelId.FormatForSql()};";
         }
     }
 }

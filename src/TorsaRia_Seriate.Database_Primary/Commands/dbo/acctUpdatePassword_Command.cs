@@ -59,7 +59,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 
         public override string ToString()
         {
-            return $"EXEC {GetSqlStatement()} @LoginAccountId = {this.LoginAccountId.FormatForSql()}, @Password = {(this.Password == null ? null : "********").FormatForSql()}, @PasswordSalt = {this.PasswordSalt.FormatForSql()}, @AccountStatusId = {this.AccountStatusId.FormatForSql()}, @EncryptionLevelId = {this.EncryptionLevelId.FormatForSql()};";
+            return $"EXEC {GetSqlStatement()} @LoginAccountId = {this.LoginAccountId.FormatForSql()}, @Password = {this.Password.FormatPasswordForSql()}, @PasswordSalt = {this.PasswordSalt.FormatForSql()}, @AccountStatusId = {this.AccountStatusId.FormatForSql()}, @EncryptionLevelId = {this.EncryptionLevelId.FormatForSql()};";
         }
     }
 }

@@ -77,6 +77,6 @@ public class acctCreateNewLoginAccount_Command : IDatabaseCommand
     
     public override string ToString()
     {
-        return $@"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @Login = {Login.FormatForSql()}, @Password = {(Password == null ? null : "********").FormatForSql()}, @PasswordSalt = {PasswordSalt.FormatForSql()}, @EmailAddress = {EmailAddress.FormatForSql()}, @AccountStatusId = {AccountStatusId.FormatForSql()}, @CreatedDate = {CreatedDate.FormatForSql()}, @UpdatedDate = {UpdatedDate.FormatForSql()}, @VisitorId = {VisitorId.FormatForSql()}, @EncryptionLevelId = {EncryptionLevelId.FormatForSql()}, @Upn = {Upn.FormatForSql()}, @AccountLoginId = {AccountLoginId.FormatForSql()};";
+        return $@"EXEC {GetSqlStatement()} @InsuranceAgencyId = {InsuranceAgencyId.FormatForSql()}, @Login = {Login.FormatForSql()}, @Password = {Password.FormatPasswordForSql()}, @PasswordSalt = {PasswordSalt.FormatForSql()}, @EmailAddress = {EmailAddress.FormatForSql()}, @AccountStatusId = {AccountStatusId.FormatForSql()}, @CreatedDate = {CreatedDate.FormatForSql()}, @UpdatedDate = {UpdatedDate.FormatForSql()}, @VisitorId = {VisitorId.FormatForSql()}, @EncryptionLevelId = {EncryptionLevelId.FormatForSql()}, @Upn = {Upn.FormatForSql()}, @AccountLoginId = {AccountLoginId.FormatForSql()};";
     }
 }

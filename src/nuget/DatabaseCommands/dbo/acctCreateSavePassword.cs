@@ -48,6 +48,6 @@ public class acctCreateSavePassword_Command : IDatabaseCommand
     
     public override string ToString()
     {
-        return $@"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()}, @Password = {(Password == null ? null : "********").FormatForSql()}, @PasswordSalt = {PasswordSalt.FormatForSql()};";
+        return $@"EXEC {GetSqlStatement()} @LoginAccountId = {LoginAccountId.FormatForSql()}, @Password = {Password.FormatPasswordForSql()}, @PasswordSalt = {PasswordSalt.FormatForSql()};";
     }
 }

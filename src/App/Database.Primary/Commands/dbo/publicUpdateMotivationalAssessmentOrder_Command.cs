@@ -81,8 +81,7 @@ namespace TorsaRia.Seriate.Database.Primary.Commands.dbo
 		
 		public override string ToString()
 		{
-			var maskedPassword = Password == null ? null : "********";
-			return @$"EXEC {GetSqlStatement()} @AssessmentOrderId = {DapperCommandExtensions.FormatForSql(AssessmentOrderId)}, @ReceiptId = {DapperCommandExtensions.FormatForSql(ReceiptId)}, @Message = {DapperCommandExtensions.FormatForSql(Message)}, @UserName = {DapperCommandExtensions.FormatForSql(UserName)}, @Password = {DapperCommandExtensions.FormatForSql(maskedPassword)}, @AssessmentUrl = {DapperCommandExtensions.FormatForSql(AssessmentUrl)}, @assessmentStatusId = {DapperCommandExtensions.FormatForSql(assessmentStatusId)};";
+			return @$"EXEC {GetSqlStatement()} @AssessmentOrderId = {DapperCommandExtensions.FormatForSql(AssessmentOrderId)}, @ReceiptId = {DapperCommandExtensions.FormatForSql(ReceiptId)}, @Message = {DapperCommandExtensions.FormatForSql(Message)}, @UserName = {DapperCommandExtensions.FormatForSql(UserName)}, @Password = {DapperCommandExtensions.FormatPasswordForSql(Password)}, @AssessmentUrl = {DapperCommandExtensions.FormatForSql(AssessmentUrl)}, @assessmentStatusId = {DapperCommandExtensions.FormatForSql(assessmentStatusId)};";
 		}
 
 		#endregion
